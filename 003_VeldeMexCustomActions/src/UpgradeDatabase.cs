@@ -200,19 +200,19 @@ namespace VeldeMexCustomActions
             string dir;
             if(!_testing)
             {
-                dir = Context.Parameters[_assemblyPath];
+                // Mono's installutil sets no Context; the AssemblyPath it stands for is this DLL.
+                dir = Context != null ? Context.Parameters[_assemblyPath] : GetType().Assembly.Location;
             }
             else
             {
                 dir = stateSaver["initialTargetDir"] as string;
             }
             // Drops the last path segment, for example "C:\App\Board.exe" becomes "C:\App". In
-            // testing the saved value must also end in a segment to drop. A path with no backslash
-            // makes Substring throw.
-            dir = dir.Substring(0, dir.LastIndexOf('\\'));
+            // testing the saved value must also end in a segment to drop.
+            dir = System.IO.Path.GetDirectoryName(dir);
 
             /// Check if the MDB exist
-            string mdbPath = System.IO.Path.Combine(dir, @"Data\FDP.mdb");
+            string mdbPath = System.IO.Path.Combine(dir, "Data", "FDP.mdb");
             bool mdbNotExist = false;
             if(!System.IO.File.Exists(mdbPath))
             {   /// Check for possible old location
@@ -231,11 +231,11 @@ namespace VeldeMexCustomActions
             {
                 // The copy target is always Data\FDP.mdb, even when the old file was found at the
                 // root location.
-                string mdbCopyPath = System.IO.Path.Combine(dir, @"Data\FDP.mdb");
+                string mdbCopyPath = System.IO.Path.Combine(dir, "Data", "FDP.mdb");
                 // Never overwrites an earlier backup, because File.Copy below throws if the target
                 // exists. For example, FDP.mdb.bkp is taken, so the next backup becomes
                 // FDP.mdb.bkp.bkp.
-                string mdbBkpPath = System.IO.Path.Combine(dir, @"Data\FDP.mdb.bkp");
+                string mdbBkpPath = System.IO.Path.Combine(dir, "Data", "FDP.mdb.bkp");
                 string dataFolder = System.IO.Path.Combine(dir, @"Data");
 
                 /// Find a backup file name that is not taken yet

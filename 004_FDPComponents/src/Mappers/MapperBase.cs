@@ -334,6 +334,28 @@ namespace FDPComponents.Mappers
 
 
         /// <summary>
+        /// Performs a select query using this mapper.
+        /// </summary>
+        /// <param name="query">The select query.</param>
+        /// <returns>A value object, or null when no row is found.</returns>
+        protected T Find(string query)
+        {
+            return Find(this, query);
+        }
+
+
+        /// <summary>
+        /// Executes a select query and maps the results with this mapper.
+        /// </summary>
+        /// <param name="query">The select query to execute.</param>
+        /// <returns>An IList of results.</returns>
+        protected IList<T> GetCollection(string query)
+        {
+            return GetCollection(this, query);
+        }
+
+
+        /// <summary>
         /// returns an instance of the database connection.
         /// </summary>
         /// <returns></returns>

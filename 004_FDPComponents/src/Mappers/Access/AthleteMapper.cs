@@ -3,8 +3,6 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Data;
 using System.Data.OleDb;
-using FDPComponents.Validation;
-using FDPComponents.DAO.Mappers;
 
 
 namespace FDPComponents.Mappers.Access {

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Data.OleDb;
-using FDPComponents.DataAccess;
 
 namespace FDPComponents.Mappers.Access {
 	public class SettingMapper : MapperBase<Setting> {
@@ -15,7 +14,7 @@ namespace FDPComponents.Mappers.Access {
 		public override Setting Find(int id) {
 			var query = string.Format(_selectQueryFormat, id);
 
-			return Find(query);
+			return Find(this, query);
 		}
 
 		/// <summary>
@@ -26,7 +25,7 @@ namespace FDPComponents.Mappers.Access {
 		{
 			var query = string.Format(_selectMyDescriptionQueryFormat, (description ?? string.Empty).Replace("'", "''"));
 
-			return Find(query);
+			return Find(this, query);
 		}
 
 		/// <summary>

@@ -1,0 +1,77 @@
+using System;
+using System.ComponentModel;
+using System.Drawing;
+using Draterio.Windows.Forms.EntryLib.v1.Common;
+
+namespace Draterio.Windows.Forms.EntryLib.v1
+{
+	/// <summary>
+	/// Represents the style of the drop-down button of an <see cref="Draterio.Windows.Forms.EntryLib.v1.ELComboBox"/>,
+	/// set through its ButtonStyle property.
+	/// </summary>
+	public class ELComboBoxButton : EditorButtonBase
+	{
+		/// <summary>
+		/// Initializes a new instance of the ELComboBoxButton class.
+		/// </summary>
+		public ELComboBoxButton()
+		{
+		}
+
+		protected Color PArrowColor = Color.Empty;
+
+		[Description("Indicates the colour of the drop-down arrow.")]
+		public Color ArrowColor
+		{
+			get { return PArrowColor; }
+			set
+			{
+				PArrowColor = value;
+				DoRefresh();
+			}
+		}
+		public bool ShouldSerializeArrowColor()
+		{
+			return !PArrowColor.IsEmpty;
+		}
+		public void ResetArrowColor()
+		{
+			ArrowColor = Color.Empty;
+		}
+
+		protected Color PBorderColor = Color.Empty;
+
+		[Description("Indicates the colour of the border of the button.")]
+		public Color BorderColor
+		{
+			get { return PBorderColor; }
+			set
+			{
+				PBorderColor = value;
+				DoRefresh();
+			}
+		}
+		public bool ShouldSerializeBorderColor()
+		{
+			return !PBorderColor.IsEmpty;
+		}
+		public void ResetBorderColor()
+		{
+			BorderColor = Color.Empty;
+		}
+
+		protected EditorButtonVisualStyles PVisualStyle = EditorButtonVisualStyles.Default;
+
+		[DefaultValue(EditorButtonVisualStyles.Default),
+		Description("Indicates the visual style of the button.")]
+		public EditorButtonVisualStyles VisualStyle
+		{
+			get { return PVisualStyle; }
+			set
+			{
+				PVisualStyle = value;
+				DoRefresh();
+			}
+		}
+	}
+}

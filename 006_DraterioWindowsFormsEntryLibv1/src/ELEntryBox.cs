@@ -1,0 +1,1790 @@
+using System;
+using System.Collections;
+using System.ComponentModel;
+using System.Drawing;
+using System.Drawing.Drawing2D;
+using System.Globalization;
+using System.Text;
+using System.Windows.Forms;
+using Draterio.Windows.Forms.EntryLib.v1.Common;
+
+namespace Draterio.Windows.Forms.EntryLib.v1
+{
+	/// <summary>
+	/// Represents a typed entry box with a caption: the caption is painted beside (or above) the
+	/// edit box, and the edit box is a stock TextBox (a MaskedTextBox for masked entry), so typing,
+	/// selection and focus work as in WinForms.
+	/// </summary>
+	/// <remarks>
+	/// <para><see cref="ValidationStyle"/> decides what the box takes and what <see cref="Value"/> gives back:
+	/// String (the text, with CharacterCasing and PasswordChar), Numeric (an int for whole-number
+	/// entry, otherwise a decimal, or a double when a double was set; letters are refused, the
+	/// number is kept inside Minimum and Maximum and shown in the FormatType's format when the
+	/// box is left), DateTime (a DateTime edited part by part, see below) and Mask (the text of
+	/// the mask, e.g. <c>(999)000-0000</c>). An empty box gives null when NullType is NullAllowed, an
+	/// empty string otherwise; a date box that may not be empty keeps its date.</para>
+	/// <para>A date box splits its value into sections (day, month, year, hour, minute, AM/PM and
+	/// the separators between them) in the culture's short date (and short time) pattern. Left
+	/// and Right (or a separator key) move between the sections, Up and Down step the selected
+	/// one, digits and letters are typed into it (so <c>p</c> on the AM/PM section turns 02:30 into
+	/// 14:30), Delete empties a box that may be empty.</para>
+	/// <para>The buttons of <see cref="ButtonStyle"/> sit at the far end of the edit box. Every click raises
+	/// <see cref="ButtonClick"/>; then a drop-down button shows its DropDownControl below the box
+	/// (after <see cref="DroppingDown"/>): an ELCalendar or ELCalculator there writes the picked date or the
+	/// result back into the box and closes, any other control calls <see cref="CloseDropDown"/> itself. A
+	/// spin or picker button steps the selected section of a date box (a numeric box leaves the
+	/// step to the ButtonClick handler), a clear button empties the box.</para>
+	/// </remarks>
+	[DefaultEvent("ButtonClick")]
+	public class ELEntryBox : Control, ISupportInitialize, IRefreshable
+	{
+		/// <summary>
+		/// Represents the method that handles the ButtonClick event.
+		/// </summary>
+		public delegate void ELEntryBoxButtonClickEventHandler(object sender, ELEntryBoxButtonClickEventArgs e);
+
+		/// <summary>
+		/// Represents the method that handles the DroppingDown event.
+		/// </summary>
+		public delegate void ELEntryBoxDroppingDownEventHandler(object sender, ELEntryBoxDropDownEventArgs e);
+
+		/// <summary>
+		/// Occurs when a button of the ButtonStyle is clicked.
+		/// </summary>
+		[Category("Action")]
+		[Description("Occurs when a button of the entry box is clicked.")]
+		public event ELEntryBoxButtonClickEventHandler ButtonClick;
+
+		/// <summary>
+		/// Occurs just before a drop-down control is shown.
+		/// </summary>
+		[Category("Action")]
+		[Description("Occurs just before a drop-down control is shown.")]
+		public event ELEntryBoxDroppingDownEventHandler DroppingDown;
+
+		/// <summary>
+		/// Number of colour changes of one flash; the flash timer ticks every PFlashInterval ms.
+		/// </summary>
+		protected const int PFlashCount = 6;
+		protected const int PFlashInterval = 120;
+		/// <summary>
+		/// Width of a button while ButtonStyle.ButtonSize is Empty.
+		/// </summary>
+		protected const int PDefaultButtonWidth = 17;
+
+		/// <summary>
+		/// The stock edit box: a TextBox, or a MaskedTextBox for masked entry.
+		/// </summary>
+		private TextBoxBase PEditor = new TextBox();
+
+		protected CaptionStyle PCaptionStyle = new CaptionStyle();
+		protected EditBoxStyle PEditBoxStyle = new EditBoxStyle();
+		protected EntryBoxButtonStyle PButtonStyle = new EntryBoxButtonStyle();
+		protected ValidationStyle PValidationStyle = new ValidationStyle();
+		protected CaptionableControlHoverModes PHoverMode = CaptionableControlHoverModes.Control;
+		protected ControlVisualStyles PVisualStyle = ControlVisualStyles.Office2003;
+		protected bool PInitializing = false;
+
+		// The value of numeric and date entry (string and masked entry keep theirs in the editor).
+		private object PValue = "";
+		/// <summary>
+		/// True while the text of a numeric box has been typed and not read back yet.
+		/// </summary>
+		private bool PDirty = false;
+		/// <summary>
+		/// True while the control itself writes the editor's text.
+		/// </summary>
+		private bool PUpdatingText = false;
+		/// <summary>
+		/// The validation settings the editor was last set up for.
+		/// </summary>
+		private string PValidationKey = null;
+		private ValidationTypes PAppliedType = ValidationTypes.String;
+
+		// The sections of a date box, where each starts in the text, and the selected one.
+		private ArrayList PSections = new ArrayList();
+		private int[] PSectionStarts = new int[0];
+		private int PSelectedSection = -1;
+
+		// Layout results and state.
+		private Rectangle PCaptionBounds = Rectangle.Empty;
+		private Rectangle PEditBoxBounds = Rectangle.Empty;
+		private bool PHover = false;
+		private ELEntryBoxButton PHotButton = null;
+		private ELEntryBoxButtonParts PHotPart = ELEntryBoxButtonParts.Button;
+		private ELEntryBoxButton PPressedButton = null;
+		private ELEntryBoxButtonParts PPressedPart = ELEntryBoxButtonParts.Button;
+		private Timer PFlashTimer = new Timer();
+		private int PFlashTicks = 0;
+		private bool PFlashCaption = false;
+		private bool PFlashEditBox = false;
+
+		// The drop-down window and the control it hosts; kept for the next drop-down.
+		private ToolStripDropDown PDropDown = null;
+		private ToolStripControlHost PDropDownHost = null;
+
+		/// <summary>
+		/// Creates a new instance of the <see cref="Draterio.Windows.Forms.EntryLib.v1.ELEntryBox"/> class.
+		/// </summary>
+		public ELEntryBox()
+		{
+			SetStyle(ControlStyles.UserPaint | ControlStyles.AllPaintingInWmPaint | ControlStyles.OptimizedDoubleBuffer | 
+				ControlStyles.ResizeRedraw | ControlStyles.SupportsTransparentBackColor, true);
+			// Focus goes to the stock edit box inside; the control itself is not a tab stop.
+			SetStyle(ControlStyles.Selectable, false);
+
+			PCaptionStyle.Parent = this;
+			PEditBoxStyle.Parent = this;
+			PButtonStyle.Parent = this;
+			PValidationStyle.Parent = this;
+
+			WireEditor();
+			Controls.Add(PEditor);
+
+			PFlashTimer.Interval = PFlashInterval;
+			PFlashTimer.Tick += new EventHandler(FlashTimer_Tick);
+
+			ApplyValidation();
+			LayoutEditBox();
+		}
+
+		protected override Size DefaultSize
+		{
+			get { return new Size(200, 25); }
+		}
+
+		#region IRefreshable implementation
+		/// <summary>
+		/// Sets the edit box up for the validation settings, lays the caption, edit box and buttons
+		/// out again, since a style change can move them, and repaints.
+		/// </summary>
+		public void DoRefresh()
+		{
+			ApplyValidation();
+			if (PInitializing)
+			{
+				return;
+			}
+			LayoutEditBox();
+			Invalidate();
+		}
+
+		/// <summary>
+		/// Repaints the given part of the control.
+		/// </summary>
+		/// <param name="RefreshRactangle">The part to repaint.</param>
+		public void DoRefresh(Rectangle RefreshRactangle)
+		{
+			if (PInitializing)
+			{
+				return;
+			}
+			Invalidate(RefreshRactangle);
+		}
+		#endregion
+
+		#region ISupportInitialize implementation
+		/// <summary>
+		/// Holds layout back until EndInit.
+		/// </summary>
+		public void BeginInit()
+		{
+			PInitializing = true;
+		}
+
+		/// <summary>
+		/// Lays the control out with the settings made since BeginInit.
+		/// </summary>
+		public void EndInit()
+		{
+			PInitializing = false;
+			DoRefresh();
+		}
+		#endregion
+
+		#region StyleManager
+		private ELStyleManager PStyleManager = null;
+
+		/// <summary>
+		/// Gets or sets the ELStyleManager whose style applies to this control.
+		/// </summary>
+		[DefaultValue(null)]
+		[Description("Indicates the ELStyleManager whose style applies to this control.")]
+		public ELStyleManager StyleManager
+		{
+			get { return PStyleManager; }
+			set
+			{
+				if (PStyleManager != null) PStyleManager.Unregister(this);
+				PStyleManager = value;
+				if (PStyleManager != null) PStyleManager.Register(this);
+			}
+		}
+		#endregion
+
+		#region Style properties
+		[Category("Appearance")]
+		[Description("Indicates the Style of the caption.")]
+		public CaptionStyle CaptionStyle
+		{
+			get { return PCaptionStyle; }
+			set
+			{
+				PCaptionStyle = value;
+				PCaptionStyle.Parent = this;
+				DoRefresh();
+			}
+		}
+		public bool ShouldSerializeCaptionStyle()
+		{
+			return !PCaptionStyle.IsDefault;
+		}
+
+		[Category("Appearance")]
+		[Description("Indicates the Style of the edit box.")]
+		public EditBoxStyle EditBoxStyle
+		{
+			get { return PEditBoxStyle; }
+			set
+			{
+				PEditBoxStyle = value;
+				PEditBoxStyle.Parent = this;
+				DoRefresh();
+			}
+		}
+		public bool ShouldSerializeEditBoxStyle()
+		{
+			return !PEditBoxStyle.IsDefault;
+		}
+
+		[Category("Appearance")]
+		[Description("Indicates the buttons of the edit box, their size and the gap between them.")]
+		public EntryBoxButtonStyle ButtonStyle
+		{
+			get { return PButtonStyle; }
+			set
+			{
+				PButtonStyle = value;
+				PButtonStyle.Parent = this;
+				DoRefresh();
+			}
+		}
+		public bool ShouldSerializeButtonStyle()
+		{
+			return !PButtonStyle.IsDefault;
+		}
+
+		[Category("Behavior")]
+		[Description("Indicates what the entry box takes: string, numeric, date-time or masked entry.")]
+		public ValidationStyle ValidationStyle
+		{
+			get { return PValidationStyle; }
+			set
+			{
+				PValidationStyle = value;
+				PValidationStyle.Parent = this;
+				DoRefresh();
+			}
+		}
+		public bool ShouldSerializeValidationStyle()
+		{
+			return !PValidationStyle.IsDefault;
+		}
+
+		[Category("Appearance")]
+		[DefaultValue(ControlVisualStyles.Office2003)]
+		[Description("Indicates the visual style of the control.")]
+		public ControlVisualStyles VisualStyle
+		{
+			get { return PVisualStyle; }
+			set
+			{
+				PVisualStyle = value;
+				DoRefresh();
+			}
+		}
+
+		[Category("Behavior")]
+		[DefaultValue(CaptionableControlHoverModes.Control)]
+		[Description("Indicates what the hover shows: the hover state of the whole control, or the buttons of the edit box, which are hidden otherwise.")]
+		public CaptionableControlHoverModes HoverMode
+		{
+			get { return PHoverMode; }
+			set
+			{
+				PHoverMode = value;
+				DoRefresh();
+			}
+		}
+		#endregion
+
+		#region Value and text
+		/// <summary>
+		/// Gets or sets the validated value: a string for string and masked entry, a number for
+		/// numeric entry, a DateTime for date entry; null (NullType NullAllowed) or an empty string
+		/// while the box is empty.
+		/// </summary>
+		[Category("Data")]
+		[Bindable(true)]
+		[Description("Indicates the validated value of the entry box.")]
+		public object Value
+		{
+			get
+			{
+				switch (PAppliedType)
+				{
+					case ValidationTypes.Numeric:
+						if (PDirty)
+						{
+							CommitNumber(false);
+						}
+						return PValue;
+					case ValidationTypes.DateTime:
+						return PValue;
+					default:
+						string text = PEditor.Text;
+						if (text.Length == 0 && PValidationStyle.NullType == NullTypes.NullAllowed)
+						{
+							return null;
+						}
+						return text;
+				}
+			}
+			set
+			{
+				SetValue(value, true);
+			}
+		}
+
+		/// <summary>
+		/// Gets or sets the text of the edit box. Setting it validates the text as if it had been
+		/// typed: a numeric box takes the number in it, a date box the date.
+		/// </summary>
+		public override string Text
+		{
+			get { return (PEditor == null ? "" : PEditor.Text); }
+			set
+			{
+				if (PAppliedType == ValidationTypes.DateTime)
+				{
+					DateTime da;
+					if (value != null && DateTime.TryParse(value, CultureInfo.CurrentCulture, DateTimeStyles.None, out da))
+					{
+						SetValue(da, true);
+					}
+					else if (value == null || value.Trim().Length == 0)
+					{
+						SetValue(null, true);
+					}
+					return;
+				}
+				SetValue(value, true);
+			}
+		}
+
+		[Browsable(false)]
+		[DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+		public int SelectionStart
+		{
+			get { return PEditor.SelectionStart; }
+			set { PEditor.SelectionStart = value; }
+		}
+
+		[Browsable(false)]
+		[DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+		public int SelectionLength
+		{
+			get { return PEditor.SelectionLength; }
+			set { PEditor.SelectionLength = value; }
+		}
+
+		/// <summary>
+		/// The value of an empty box.
+		/// </summary>
+		private object EmptyValue
+		{
+			get { return (PValidationStyle.NullType == NullTypes.NullAllowed ? null : (object)string.Empty); }
+		}
+
+		/// <summary>
+		/// Validates a value and shows it; reformat false leaves a numeric text as typed.
+		/// </summary>
+		private void SetValue(object value, bool reformat)
+		{
+			bool empty = (value == null || value == DBNull.Value || (value is string && ((string)value).Trim().Length == 0));
+			switch (PAppliedType)
+			{
+				case ValidationTypes.Numeric:
+					decimal number;
+					PDirty = false;
+					if (empty)
+					{
+						PValue = EmptyValue;
+						ShowText("");
+					}
+					else if (EntryBoxValidation.TryGetNumber(value, out number))
+					{
+						SetNumber(number, value, reformat);
+					}
+					else if (reformat)
+					{
+						// A value that holds no number is refused; the old one is shown again.
+						ShowText(NumberText);
+					}
+					break;
+				case ValidationTypes.DateTime:
+					if (value is DateTime)
+					{
+						DateTime da = (DateTime)value;
+						PValue = (PValidationStyle.DateTimeValidationStyle.EntryType == DateTimeEntryTypes.Date ? da.Date : da);
+					}
+					else if (empty && PValidationStyle.NullType == NullTypes.NullAllowed)
+					{
+						PValue = null;
+					}
+					else if (!(PValue is DateTime))
+					{
+						// A box that may not be empty starts on today.
+						PValue = DateTime.Today;
+					}
+					RefreshDateText();
+					break;
+				default:
+					string text = (empty ? "" : Convert.ToString(value, CultureInfo.CurrentCulture));
+					if (PAppliedType == ValidationTypes.String && PValidationStyle.StringValidationStyle.CharacterCasing == CharacterCasing.Lower)
+					{
+						text = text.ToLower(CultureInfo.CurrentCulture);
+					}
+					ShowText(text);
+					break;
+			}
+		}
+
+		/// <summary>
+		/// Keeps a number inside Minimum and Maximum and stores it in the type Value gives back.
+		/// </summary>
+		/// <param name="typeOf">The value whose type the stored number keeps where it can.</param>
+		private void SetNumber(decimal number, object typeOf, bool reformat)
+		{
+			NumericValidationStyle style = PValidationStyle.NumericValidationStyle;
+			PValue = EntryBoxValidation.ToValue(EntryBoxValidation.Clamp(number, style), style, typeOf);
+			if (reformat)
+			{
+				ShowText(NumberText);
+			}
+		}
+
+		/// <summary>
+		/// The stored number in the style's format (empty for an empty box).
+		/// </summary>
+		private string NumberText
+		{
+			get
+			{
+				decimal number;
+				if (!EntryBoxValidation.TryGetNumber(PValue, out number))
+				{
+					return "";
+				}
+				return EntryBoxValidation.FormatNumber(number, PValidationStyle.NumericValidationStyle);
+			}
+		}
+
+		/// <summary>
+		/// Reads the typed text of a numeric box back into the value; a text without a number
+		/// brings the old value back.
+		/// </summary>
+		private void CommitNumber(bool reformat)
+		{
+			PDirty = false;
+			string text = PEditor.Text;
+			decimal number;
+			if (text.Trim().Length == 0)
+			{
+				SetValue(null, reformat);
+			}
+			else if (EntryBoxValidation.TryParseNumber(text, out number))
+			{
+				SetNumber(number, PValue, reformat);
+			}
+			else if (reformat)
+			{
+				ShowText(NumberText);
+			}
+		}
+
+		/// <summary>
+		/// Writes the editor's text without taking it for typing.
+		/// </summary>
+		private void ShowText(string text)
+		{
+			PUpdatingText = true;
+			try
+			{
+				PEditor.Text = text;
+			}
+			finally
+			{
+				PUpdatingText = false;
+			}
+		}
+
+		/// <summary>
+		/// Sets the editor up for the validation settings (a MaskedTextBox for masked entry, casing,
+		/// password character, length) and validates the value again, when the settings or the
+		/// culture have changed since last time.
+		/// </summary>
+		private void ApplyValidation()
+		{
+			ValidationStyle style = PValidationStyle;
+			NumericValidationStyle numeric = style.NumericValidationStyle;
+			string key = string.Join("|", new string[] {
+				style.ValidationType.ToString(), style.NullType.ToString(), style.MaxLength.ToString(CultureInfo.InvariantCulture), ((int)style.PasswordChar).ToString(CultureInfo.InvariantCulture),
+				style.StringValidationStyle.CharacterCasing.ToString(), numeric.FormatType.ToString(), numeric.EditType.ToString(), numeric.Minimum, numeric.Maximum,
+				numeric.SymbolAlignment.ToString(), style.DateTimeValidationStyle.EntryType.ToString(), style.DateTimeValidationStyle.FormatType.ToString(),
+				style.MaskValidationStyle.Mask, CultureInfo.CurrentCulture.Name });
+			if (key == PValidationKey)
+			{
+				return;
+			}
+			PValidationKey = key;
+			object current = Value;
+
+			bool masked = (style.ValidationType == ValidationTypes.Mask);
+			if (masked != (PEditor is MaskedTextBox))
+			{
+				ReplaceEditor(masked);
+			}
+			MaskedTextBox maskBox = PEditor as MaskedTextBox;
+			if (maskBox != null)
+			{
+				maskBox.Mask = (style.MaskValidationStyle.Mask == null ? "" : style.MaskValidationStyle.Mask);
+				maskBox.PasswordChar = style.PasswordChar;
+			}
+			TextBox textBox = PEditor as TextBox;
+			if (textBox != null)
+			{
+				bool lower = (style.ValidationType == ValidationTypes.String && style.StringValidationStyle.CharacterCasing == CharacterCasing.Lower);
+				textBox.CharacterCasing = (lower ? System.Windows.Forms.CharacterCasing.Lower : System.Windows.Forms.CharacterCasing.Normal);
+				textBox.PasswordChar = style.PasswordChar;
+				textBox.MaxLength = (style.MaxLength > 0 ? style.MaxLength : 32767);
+			}
+
+			PAppliedType = style.ValidationType;
+			PSections.Clear();
+			PSelectedSection = -1;
+			if (PAppliedType == ValidationTypes.DateTime)
+			{
+				BuildSections();
+			}
+			SetValue(current, true);
+		}
+
+		/// <summary>
+		/// Puts a new stock edit box (masked or plain) in place of the old one, keeping its text.
+		/// </summary>
+		private void ReplaceEditor(bool masked)
+		{
+			TextBoxBase old = PEditor;
+			string text = old.Text;
+			PEditor = (masked ? (TextBoxBase)new MaskedTextBox() : new TextBox());
+			WireEditor();
+			Controls.Add(PEditor);
+			Controls.Remove(old);
+			old.Dispose();
+			ShowText(text);
+			LayoutEditBox();
+		}
+
+		private void WireEditor()
+		{
+			PEditor.BorderStyle = System.Windows.Forms.BorderStyle.None;
+			PEditor.KeyDown += new KeyEventHandler(Editor_KeyDown);
+			PEditor.KeyPress += new KeyPressEventHandler(Editor_KeyPress);
+			PEditor.KeyUp += new KeyEventHandler(Editor_KeyUp);
+			PEditor.TextChanged += new EventHandler(Editor_TextChanged);
+			PEditor.GotFocus += new EventHandler(Editor_GotFocus);
+			PEditor.LostFocus += new EventHandler(Editor_LostFocus);
+			PEditor.Leave += new EventHandler(Editor_Leave);
+			PEditor.MouseEnter += new EventHandler(Editor_MouseEnter);
+			PEditor.MouseLeave += new EventHandler(Editor_MouseLeave);
+			PEditor.MouseUp += new MouseEventHandler(Editor_MouseUp);
+		}
+		#endregion
+
+		#region Editor events
+		private void Editor_KeyDown(object sender, KeyEventArgs e)
+		{
+			// The program's KeyDown handlers see the key first; SuppressKeyPress and Handled set
+			// there reach the stock edit box, which keeps the character out.
+			OnKeyDown(e);
+			if (!e.Handled && PAppliedType == ValidationTypes.DateTime)
+			{
+				DateKeyDown(e);
+			}
+		}
+
+		private void Editor_KeyPress(object sender, KeyPressEventArgs e)
+		{
+			OnKeyPress(e);
+			if (e.Handled)
+			{
+				return;
+			}
+			if (PAppliedType == ValidationTypes.Numeric)
+			{
+				NumericKeyPress(e);
+			}
+			else if (PAppliedType == ValidationTypes.DateTime)
+			{
+				DateKeyPress(e);
+			}
+		}
+
+		private void Editor_KeyUp(object sender, KeyEventArgs e)
+		{
+			OnKeyUp(e);
+		}
+
+		private void Editor_TextChanged(object sender, EventArgs e)
+		{
+			if (!PUpdatingText && PAppliedType == ValidationTypes.Numeric)
+			{
+				PDirty = true;
+			}
+			OnTextChanged(EventArgs.Empty);
+		}
+
+		private void Editor_GotFocus(object sender, EventArgs e)
+		{
+			if (PAppliedType == ValidationTypes.DateTime)
+			{
+				MoveToSection(PSelectedSection);
+			}
+			RefreshState();
+		}
+
+		private void Editor_LostFocus(object sender, EventArgs e)
+		{
+			RefreshState();
+		}
+
+		/// <summary>
+		/// Leaving the box validates what was typed and shows it in its format.
+		/// </summary>
+		private void Editor_Leave(object sender, EventArgs e)
+		{
+			if (PAppliedType == ValidationTypes.Numeric)
+			{
+				CommitNumber(true);
+			}
+			else if (PAppliedType == ValidationTypes.DateTime && PSelectedSection >= 0)
+			{
+				BaseDateTimeSection section = (BaseDateTimeSection)PSections[PSelectedSection];
+				if (!section.CommitChanges())
+				{
+					RefreshDateText();
+				}
+			}
+		}
+
+		private void Editor_MouseEnter(object sender, EventArgs e)
+		{
+			SetHover(true);
+		}
+
+		private void Editor_MouseLeave(object sender, EventArgs e)
+		{
+			SetHover(ClientRectangle.Contains(PointToClient(Control.MousePosition)));
+		}
+
+		/// <summary>
+		/// A click in a date box selects the section under the caret.
+		/// </summary>
+		private void Editor_MouseUp(object sender, MouseEventArgs e)
+		{
+			if (PAppliedType != ValidationTypes.DateTime || PSections.Count == 0)
+			{
+				return;
+			}
+			int caret = PEditor.SelectionStart;
+			int index = -1;
+			for (int i = 0; i < PSectionStarts.Length; i++)
+			{
+				if (PSectionStarts[i] <= caret && IsEditable(i))
+				{
+					index = i;
+				}
+			}
+			MoveToSection(index);
+		}
+
+		/// <summary>
+		/// A numeric box refuses every character but digits, the decimal separator (unless it takes
+		/// whole numbers only) and the minus sign (unless the minimum is zero or more).
+		/// </summary>
+		private void NumericKeyPress(KeyPressEventArgs e)
+		{
+			char c = e.KeyChar;
+			if (char.IsControl(c) || char.IsDigit(c))
+			{
+				return;
+			}
+			NumberFormatInfo format = CultureInfo.CurrentCulture.NumberFormat;
+			NumericValidationStyle style = PValidationStyle.NumericValidationStyle;
+			if (!EntryBoxValidation.IsIntegerEntry(style) && format.NumberDecimalSeparator.IndexOf(c) >= 0)
+			{
+				return;
+			}
+			if (EntryBoxValidation.AllowsNegative(style) && format.NegativeSign.IndexOf(c) >= 0)
+			{
+				return;
+			}
+			e.Handled = true;
+		}
+		#endregion
+
+		#region Date sections
+		/// <summary>
+		/// Splits the culture's date (and time) pattern into sections: a section for each day,
+		/// month, year, hour, minute and AM/PM part, and plain sections for the text between them.
+		/// </summary>
+		private void BuildSections()
+		{
+			PSections.Clear();
+			string pattern = EntryBoxValidation.GetDatePattern(PValidationStyle.DateTimeValidationStyle);
+			StringBuilder literal = new StringBuilder();
+			int i = 0;
+			while (i < pattern.Length)
+			{
+				char c = pattern[i];
+				if (c == '\'' || c == '"')
+				{
+					int end = pattern.IndexOf(c, i + 1);
+					if (end < 0)
+					{
+						end = pattern.Length;
+					}
+					literal.Append(pattern, i + 1, end - i - 1);
+					i = end + 1;
+					continue;
+				}
+				if (c == '\\' && i + 1 < pattern.Length)
+				{
+					literal.Append(pattern[i + 1]);
+					i += 2;
+					continue;
+				}
+				int run = 1;
+				while (i + run < pattern.Length && pattern[i + run] == c)
+				{
+					run++;
+				}
+				string format = pattern.Substring(i, run);
+				i += run;
+				BaseDateTimeSection section = null;
+				switch (c)
+				{
+					case 'd': section = new DaySection(this, format); break;
+					case 'M': section = new MonthSection(this, format); break;
+					case 'y': section = new YearSection(this, format); break;
+					case 'h':
+					case 'H': section = new HourSection(this, format); break;
+					case 'm': section = new MinuteSection(this, format); break;
+					case 't': section = new AMPMSection(this); break;
+					case 's':
+					case 'f':
+					case 'F':
+					case 'g':
+					case 'z':
+					case 'K':
+						// Shown from the value but not edited.
+						section = new BaseDateTimeSection(this);
+						section.SectionFormat = format;
+						break;
+				}
+				if (section == null)
+				{
+					literal.Append(format);
+					continue;
+				}
+				AddLiteral(literal);
+				PSections.Add(section);
+			}
+			AddLiteral(literal);
+		}
+
+		private void AddLiteral(StringBuilder literal)
+		{
+			if (literal.Length == 0)
+			{
+				return;
+			}
+			BaseDateTimeSection section = new BaseDateTimeSection(this);
+			section.Text = literal.ToString();
+			PSections.Add(section);
+			literal.Length = 0;
+		}
+
+		/// <summary>
+		/// Whether the section at the index takes input (the text between the parts does not).
+		/// </summary>
+		private bool IsEditable(int index)
+		{
+			return PSections[index].GetType() != typeof(BaseDateTimeSection);
+		}
+
+		/// <summary>
+		/// Rebuilds the text of a date box from its sections and selects the selected one again.
+		/// </summary>
+		private void RefreshDateText()
+		{
+			if (!(PValue is DateTime) || PSections.Count == 0)
+			{
+				PSectionStarts = new int[0];
+				ShowText("");
+				return;
+			}
+			DateTime da = (DateTime)PValue;
+			StringBuilder text = new StringBuilder();
+			int[] starts = new int[PSections.Count];
+			for (int i = 0; i < PSections.Count; i++)
+			{
+				BaseDateTimeSection section = (BaseDateTimeSection)PSections[i];
+				if (!IsEditable(i) && section.SectionFormat != null)
+				{
+					section.Text = da.ToString(section.SectionFormat.Length == 1 ? "%" + section.SectionFormat : section.SectionFormat, CultureInfo.CurrentCulture);
+				}
+				starts[i] = text.Length;
+				text.Append(section.Text);
+			}
+			PSectionStarts = starts;
+			ShowText(text.ToString());
+			SelectSectionText();
+		}
+
+		/// <summary>
+		/// Selects the text of the selected section while the edit box has the focus.
+		/// </summary>
+		private void SelectSectionText()
+		{
+			if (PSelectedSection < 0 || PSelectedSection >= PSectionStarts.Length || !PEditor.Focused)
+			{
+				return;
+			}
+			int start = PSectionStarts[PSelectedSection];
+			int end = (PSelectedSection + 1 < PSectionStarts.Length ? PSectionStarts[PSelectedSection + 1] : PEditor.TextLength);
+			PEditor.Select(start, end - start);
+		}
+
+		/// <summary>
+		/// Makes the section at the index the selected one (the first editable section when the
+		/// index is out of range); what was typed into the old one is committed.
+		/// </summary>
+		private void MoveToSection(int index)
+		{
+			if (index < 0 || index >= PSections.Count || !IsEditable(index))
+			{
+				index = NextEditable(-1);
+			}
+			if (PSelectedSection >= 0 && PSelectedSection < PSections.Count)
+			{
+				BaseDateTimeSection old = (BaseDateTimeSection)PSections[PSelectedSection];
+				old.Selected = false;
+				if (PSelectedSection != index)
+				{
+					old.CommitChanges();
+					old.ResetInsertPosition();
+				}
+			}
+			PSelectedSection = index;
+			if (index >= 0)
+			{
+				((BaseDateTimeSection)PSections[index]).Selected = true;
+			}
+			RefreshDateText();
+		}
+
+		private int NextEditable(int index)
+		{
+			for (int i = index + 1; i < PSections.Count; i++)
+			{
+				if (IsEditable(i))
+				{
+					return i;
+				}
+			}
+			return -1;
+		}
+
+		private int PreviousEditable(int index)
+		{
+			for (int i = index - 1; i >= 0; i--)
+			{
+				if (IsEditable(i))
+				{
+					return i;
+				}
+			}
+			return -1;
+		}
+
+		private BaseDateTimeSection SelectedSection
+		{
+			get
+			{
+				if (PSelectedSection < 0 || PSelectedSection >= PSections.Count)
+				{
+					MoveToSection(-1);
+				}
+				return (PSelectedSection < 0 ? null : (BaseDateTimeSection)PSections[PSelectedSection]);
+			}
+		}
+
+		/// <summary>
+		/// Gives an empty date box a date to edit: today, at the current minute for date and time.
+		/// </summary>
+		private void EnsureDate()
+		{
+			if (!(PValue is DateTime))
+			{
+				DateTime now = DateTime.Now;
+				SetValue(new DateTime(now.Year, now.Month, now.Day, now.Hour, now.Minute, 0), true);
+			}
+		}
+
+		/// <summary>
+		/// Steps the selected section of a date box up (positive) or down.
+		/// </summary>
+		private void StepSection(int delta)
+		{
+			EnsureDate();
+			BaseDateTimeSection section = SelectedSection;
+			if (section == null)
+			{
+				return;
+			}
+			if (delta > 0)
+			{
+				section.Increment(delta);
+			}
+			else
+			{
+				section.Decrement(-delta);
+			}
+			RefreshDateText();
+		}
+
+		private void DateKeyDown(KeyEventArgs e)
+		{
+			int next = PSelectedSection;
+			switch (e.KeyCode)
+			{
+				case Keys.Left:
+					next = PreviousEditable(PSelectedSection);
+					if (next >= 0)
+					{
+						MoveToSection(next);
+					}
+					break;
+				case Keys.Right:
+					next = NextEditable(PSelectedSection);
+					if (next >= 0)
+					{
+						MoveToSection(next);
+					}
+					break;
+				case Keys.Home:
+					MoveToSection(NextEditable(-1));
+					break;
+				case Keys.End:
+					MoveToSection(PreviousEditable(PSections.Count));
+					break;
+				case Keys.Up:
+					StepSection(1);
+					break;
+				case Keys.Down:
+					StepSection(-1);
+					break;
+				case Keys.Delete:
+				case Keys.Back:
+					if (PValidationStyle.NullType == NullTypes.NullAllowed)
+					{
+						SetValue(null, true);
+					}
+					break;
+				default:
+					// Cut and paste would edit the text around the sections.
+					if (!(e.Control && (e.KeyCode == Keys.V || e.KeyCode == Keys.X)))
+					{
+						return;
+					}
+					break;
+			}
+			e.Handled = true;
+			e.SuppressKeyPress = true;
+		}
+
+		/// <summary>
+		/// Types a character into the selected section of a date box; a separator moves on to the
+		/// next section, as does a section once it is filled.
+		/// </summary>
+		private void DateKeyPress(KeyPressEventArgs e)
+		{
+			e.Handled = true;
+			char c = e.KeyChar;
+			if (char.IsControl(c))
+			{
+				return;
+			}
+			EnsureDate();
+			BaseDateTimeSection section = SelectedSection;
+			if (section == null)
+			{
+				return;
+			}
+			if (char.IsLetterOrDigit(c))
+			{
+				section.InsertChar(c);
+				NumericDateTimeSection number = section as NumericDateTimeSection;
+				if (number != null && number.Completed && NextEditable(PSelectedSection) >= 0)
+				{
+					MoveToSection(NextEditable(PSelectedSection));
+				}
+				else
+				{
+					RefreshDateText();
+				}
+			}
+			else if (NextEditable(PSelectedSection) >= 0)
+			{
+				MoveToSection(NextEditable(PSelectedSection));
+			}
+		}
+		#endregion
+
+		#region Buttons and drop-down
+		/// <summary>
+		/// Closes the drop-down control shown by a drop-down button.
+		/// </summary>
+		public void CloseDropDown()
+		{
+			if (PDropDown != null && PDropDown.Visible)
+			{
+				PDropDown.Close();
+			}
+		}
+
+		/// <summary>
+		/// Raises the ButtonClick event.
+		/// </summary>
+		protected virtual void OnButtonClick(ELEntryBoxButtonClickEventArgs e)
+		{
+			if (ButtonClick != null)
+			{
+				ButtonClick(this, e);
+			}
+		}
+
+		/// <summary>
+		/// Raises the DroppingDown event.
+		/// </summary>
+		protected virtual void OnDroppingDown(ELEntryBoxDropDownEventArgs e)
+		{
+			if (DroppingDown != null)
+			{
+				DroppingDown(this, e);
+			}
+		}
+
+		private static bool IsSpinButton(ELEntryBoxButton button)
+		{
+			return button.ButtonType == EntryBoxButtonTypes.Button_Spin || button.ButtonType == EntryBoxButtonTypes.PickerButton;
+		}
+
+		/// <summary>
+		/// Finds the shown button under a point and the part of it (the upper or lower half of a
+		/// spin button).
+		/// </summary>
+		private ELEntryBoxButton GetButtonAt(Point location, out ELEntryBoxButtonParts part)
+		{
+			part = ELEntryBoxButtonParts.Button;
+			foreach (ELEntryBoxButton button in PButtonStyle.Buttons)
+			{
+				if (button.PBounds.Contains(location))
+				{
+					if (IsSpinButton(button))
+					{
+						part = (location.Y < button.PBounds.Top + button.PBounds.Height / 2 ? ELEntryBoxButtonParts.UpButton : ELEntryBoxButtonParts.DownButton);
+					}
+					return button;
+				}
+			}
+			return null;
+		}
+
+		/// <summary>
+		/// Raises ButtonClick, then does the button's job.
+		/// </summary>
+		private void PerformButtonClick(ELEntryBoxButton button, ELEntryBoxButtonParts part)
+		{
+			OnButtonClick(new ELEntryBoxButtonClickEventArgs(button, part));
+			switch (button.ButtonType)
+			{
+				case EntryBoxButtonTypes.DropDown:
+					if (button.DropDownControl != null)
+					{
+						ShowDropDown(button.DropDownControl);
+					}
+					break;
+				case EntryBoxButtonTypes.Button_Spin:
+				case EntryBoxButtonTypes.PickerButton:
+					if (PAppliedType == ValidationTypes.DateTime)
+					{
+						PEditor.Focus();
+						StepSection(part == ELEntryBoxButtonParts.UpButton ? 1 : -1);
+					}
+					break;
+				case EntryBoxButtonTypes.Clear:
+					SetValue(null, true);
+					PEditor.Focus();
+					break;
+			}
+		}
+
+		/// <summary>
+		/// Shows a drop-down control below the edit box. An ELCalendar or ELCalculator starts on
+		/// the box's value and writes what is picked back.
+		/// </summary>
+		private void ShowDropDown(Control control)
+		{
+			CloseDropDown();
+			ELCalendar calendar = control as ELCalendar;
+			if (calendar != null)
+			{
+				if (Value is DateTime)
+				{
+					calendar.Value = (DateTime)Value;
+				}
+				calendar.ValuePicked += new EventHandler(Calendar_ValuePicked);
+			}
+			ELCalculator calculator = control as ELCalculator;
+			if (calculator != null)
+			{
+				decimal number;
+				calculator.Value = (EntryBoxValidation.TryGetNumber(Value, out number) ? number : 0);
+				calculator.ValuePicked += new EventHandler(Calculator_ValuePicked);
+				calculator.PickCancelled += new EventHandler(Calculator_PickCancelled);
+			}
+			OnDroppingDown(new ELEntryBoxDropDownEventArgs());
+
+			// The drop-down is kept for the next time, unless the control has been moved into
+			// another one since (a drop-down control shared by two boxes).
+			if (PDropDown == null || PDropDownHost.Control != control || control.Parent != PDropDown)
+			{
+				PDropDownHost = new ToolStripControlHost(control);
+				PDropDownHost.Margin = Padding.Empty;
+				PDropDownHost.Padding = Padding.Empty;
+				PDropDownHost.AutoSize = false;
+				PDropDown = new ToolStripDropDown();
+				PDropDown.Padding = Padding.Empty;
+				PDropDown.Items.Add(PDropDownHost);
+				PDropDown.Closed += new ToolStripDropDownClosedEventHandler(DropDown_Closed);
+			}
+			PDropDownHost.Size = control.Size;
+			control.Visible = true;
+			int x = (RightToLeft == RightToLeft.Yes ? PEditBoxBounds.Right - control.Width : PEditBoxBounds.Left);
+			PDropDown.Show(this, new Point(x, Height));
+		}
+
+		private void DropDown_Closed(object sender, ToolStripDropDownClosedEventArgs e)
+		{
+			Control control = ((ToolStripDropDown)sender).Items.Count > 0 ? ((ToolStripControlHost)((ToolStripDropDown)sender).Items[0]).Control : null;
+			ELCalendar calendar = control as ELCalendar;
+			if (calendar != null)
+			{
+				calendar.ValuePicked -= new EventHandler(Calendar_ValuePicked);
+			}
+			ELCalculator calculator = control as ELCalculator;
+			if (calculator != null)
+			{
+				calculator.ValuePicked -= new EventHandler(Calculator_ValuePicked);
+				calculator.PickCancelled -= new EventHandler(Calculator_PickCancelled);
+			}
+		}
+
+		/// <summary>
+		/// A date picked in the calendar becomes the value (a date and time box keeps its time of
+		/// day); None empties the box.
+		/// </summary>
+		private void Calendar_ValuePicked(object sender, EventArgs e)
+		{
+			ELCalendar calendar = (ELCalendar)sender;
+			if (calendar.NonePicked)
+			{
+				SetValue(null, true);
+			}
+			else if (PAppliedType == ValidationTypes.DateTime)
+			{
+				DateTime da = calendar.Value.Date;
+				if (PValue is DateTime)
+				{
+					da = da + ((DateTime)PValue).TimeOfDay;
+				}
+				SetValue(da, true);
+			}
+			else
+			{
+				SetValue(calendar.Value.ToShortDateString(), true);
+			}
+			CloseDropDown();
+			PEditor.Focus();
+		}
+
+		/// <summary>
+		/// The calculator's result (Ok) becomes the value.
+		/// </summary>
+		private void Calculator_ValuePicked(object sender, EventArgs e)
+		{
+			decimal result = ((ELCalculator)sender).Value;
+			if (PAppliedType == ValidationTypes.Numeric)
+			{
+				SetValue(result, true);
+			}
+			else if (PAppliedType != ValidationTypes.DateTime)
+			{
+				SetValue(result.ToString(CultureInfo.CurrentCulture), true);
+			}
+			CloseDropDown();
+			PEditor.Focus();
+		}
+
+		private void Calculator_PickCancelled(object sender, EventArgs e)
+		{
+			CloseDropDown();
+			PEditor.Focus();
+		}
+
+		protected override void OnMouseDown(MouseEventArgs e)
+		{
+			ELEntryBoxButtonParts part;
+			ELEntryBoxButton button = GetButtonAt(e.Location, out part);
+			if (e.Button == MouseButtons.Left && button != null)
+			{
+				PPressedButton = button;
+				PPressedPart = part;
+				Invalidate(button.PBounds);
+			}
+			base.OnMouseDown(e);
+		}
+
+		protected override void OnMouseUp(MouseEventArgs e)
+		{
+			ELEntryBoxButton pressed = PPressedButton;
+			ELEntryBoxButtonParts pressedPart = PPressedPart;
+			PPressedButton = null;
+			if (pressed != null)
+			{
+				Invalidate(pressed.PBounds);
+				// The click counts only when released over the part it was pressed on.
+				ELEntryBoxButtonParts part;
+				if (e.Button == MouseButtons.Left && GetButtonAt(e.Location, out part) == pressed && part == pressedPart)
+				{
+					PerformButtonClick(pressed, part);
+				}
+			}
+			base.OnMouseUp(e);
+		}
+
+		protected override void OnMouseMove(MouseEventArgs e)
+		{
+			ELEntryBoxButtonParts part;
+			ELEntryBoxButton button = GetButtonAt(e.Location, out part);
+			if (button != PHotButton || part != PHotPart)
+			{
+				if (PHotButton != null)
+				{
+					Invalidate(PHotButton.PBounds);
+				}
+				PHotButton = button;
+				PHotPart = part;
+				if (button != null)
+				{
+					Invalidate(button.PBounds);
+				}
+			}
+			base.OnMouseMove(e);
+		}
+		#endregion
+
+		#region Flashing
+		/// <summary>
+		/// Flashes the caption with CaptionStyle.FlashStyle to draw the user's attention to the
+		/// control; the value is left as it is.
+		/// </summary>
+		public void FlashCaption()
+		{
+			StartFlash(true, false);
+		}
+
+		/// <summary>
+		/// Flashes the edit box with the colour of CaptionStyle.FlashStyle; the value is left as it is.
+		/// </summary>
+		public void FlashEditBox()
+		{
+			StartFlash(false, true);
+		}
+
+		private void StartFlash(bool caption, bool editBox)
+		{
+			PFlashCaption = caption;
+			PFlashEditBox = editBox;
+			PFlashTicks = PFlashCount;
+			PFlashTimer.Stop();
+			PFlashTimer.Start();
+			UpdateEditBoxColors();
+			Invalidate();
+		}
+
+		/// <summary>
+		/// True while a flash shows its colour (every other tick).
+		/// </summary>
+		private bool FlashOn
+		{
+			get { return PFlashTicks > 0 && PFlashTicks % 2 == 0; }
+		}
+
+		private void FlashTimer_Tick(object sender, EventArgs e)
+		{
+			PFlashTicks--;
+			if (PFlashTicks <= 0)
+			{
+				PFlashTimer.Stop();
+				PFlashCaption = false;
+				PFlashEditBox = false;
+			}
+			UpdateEditBoxColors();
+			Invalidate();
+		}
+		#endregion
+
+		#region Layout
+		/// <summary>
+		/// Places the caption on its side, the buttons at the far end of the edit box and the stock
+		/// edit box in the rest.
+		/// </summary>
+		private void LayoutEditBox()
+		{
+			Rectangle bounds = ClientRectangle;
+			bool rightToLeft = (RightToLeft == RightToLeft.Yes);
+			PCaptionBounds = Rectangle.Empty;
+			PEditBoxBounds = bounds;
+			if (PCaptionStyle.Visible)
+			{
+				int size = Math.Max(0, PCaptionStyle.CaptionSize);
+				if (PCaptionStyle.CaptionAlignment == SideAlignment.Top)
+				{
+					size = Math.Min(size, bounds.Height);
+					PCaptionBounds = new Rectangle(bounds.X, bounds.Y, bounds.Width, size);
+					PEditBoxBounds = new Rectangle(bounds.X, bounds.Y + size, bounds.Width, bounds.Height - size);
+				}
+				else
+				{
+					size = Math.Min(size, bounds.Width);
+					// Right to left puts the caption on the right of the edit box.
+					if (rightToLeft)
+					{
+						PCaptionBounds = new Rectangle(bounds.Right - size, bounds.Y, size, bounds.Height);
+						PEditBoxBounds = new Rectangle(bounds.X, bounds.Y, bounds.Width - size, bounds.Height);
+					}
+					else
+					{
+						PCaptionBounds = new Rectangle(bounds.X, bounds.Y, size, bounds.Height);
+						PEditBoxBounds = new Rectangle(bounds.X + size, bounds.Y, bounds.Width - size, bounds.Height);
+					}
+				}
+			}
+
+			// The buttons stand at the far end of the edit box, inside its border, the first one
+			// outermost; ShowButtonsOnEditBox shows them only while the mouse is over the control or
+			// it has the focus.
+			Rectangle inner = Rectangle.Inflate(PEditBoxBounds, -1, -1);
+			bool shown = (PHoverMode == CaptionableControlHoverModes.Control || PHover || ContainsFocus);
+			Size buttonSize = PButtonStyle.ButtonSize;
+			int x = (rightToLeft ? inner.Left : inner.Right);
+			foreach (ELEntryBoxButton button in PButtonStyle.Buttons)
+			{
+				if (!shown || inner.Height <= 0)
+				{
+					button.PBounds = Rectangle.Empty;
+					continue;
+				}
+				int width = (buttonSize.IsEmpty ? PDefaultButtonWidth : buttonSize.Width);
+				int height = (buttonSize.IsEmpty ? inner.Height : Math.Min(buttonSize.Height, inner.Height));
+				int y = inner.Top + (inner.Height - height) / 2;
+				button.PBounds = new Rectangle(rightToLeft ? x : x - width, y, width, height);
+				x = (rightToLeft ? x + width + PButtonStyle.ButtonGap : x - width - PButtonStyle.ButtonGap);
+			}
+			Rectangle textBounds = (rightToLeft ? Rectangle.FromLTRB(x, inner.Top, inner.Right, inner.Bottom) : Rectangle.FromLTRB(inner.Left, inner.Top, x, inner.Bottom));
+			textBounds.Inflate(-2, 0);
+
+			// The stock edit box takes its own height from its font; it is centred in the edit box.
+			PEditor.Font = PEditBoxStyle.Font;
+			PEditor.SetBounds(textBounds.X, textBounds.Y + Math.Max(0, (textBounds.Height - PEditor.Height) / 2), Math.Max(0, textBounds.Width), PEditor.Height);
+			UpdateEditBoxColors();
+		}
+
+		protected override void OnLayout(LayoutEventArgs levent)
+		{
+			base.OnLayout(levent);
+			LayoutEditBox();
+		}
+
+		protected override void OnRightToLeftChanged(EventArgs e)
+		{
+			base.OnRightToLeftChanged(e);
+			DoRefresh();
+		}
+
+		protected override void OnFontChanged(EventArgs e)
+		{
+			base.OnFontChanged(e);
+			DoRefresh();
+		}
+
+		protected override void OnEnabledChanged(EventArgs e)
+		{
+			base.OnEnabledChanged(e);
+			UpdateEditBoxColors();
+			Invalidate();
+		}
+		#endregion
+
+		#region State
+		/// <summary>
+		/// The edit box state style that applies now (disabled, focused or hovered), or null.
+		/// </summary>
+		private EditBoxStateStyle CurrentEditBoxState
+		{
+			get
+			{
+				if (!Enabled)
+				{
+					return PEditBoxStyle.StateStyles.DisabledStyle;
+				}
+				if (PEditor.Focused)
+				{
+					return PEditBoxStyle.StateStyles.FocusStyle;
+				}
+				if (PHover)
+				{
+					return PEditBoxStyle.StateStyles.HoverStyle;
+				}
+				return null;
+			}
+		}
+
+		/// <summary>
+		/// The colour of the edit box for the current state, or the flash colour while it flashes.
+		/// </summary>
+		private Color EditBoxBackColor
+		{
+			get
+			{
+				Color backColor = Color.Empty;
+				EditBoxStateStyle state = CurrentEditBoxState;
+				if (state != null)
+				{
+					backColor = state.BackColor;
+				}
+				if (PFlashEditBox && FlashOn)
+				{
+					backColor = (PCaptionStyle.FlashStyle.SolidColor.IsEmpty ? PCaptionStyle.FlashStyle.GradientStartColor : PCaptionStyle.FlashStyle.SolidColor);
+				}
+				return (backColor.IsEmpty ? SystemColors.Window : backColor);
+			}
+		}
+
+		/// <summary>
+		/// Gives the stock edit box the colours of the edit box style for the current state.
+		/// </summary>
+		private void UpdateEditBoxColors()
+		{
+			PEditor.BackColor = EditBoxBackColor;
+			PEditor.ForeColor = PEditBoxStyle.ForeColor;
+		}
+
+		/// <summary>
+		/// Shows a change of focus: colours, buttons shown on focus, caption state.
+		/// </summary>
+		private void RefreshState()
+		{
+			if (PHoverMode == CaptionableControlHoverModes.ShowButtonsOnEditBox)
+			{
+				LayoutEditBox();
+			}
+			UpdateEditBoxColors();
+			Invalidate();
+		}
+
+		protected override void OnMouseEnter(EventArgs e)
+		{
+			base.OnMouseEnter(e);
+			SetHover(true);
+		}
+
+		protected override void OnMouseLeave(EventArgs e)
+		{
+			base.OnMouseLeave(e);
+			if (PHotButton != null)
+			{
+				Invalidate(PHotButton.PBounds);
+				PHotButton = null;
+			}
+			SetHover(PEditor.Bounds.Contains(PointToClient(Control.MousePosition)));
+		}
+
+		private void SetHover(bool hover)
+		{
+			if (PHover != hover)
+			{
+				PHover = hover;
+				RefreshState();
+			}
+		}
+
+		protected override void OnGotFocus(EventArgs e)
+		{
+			base.OnGotFocus(e);
+			PEditor.Focus();
+		}
+		#endregion
+
+		#region Painting
+		protected override void OnPaint(PaintEventArgs e)
+		{
+			base.OnPaint(e);
+			Graphics g = e.Graphics;
+			bool rightToLeft = (RightToLeft == RightToLeft.Yes);
+
+			if (PCaptionStyle.Visible && PCaptionBounds.Width > 0 && PCaptionBounds.Height > 0)
+			{
+				if (PFlashCaption && FlashOn)
+				{
+					ELPainter.PaintBackground(g, PCaptionBounds, PCaptionStyle.FlashStyle, PCaptionStyle.BorderStyle);
+				}
+				else if (!Enabled)
+				{
+					ELPainter.PaintStateBackground(g, PCaptionBounds, PCaptionStyle.StateStyles.DisabledStyle, PCaptionStyle.BackgroundStyle, PCaptionStyle.BorderStyle);
+				}
+				else if (PEditor.Focused)
+				{
+					ELPainter.PaintStateBackground(g, PCaptionBounds, PCaptionStyle.StateStyles.FocusStyle, PCaptionStyle.BackgroundStyle, PCaptionStyle.BorderStyle);
+				}
+				else if (PHover)
+				{
+					ELPainter.PaintStateBackground(g, PCaptionBounds, PCaptionStyle.StateStyles.HoverStyle, PCaptionStyle.BackgroundStyle, PCaptionStyle.BorderStyle);
+				}
+				else
+				{
+					ELPainter.PaintBackground(g, PCaptionBounds, PCaptionStyle.BackgroundStyle, PCaptionStyle.BorderStyle);
+				}
+				ELPainter.PaintImage(g, PCaptionBounds, PCaptionStyle.BackgroundImageStyle);
+				ELPainter.PaintImage(g, PCaptionBounds, PCaptionStyle.ForegroundImageStyle, rightToLeft);
+				ELPainter.PaintText(g, PCaptionBounds, null, PCaptionStyle.TextStyle, Font, ForeColor, rightToLeft);
+				PaintSignImage(g, rightToLeft);
+				ELPainter.PaintBorder(g, PCaptionBounds, PCaptionStyle.BorderStyle);
+			}
+
+			if (PEditBoxBounds.Width > 0 && PEditBoxBounds.Height > 0)
+			{
+				using (GraphicsPath shape = ELPainter.GetShapePath(PEditBoxBounds, PEditBoxStyle.BorderStyle))
+				using (SolidBrush back = new SolidBrush(EditBoxBackColor))
+				{
+					g.FillPath(back, shape);
+				}
+				foreach (ELEntryBoxButton button in PButtonStyle.Buttons)
+				{
+					if (!button.PBounds.IsEmpty)
+					{
+						PaintButton(g, button, rightToLeft);
+					}
+				}
+				EditBoxStateStyle state = CurrentEditBoxState;
+				if (state != null && !state.BorderColor.IsEmpty)
+				{
+					ELPainter.PaintBorder(g, PEditBoxBounds, PEditBoxStyle.BorderStyle, state.BorderColor);
+				}
+				else
+				{
+					ELPainter.PaintBorder(g, PEditBoxBounds, PEditBoxStyle.BorderStyle);
+				}
+			}
+		}
+
+		/// <summary>
+		/// Draws the caption's sign image (for example a mark on a required entry) at its alignment.
+		/// </summary>
+		private void PaintSignImage(Graphics g, bool rightToLeft)
+		{
+			Image image = PCaptionStyle.SignImageStyle.Image;
+			if (image == null)
+			{
+				return;
+			}
+			ContentAlignment align = (rightToLeft ? ELPainter.Mirror(PCaptionStyle.SignImageStyle.ImageAlign) : PCaptionStyle.SignImageStyle.ImageAlign);
+			Rectangle area = Rectangle.Inflate(PCaptionBounds, -2, -2);
+			int x = area.Left;
+			int y = area.Top;
+			if ((align & (ContentAlignment.TopCenter | ContentAlignment.MiddleCenter | ContentAlignment.BottomCenter)) != 0)
+			{
+				x = area.Left + (area.Width - image.Width) / 2;
+			}
+			else if ((align & (ContentAlignment.TopRight | ContentAlignment.MiddleRight | ContentAlignment.BottomRight)) != 0)
+			{
+				x = area.Right - image.Width;
+			}
+			if ((align & (ContentAlignment.MiddleLeft | ContentAlignment.MiddleCenter | ContentAlignment.MiddleRight)) != 0)
+			{
+				y = area.Top + (area.Height - image.Height) / 2;
+			}
+			else if ((align & (ContentAlignment.BottomLeft | ContentAlignment.BottomCenter | ContentAlignment.BottomRight)) != 0)
+			{
+				y = area.Bottom - image.Height;
+			}
+			g.DrawImage(image, x, y, image.Width, image.Height);
+		}
+
+		/// <summary>
+		/// Paints a button in its state: its background, the state's gradient, its image or text
+		/// (or the glyph of its type: an arrow, two arrows for a spin button, a cross for a clear
+		/// button) and its border.
+		/// </summary>
+		private void PaintButton(Graphics g, ELEntryBoxButton button, bool rightToLeft)
+		{
+			Rectangle bounds = button.PBounds;
+			EditorButtonStateStyle state = null;
+			if (!Enabled)
+			{
+				state = button.StateStyles.DisabledStyle;
+			}
+			else if (button == PPressedButton && button == PHotButton)
+			{
+				state = button.StateStyles.PressedStyle;
+			}
+			else if (button == PHotButton)
+			{
+				state = button.StateStyles.HoverStyle;
+			}
+
+			ELPainter.PaintBackground(g, bounds, button.BackgroundStyle, null);
+			Color borderColor = button.BorderColor;
+			if (state != null && !state.IsDefault)
+			{
+				if (!state.BackgroundGradientStartColor.IsEmpty || !state.BackgroundGradientEndColor.IsEmpty)
+				{
+					Color start = (state.BackgroundGradientStartColor.IsEmpty ? button.BackgroundStyle.GradientStartColor : state.BackgroundGradientStartColor);
+					Color end = (state.BackgroundGradientEndColor.IsEmpty ? button.BackgroundStyle.GradientEndColor : state.BackgroundGradientEndColor);
+					using (LinearGradientBrush brush = new LinearGradientBrush(bounds, start, end, button.BackgroundStyle.GradientAngle))
+					{
+						g.FillRectangle(brush, bounds);
+					}
+				}
+				if (!state.BorderBorderColor.IsEmpty)
+				{
+					borderColor = state.BorderBorderColor;
+				}
+			}
+			else if (state != null && Enabled)
+			{
+				// Hovered or pressed without a style of its own: a plain frame shows the state.
+				borderColor = SystemColors.Highlight;
+			}
+
+			Color glyph = (Enabled ? ForeColor : SystemColors.GrayText);
+			ForegroundImageStyle image = button.ForegroundImageStyle;
+			bool hasImage = image.Image != null || (image.ImageList != null && image.ImageIndex >= 0 && image.ImageIndex < image.ImageList.Images.Count);
+			bool hasText = (button.TextStyle.Text != null && button.TextStyle.Text.Length > 0);
+			if (hasImage)
+			{
+				ELPainter.PaintImage(g, bounds, image, rightToLeft);
+			}
+			if (hasText)
+			{
+				ELPainter.PaintText(g, bounds, null, button.TextStyle, Font, glyph, rightToLeft);
+			}
+			if (!hasImage && !hasText)
+			{
+				PaintGlyph(g, bounds, button.ButtonType, glyph);
+			}
+			if (!borderColor.IsEmpty)
+			{
+				using (Pen pen = new Pen(borderColor))
+				{
+					g.DrawRectangle(pen, bounds.X, bounds.Y, bounds.Width - 1, bounds.Height - 1);
+				}
+			}
+		}
+
+		private static void PaintGlyph(Graphics g, Rectangle bounds, EntryBoxButtonTypes type, Color color)
+		{
+			int width = Math.Max(3, bounds.Width / 3);
+			if ((width % 2) == 0)
+			{
+				width++;
+			}
+			int left = bounds.Left + (bounds.Width - width) / 2;
+			using (SolidBrush brush = new SolidBrush(color))
+			{
+				switch (type)
+				{
+					case EntryBoxButtonTypes.Button_Spin:
+					case EntryBoxButtonTypes.PickerButton:
+						int middle = bounds.Top + bounds.Height / 2;
+						int upTop = bounds.Top + (bounds.Height / 2 - width / 2) / 2;
+						int downTop = middle + (bounds.Height / 2 - width / 2) / 2;
+						g.FillPolygon(brush, new Point[] { new Point(left, upTop + width / 2 + 1), new Point(left + width, upTop + width / 2 + 1), new Point(left + width / 2, upTop) });
+						g.FillPolygon(brush, new Point[] { new Point(left, downTop), new Point(left + width, downTop), new Point(left + width / 2, downTop + width / 2 + 1) });
+						break;
+					case EntryBoxButtonTypes.Clear:
+						int top = bounds.Top + (bounds.Height - width) / 2;
+						using (Pen pen = new Pen(color, 2))
+						{
+							g.DrawLine(pen, left, top, left + width, top + width);
+							g.DrawLine(pen, left, top + width, left + width, top);
+						}
+						break;
+					default:
+						int arrowTop = bounds.Top + (bounds.Height - width / 2) / 2;
+						g.FillPolygon(brush, new Point[] { new Point(left, arrowTop), new Point(left + width, arrowTop), new Point(left + width / 2, arrowTop + width / 2 + 1) });
+						break;
+				}
+			}
+		}
+		#endregion
+
+		protected override void Dispose(bool disposing)
+		{
+			if (disposing)
+			{
+				PFlashTimer.Dispose();
+				if (PStyleManager != null)
+				{
+					PStyleManager.Unregister(this);
+				}
+				// The drop-down disposes the control it hosts, which left its form for it; a control
+				// another box has taken since is left alone.
+				if (PDropDown != null)
+				{
+					if (PDropDownHost.Control != null && PDropDownHost.Control.Parent == PDropDown)
+					{
+						PDropDown.Dispose();
+					}
+					PDropDown = null;
+					PDropDownHost = null;
+				}
+			}
+			base.Dispose(disposing);
+		}
+	}
+}

@@ -1,0 +1,123 @@
+using System.Drawing;
+using System.Windows.Forms;
+using Draterio.Windows.Forms.EntryLib.v1;
+using Xunit;
+
+namespace Enterprise.Tests.EntryLib
+{
+	public class TabTests
+	{
+		private static ELTab NewTab(out ELTabPage[] pages)
+		{
+			ELTab tab = new ELTab();
+			tab.Size = new Size(400, 200);
+			pages = new ELTabPage[3];
+			for (int i = 0; i < pages.Length; i++)
+			{
+				pages[i] = new ELTabPage();
+				pages[i].CaptionTextStyle.Text = "Page " + i;
+				tab.TabPages.Add(pages[i]);
+			}
+			return tab;
+		}
+
+		[Fact]
+		public void CancellingSelectedTabPageChangingKeepsTheCurrentPage()
+		{
+			ELTabPage[] pages;
+			ELTab tab = NewTab(out pages);
+			ELTabPage target = null;
+			tab.SelectedTabPageChanging += delegate(object s, ELTabPageChangingEventArgs e) { target = e.TabPage; e.Cancel = true; };
+
+			tab.SelectedTabPageIndex = 2;
+			Assert.Same(pages[2], target);
+			Assert.Equal(0, tab.SelectedTabPageIndex);
+			tab.SelectedTabPage = pages[1];
+			Assert.Same(pages[0], tab.SelectedTabPage);
+			Assert.True(((Control)pages[0]).Visible);
+			Assert.False(((Control)pages[1]).Visible);
+		}
+
+		[Fact]
+		public void HandlerCanCancelAndSelectAnotherPage()
+		{
+			// DraftBoardSettings: a failing earlier tab cancels the change and selects itself.
+			ELTabPage[] pages;
+			ELTab tab = NewTab(out pages);
+			tab.SelectedTabPageChanging += delegate(object s, ELTabPageChangingEventArgs e)
+			{
+				if (tab.TabPages.IndexOf(e.TabPage) == 2) { e.Cancel = true; tab.SelectedTabPageIndex = 1; }
+			};
+
+			tab.SelectedTabPageIndex = 2;
+			Assert.Equal(1, tab.SelectedTabPageIndex);
+			Assert.True(((Control)pages[1]).Visible);
+			Assert.False(((Control)pages[0]).Visible);
+		}
+
+		[Fact]
+		public void HiddenPageIsSkippedAndComesBackInItsPlace()
+		{
+			ELTabPage[] pages;
+			ELTab tab = NewTab(out pages);
+			Rectangle second = tab.GetCaptionBounds(pages[1]);
+			Rectangle third = tab.GetCaptionBounds(pages[2]);
+
+			pages[1].Visible = false;
+			Assert.Equal(Rectangle.Empty, tab.GetCaptionBounds(pages[1]));
+			Assert.Equal(second.X, tab.GetCaptionBounds(pages[2]).X);
+			Assert.Equal(1, tab.TabPages.IndexOf(pages[1]));
+
+			pages[1].Visible = true;
+			Assert.Equal(second, tab.GetCaptionBounds(pages[1]));
+			Assert.Equal(third, tab.GetCaptionBounds(pages[2]));
+		}
+
+		[Fact]
+		public void HidingTheSelectedPageSelectsAVisibleOneAndSelectingAHiddenPageShowsIt()
+		{
+			ELTabPage[] pages;
+			ELTab tab = NewTab(out pages);
+			tab.SelectedTabPageIndex = 1;
+			pages[1].Visible = false;
+			Assert.Equal(2, tab.SelectedTabPageIndex);
+			pages[2].Visible = false;
+			Assert.Equal(0, tab.SelectedTabPageIndex);
+
+			// The settings wizard's Next selects a page it hid before.
+			tab.SelectedTabPageIndex = 1;
+			Assert.True(pages[1].Visible);
+			Assert.True(((Control)pages[1]).Visible);
+			Assert.NotEqual(Rectangle.Empty, tab.GetCaptionBounds(pages[1]));
+		}
+
+		[Fact]
+		public void CaptionAlignmentMovesTheCaptions()
+		{
+			ELTabPage[] pages;
+			ELTab tab = NewTab(out pages);
+			Assert.Equal(new Rectangle(1, 24, 398, 175), pages[0].Bounds);
+
+			tab.TabCaptionStyle.CaptionAlignment = TabAlignment.Bottom;
+			Assert.True(tab.GetCaptionBounds(pages[0]).Top >= pages[0].Bottom);
+			tab.TabCaptionStyle.CaptionAlignment = TabAlignment.Left;
+			Assert.True(tab.GetCaptionBounds(pages[0]).Right <= pages[0].Left);
+			Assert.True(tab.GetCaptionBounds(pages[1]).Top >= tab.GetCaptionBounds(pages[0]).Bottom);
+			tab.TabCaptionStyle.CaptionAlignment = TabAlignment.Right;
+			Assert.True(tab.GetCaptionBounds(pages[0]).Left >= pages[0].Right);
+			tab.TabCaptionStyle.CaptionAlignment = TabAlignment.Top;
+			Assert.Equal(new Rectangle(1, 24, 398, 175), pages[0].Bounds);
+		}
+
+		[Fact]
+		public void FirstControlAddedToAPageIsControlsZero()
+		{
+			ELTabPage[] pages;
+			ELTab tab = NewTab(out pages);
+			Label first = new Label();
+			pages[1].Controls.AddRange(new Control[] { first, new Button() });
+			tab.SelectedTabPageIndex = 1;
+			Assert.Same(first, pages[1].Controls[0]);
+		}
+	}
+}

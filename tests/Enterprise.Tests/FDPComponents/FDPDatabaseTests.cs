@@ -1,0 +1,144 @@
+using System;
+using System.Linq;
+using FDPComponents;
+using FDPComponents.Mappers.Access;
+using Xunit;
+
+namespace Enterprise.Tests.FdpPart
+{
+    /// <summary>
+    /// The data layer on a fresh SQLite copy of FDP.mdb, through the OleDb stand-in.
+    /// </summary>
+    [Collection(FdpDatabase.Collection)]
+    public class FDPDatabaseTests : IDisposable
+    {
+        private readonly FdpDatabase _db = new FdpDatabase();
+
+        public void Dispose() => _db.Dispose();
+
+        /// <summary>A league with teams Sharks and Jets and a round 1 order: Sharks, Jets.</summary>
+        private static League LeagueWithTwoTeams()
+        {
+            League league = League.CreateLeague();
+            league.DraftStyle = "STANDARD";  // set before the order: the setter clears order and picks
+            int position = 0;
+            foreach (string name in new[] { "Sharks", "Jets" })
+            {
+                var team = new FantasyTeam { Name = name, OwnerName = "Owner", LeagueId = league.Id };
+                team.Save();
+                new DraftOrder { DraftPosition = ++position, Round = 1, FantasyTeamId = team.Id, LeagueId = league.Id }.Save();
+            }
+            return League.LoadLeague(league.Id);
+        }
+
+        /// <summary>A round 1 pick, saved as the draft board saves it.</summary>
+        private static TeamRosters Draft(League league, FantasyTeam team, Athlete athlete)
+        {
+            TeamRosters pick = new AthleteDraftedEventArgs(athlete, team, 0).RosterSpot;
+            pick.RoundDrafted = 1;
+            pick.DraftPosition = team.DraftPosition;
+            pick.Save();
+            DraftOrder.UpdatePickMade(team.Id, 1, team.DraftPosition, true);
+            league.RefreshAthletes();
+            return pick;
+        }
+
+        [Fact]
+        public void LeagueIsCreatedWithSettingsAndLoadsAgain()
+        {
+            League league = League.CreateLeague();
+            league.Name = "Pond";
+            league.Timer = 60;
+            Assert.Equal(league.Id, league.Save());
+
+            League loaded = League.LoadLeague(league.Id);
+            Assert.Equal("Pond", loaded.Name);
+            Assert.Equal(60, loaded.Timer);
+            Assert.Equal("STANDARD", loaded.DraftStyle);
+            Assert.Equal(5, loaded.RosterSize);
+            Assert.Equal(5, League.LoadLeague(league.Id).NumberOfRounds);
+            Assert.Equal("Pond", League.GetLeagues().Tables[0].Rows[0]["LeagueName"]);
+            Assert.Null(League.LoadLeague(league.Id + 1));
+        }
+
+        [Fact]
+        public void SnakeOrderReversesTheNextRounds()
+        {
+            League league = LeagueWithTwoTeams();
+            DraftOrder.SetSnakeDraftOrder(league.Id, 3);
+
+            Assert.Equal(6, DraftOrder.GetDraftOrderCount(league.Id));
+            Assert.Equal(new[] { "Sharks", "Jets" }, league.GetTeamsOrderedByRoundPosition(1).Select(t => t.Name));
+            Assert.Equal(new[] { "Jets", "Sharks" }, league.GetTeamsOrderedByRoundPosition(2).Select(t => t.Name));
+            Assert.Equal("Jets", DraftOrder.GetNextFantasyTeamToPick(league.Id, 2).Name);
+            Assert.Equal(1, DraftOrder.GetCurrentRound(league.Id));
+        }
+
+        [Fact]
+        public void DraftedAthleteLeavesTheListShowsInTheTickerAndUndraftsBack()
+        {
+            League league = LeagueWithTwoTeams();
+            FantasyTeam sharks = DraftOrder.GetNextFantasyTeamToPick(league.Id, 1);
+            Athlete center = league.Athletes["C"][0];
+
+            TeamRosters pick = Draft(league, sharks, center);
+
+            Assert.DoesNotContain(league.Athletes["C"], a => a.Id == center.Id);
+            Assert.Equal("          1)  " + center.Name + " -  C - Sharks|" + sharks.Id, league.GetTickerPicks()[0]);
+            Assert.Equal("Jets", DraftOrder.GetNextFantasyTeamToPick(league.Id, 1).Name);
+            Assert.Equal(1, league.NumberOfPicksMade);
+            Assert.Equal(center.Id, FDPFactory.GetCollection<TeamRosters>(sharks.Id).Single().AthleteId);
+            pick.Price = 3;
+            pick.Save();
+            Assert.Equal(3, FDPFactory.GetObject<TeamRosters>(pick.Id).Price);
+
+            pick.Delete();
+            league.RefreshAthletes();
+            Assert.Contains(league.Athletes["C"], a => a.Id == center.Id);
+            Assert.Null(league.GetTickerPicks()[0]);
+        }
+
+        [Fact]
+        public void DeletingPicksAndThenTheLeagueClearsTheirRows()
+        {
+            League league = LeagueWithTwoTeams();
+            FantasyTeam sharks = DraftOrder.GetNextFantasyTeamToPick(league.Id, 1);
+            Draft(league, sharks, league.Athletes["W"][0]);
+            Draft(league, DraftOrder.GetNextFantasyTeamToPick(league.Id, 1), league.Athletes["W"][0]);
+            Assert.Equal(2, league.NumberOfPicksMade);
+
+            league.DeleteDraftPicks(true);
+            Assert.Equal(0, league.NumberOfPicksMade);
+            Assert.Equal(sharks.Id, DraftOrder.GetNextFantasyTeamToPick(league.Id, 1).Id);
+
+            Draft(league, sharks, league.Athletes["G"][0]);
+            league.Delete();
+            Assert.Null(League.Current);
+            Assert.Empty(League.GetLeagues().Tables[0].Rows);
+            Assert.Empty(FDPFactory.GetCollection<FantasyTeam>(league.Id));
+            Assert.Empty(FDPFactory.GetCollection<DraftSetting>(league.Id));
+            Assert.Equal(0, DraftOrder.GetDraftOrderCount(league.Id));
+        }
+
+        [Fact]
+        public void AthletesByPositionCarryTeamPositionAndStatistics()
+        {
+            var positions = new PositionMapper().GetCollection(-1);
+            Assert.Equal(new[] { "C", "W", "DEF", "G" }, positions.Select(p => p.Abbrev));
+
+            var centers = new AthleteMapper().GetCollection(positions[0].Id);
+            Assert.Equal(centers.Select(a => a.Name).OrderBy(n => n, StringComparer.Ordinal), centers.Select(a => a.Name));
+            Athlete first = centers[0];
+            Assert.Equal(first.Name + " - C " + first.Team.Abbrev, first.DisplayAgentInfo);
+            Assert.Equal("C", first.Position.Abbrev);
+            Assert.Contains(first.Statistics, s => s.CategoryName == "Offense" && s.Abbrev == "G" && s.Value > 0);
+        }
+
+        [Fact]
+        public void MemberTheBaseMapperLeavesOpenStillThrows()
+        {
+            var error = Assert.Throws<Exception>(() => new AthleteVersion().Delete(1));
+            Assert.Equal("The method or operation is not implemented.", error.Message);
+        }
+    }
+}
