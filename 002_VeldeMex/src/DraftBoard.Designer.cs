@@ -7,6 +7,7 @@ using System.Text;
 using System.Windows.Forms;
 using Draterio.Windows.Forms.EntryLib.v1;
 using Draterio.Windows.Forms.EntryLib.v1.Common;
+using VeldeMex.Controls;
 
 namespace VeldeMex
 {

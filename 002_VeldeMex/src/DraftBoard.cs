@@ -11,7 +11,7 @@ using VeldeMex;
 using VeldeMex.Classes;
 using VeldeMex.Controls;
 using VeldeMex.Utilities;
-using Softgroup.NetResize;
+using Draterio.Windows.Forms;
 using Draterio.Windows.Forms.EntryLib.v1;
 using Draterio.Windows.Forms.EntryLib.v1.RichLabel;
 
@@ -45,7 +45,7 @@ namespace VeldeMex
         private bool _dontRefreshOnActivate = false;
         private static readonly string _statisticsFormat = "{0}  -  {1}\n";
 
-        NetResize _netResize;
+        Resizer _netResize;
 
         public bool FullScreen
         {
@@ -154,11 +154,9 @@ namespace VeldeMex
             this.fantasyAthletes.Athletes = League.Current.Athletes;
             fantasyAthletes.LoadPositions();
 
-            _netResize = new NetResize();
-                _netResize.LicenseName = "LICENSE_NAME";
-                _netResize.LicenseUser = "license.user@example.com";
-                _netResize.LicenseKey = "LICENSE_KEY";
-                _netResize.ParentForm = this;
+            _netResize = new Resizer();
+                _netResize.MainContainerStartSize = ClientSize;
+                _netResize.MainContainer = this;
 
         }
 
@@ -246,13 +244,13 @@ namespace VeldeMex
 
             switch (productCode)
             {
-                case ConfigClass.Sport.NBA:
+                case ConfigClass.Sport.Basketball:
                     path = Application.StartupPath + @"\Images\ATeamLogos\basketball\";
                     break;
-                case ConfigClass.Sport.NHL:
+                case ConfigClass.Sport.Hockey:
                     path = Application.StartupPath + @"\Images\ATeamLogos\hockey\";
                     break;
-                case ConfigClass.Sport.NFL:
+                case ConfigClass.Sport.Football:
                     path = Application.StartupPath + @"\Images\ATeamLogos\football\";
                     break;
             }
@@ -314,7 +312,7 @@ namespace VeldeMex
         {
             switch (ProductCode)
             {
-                case ConfigClass.Sport.NBA:
+                case ConfigClass.Sport.Basketball:
                     switch (athlete.Position.Abbrev)
                     {
                         case "PG":
@@ -329,7 +327,7 @@ namespace VeldeMex
                     }
                     break;
 
-                case ConfigClass.Sport.NHL:
+                case ConfigClass.Sport.Hockey:
                     switch (athlete.Position.Abbrev)
                     {
                         case "C":
@@ -1019,8 +1017,8 @@ namespace VeldeMex
             ConfigClass.Sport ProductCode = ConfigClass.Product();
             switch (ProductCode)
             {
-                case ConfigClass.Sport.NBA: byeWeeks.LoadRosterCount(); break;
-                case ConfigClass.Sport.NHL: byeWeeks.LoadRosterCount(); break;
+                case ConfigClass.Sport.Basketball: byeWeeks.LoadRosterCount(); break;
+                case ConfigClass.Sport.Hockey: byeWeeks.LoadRosterCount(); break;
                 default: break;
             }
         }
@@ -1088,7 +1086,7 @@ namespace VeldeMex
         /// </summary>
         private void athleteSetupToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            frmModifyPlayer frmModifyPlayer1 = ((ControlPanel)(this.Owner)).ShowModifyPlayer();
+            ModifyPlayer frmModifyPlayer1 = ((ControlPanel)(this.Owner)).ShowModifyPlayer();
             frmModifyPlayer1.FormClosed += new FormClosedEventHandler(frmModifyPlayer_FormClosed);
         }
 

@@ -13,12 +13,9 @@ using System.Xml.Xsl;
 using Draterio.Windows.Forms.EntryLib.v1;
 using Draterio.Windows.Forms.EntryLib.v1.Common;
 
-using FadeIn;
-
 using VeldeMex.Classes;
 using VeldeMex.Utilities;
 using VeldeMex.DataSets;
-using VeldeMex.DataSets.DataAccess;
 using VeldeMex.DataSets.DraftReportByRoundTableAdapters;
 
 using FDPComponents;

@@ -363,23 +363,7 @@ namespace Draterio.Windows.Forms.EntryLib.v1
 		public override string Text
 		{
 			get { return (PEditor == null ? "" : PEditor.Text); }
-			set
-			{
-				if (PAppliedType == ValidationTypes.DateTime)
-				{
-					DateTime da;
-					if (value != null && DateTime.TryParse(value, CultureInfo.CurrentCulture, DateTimeStyles.None, out da))
-					{
-						SetValue(da, true);
-					}
-					else if (value == null || value.Trim().Length == 0)
-					{
-						SetValue(null, true);
-					}
-					return;
-				}
-				SetValue(value, true);
-			}
+			set { SetValue(value, true); }
 		}
 
 		[Browsable(false)]
@@ -433,6 +417,11 @@ namespace Draterio.Windows.Forms.EntryLib.v1
 					}
 					break;
 				case ValidationTypes.DateTime:
+					DateTime parsed;
+					if (!empty && value is string && DateTime.TryParse((string)value, CultureInfo.CurrentCulture, DateTimeStyles.None, out parsed))
+					{
+						value = parsed;
+					}
 					if (value is DateTime)
 					{
 						DateTime da = (DateTime)value;
@@ -444,7 +433,8 @@ namespace Draterio.Windows.Forms.EntryLib.v1
 					}
 					else if (!(PValue is DateTime))
 					{
-						// A box that may not be empty starts on today.
+						// A box that may not be empty starts on today; a text that holds no date
+						// leaves the old date.
 						PValue = DateTime.Today;
 					}
 					RefreshDateText();
@@ -1190,6 +1180,10 @@ namespace Draterio.Windows.Forms.EntryLib.v1
 				PDropDown.Padding = Padding.Empty;
 				PDropDown.Items.Add(PDropDownHost);
 				PDropDown.Closed += new ToolStripDropDownClosedEventHandler(DropDown_Closed);
+				// Only Dispose may end them: Mono's host disposes its control even from the
+				// finalizer thread, which fails there.
+				GC.SuppressFinalize(PDropDownHost);
+				GC.SuppressFinalize(PDropDown);
 			}
 			PDropDownHost.Size = control.Size;
 			control.Visible = true;

@@ -37,12 +37,12 @@ namespace VeldeMex.Controls
             // Any other sport loads nothing and keeps the designer heading "Bye Weeks".
             switch (ConfigClass.Product())
             {
-                case ConfigClass.Sport.MSC:
-                case ConfigClass.Sport.Soccer:
+                case ConfigClass.Sport.Basketball:
+                case ConfigClass.Sport.Hockey:
                     LoadRosterCount();
                     this.rpByeWeeks.HeaderStyle.TextStyle.Text = "Roster Count";
                     break;
-                case ConfigClass.Sport.NFL:
+                case ConfigClass.Sport.Football:
                     LoadNFLByeWeeks();
                     this.rpByeWeeks.HeaderStyle.TextStyle.Text = "Bye Weeks";
                     break;

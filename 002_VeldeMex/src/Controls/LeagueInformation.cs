@@ -252,7 +252,7 @@ namespace VeldeMex.Controls
         {
             // The checkbox is shown only for football. Elsewhere the stored value is kept but
             // cannot be changed.
-            this.elcbIncludeDefensive.Visible = (ConfigClass.Product() == FDPComponents.ConfigClass.Sport.Fantasy_Football);
+            this.elcbIncludeDefensive.Visible = (ConfigClass.Product() == FDPComponents.ConfigClass.Sport.Football);
 
         
         }

@@ -46,10 +46,10 @@ namespace Draterio.Windows.Forms.EntryLib.v1.RichLabel
 				string tag = Markup.Substring(open + 1, close - open - 1).Trim();
 				if (tag.StartsWith("/"))
 				{
-					string name = tag.Substring(1).Trim().ToLowerInvariant();
+					string closing = tag.Substring(1).Trim().ToLowerInvariant();
 					for (RichLabelNode node = current; node != root; node = node.Parent)
 					{
-						if (node.Name == name)
+						if (node.Name == closing)
 						{
 							current = node.Parent;
 							break;

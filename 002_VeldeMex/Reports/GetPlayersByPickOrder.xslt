@@ -1,0 +1,45 @@
+<?xml version="1.0" encoding="utf-8"?>
+<!--
+  Draft report by pick order. Report.CreateReportByRound saves the DraftReportByRound data set
+  as Reports\GetPlayersByPickOrder.xml (one draftReport element per pick) and turns it into
+  Reports\GetPlayersByPickOrder.html with this style sheet.
+-->
+<xsl:stylesheet version="1.0" xmlns:xsl="http://www.w3.org/1999/XSL/Transform">
+  <xsl:output method="html" indent="yes" encoding="utf-8" />
+
+  <xsl:template match="/">
+    <html>
+      <head>
+        <title>Draft Report by Pick Order</title>
+      </head>
+      <body>
+        <h2>Draft Report by Pick Order</h2>
+        <table border="1" cellpadding="3" cellspacing="0">
+          <tr>
+            <th>Pick</th>
+            <th>Round</th>
+            <th>Fantasy Team</th>
+            <th>Athlete</th>
+            <th>Position</th>
+            <th>Team</th>
+            <th>Price</th>
+            <th>Keeper</th>
+          </tr>
+          <xsl:for-each select="DraftReportByRound/draftReport">
+            <xsl:sort select="OverallPick" data-type="number" />
+            <tr>
+              <td><xsl:value-of select="OverallPick" /></td>
+              <td><xsl:value-of select="RoundDrafted" /></td>
+              <td><xsl:value-of select="FantasyTeam" /></td>
+              <td><xsl:value-of select="Athlete" /></td>
+              <td><xsl:value-of select="Position" /></td>
+              <td><xsl:value-of select="AthleticTeam" /></td>
+              <td><xsl:value-of select="format-number(Price, '$#,##0.00')" /></td>
+              <td><xsl:if test="Keeper = 'true'">Yes</xsl:if></td>
+            </tr>
+          </xsl:for-each>
+        </table>
+      </body>
+    </html>
+  </xsl:template>
+</xsl:stylesheet>

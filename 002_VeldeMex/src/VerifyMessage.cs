@@ -1,0 +1,11 @@
+namespace VeldeMex
+{
+    /// <summary>
+    /// The answer of a VerifyOperations check.
+    /// </summary>
+    public enum VerifyMessage
+    {
+        DraftIsNotOver,
+        DraftIsOver
+    }
+}
