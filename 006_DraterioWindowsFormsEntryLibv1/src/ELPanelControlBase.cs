@@ -291,10 +291,15 @@ namespace Draterio.Windows.Forms.EntryLib.v1
 		{
 			bool Shown = BarRectangle.Height > 0;
 			Size ButtonSize = Bar.ButtonStyle.ButtonSize;
-			if (ButtonSize.IsEmpty)
+			// A side left at 0 (the designers store Size(20, 0)) follows the bar's height.
+			int Side = Math.Max(0, BarRectangle.Height - 6);
+			if (ButtonSize.Width <= 0)
 			{
-				int Side = Math.Max(0, BarRectangle.Height - 6);
-				ButtonSize = new Size(Side, Side);
+				ButtonSize.Width = Side;
+			}
+			if (ButtonSize.Height <= 0)
+			{
+				ButtonSize.Height = Side;
 			}
 			bool RightToLeftLayout = (RightToLeft == RightToLeft.Yes);
 			int X = RightToLeftLayout ? BarRectangle.Left + 3 : BarRectangle.Right - 3 - ButtonSize.Width;

@@ -127,10 +127,10 @@ namespace VeldeMex.Controls
                 pnlPicks.Controls.Add(logo);
 
                 Label text = new Label();
-                text.AutoSize = false;
+                text.AutoSize = true;
                 text.Text = pick.Substring(0, split);
-                text.Size = new Size(text.PreferredWidth, logoSize);
-                text.TextAlign = ContentAlignment.MiddleLeft;
+                // The top margin puts the text level with the middle of the logo.
+                text.Margin = new Padding(3, Math.Max(3 + (logoSize - text.PreferredHeight) / 2, 0), 3, 3);
                 pnlPicks.Controls.Add(text);
             }
             pnlPicks.ResumeLayout(true);
