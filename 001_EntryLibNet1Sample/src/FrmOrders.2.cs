@@ -177,11 +177,11 @@ namespace EntryLibNet1Sample
 			this.BindingContext[this.MyDataView].PositionChanged += new EventHandler(FrmOrders_PositionChanged);
 			
 			// Copy Database
-			if (File.Exists(Application.StartupPath + @"\OrdersSample.mdb") == false)
-				this.StreamToFile(this.GetType().Assembly.GetManifestResourceStream("EntryLibNet1Sample.Database.OrdersSample.mdb"), Application.StartupPath + @"\OrdersSample.mdb");
+			if (File.Exists(Path.Combine(Application.StartupPath, "OrdersSample.mdb")) == false)
+				this.StreamToFile(this.GetType().Assembly.GetManifestResourceStream("EntryLibNet1Sample.Database.OrdersSample.mdb"), Path.Combine(Application.StartupPath, "OrdersSample.mdb"));
 
 			// This path must match the one the bundled database was copied to above.
-			this.OleDbCon.ConnectionString = "Provider=Microsoft.Jet.OLEDB.4.0;Data Source=" + Application.StartupPath + @"\OrdersSample.mdb";
+			this.OleDbCon.ConnectionString = "Provider=Microsoft.Jet.OLEDB.4.0;Data Source=" + Path.Combine(Application.StartupPath, "OrdersSample.mdb");
 			this.OleDbCon.Open();
 			this.OleDbAdapEmployees.Fill(DSetOrders);
 			this.OleDbAdapCustomers.Fill(DSetOrders);

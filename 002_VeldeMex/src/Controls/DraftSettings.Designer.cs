@@ -64,6 +64,7 @@ namespace VeldeMex.Controls
             // lstDraftOrder
             // 
             this.lstDraftOrder.Expanded = true;
+            this.lstDraftOrder.FooterStyle.Visible = false;
             this.lstDraftOrder.HeaderStyle.FlashStyle.PaintType = Common.PaintTypes.Solid;
             this.lstDraftOrder.HeaderStyle.FlashStyle.SolidColor = Color.FromArgb(253, 240, 191);
             this.lstDraftOrder.HeaderStyle.TextStyle.Font = new Font("Microsoft Sans Serif", 8.25F, FontStyle.Bold);

@@ -151,7 +151,7 @@ namespace VeldeMex.Controls
                         Athlete listed = (Athlete)listBox.Items[i].Key;
                         if (listed == value || listed.Id == value.Id)
                         {
-                            Select(listBox, i);
+                            SelectAthlete(listBox, i);
                             return;
                         }
                     }
@@ -174,7 +174,7 @@ namespace VeldeMex.Controls
                     int index = value == null ? -1 : listBox.Items.IndexOf(value);
                     if (index >= 0)
                     {
-                        Select(listBox, index);
+                        SelectAthlete(listBox, index);
                         return;
                     }
                 }
@@ -396,7 +396,7 @@ namespace VeldeMex.Controls
         /// Shows the page of the list and selects the athlete at the index, which raises
         /// AthleteIndexChanged.
         /// </summary>
-        private void Select(ELListBox listBox, int index)
+        private void SelectAthlete(ELListBox listBox, int index)
         {
             tabPositions.SelectedTabPage = (ELTabPage)listBox.Parent;
             listBox.SelectedIndex = index;

@@ -15,7 +15,7 @@ namespace VeldeMex.Controls
         private ELEntryBox txtTeamName;
         private ELEntryBox txtOwnerName;
         private ELButton btnLogo;
-        private System.Windows.Forms.PictureBox picLogo;
+        private ELLabel lblLogo;
 
         protected override void Dispose(bool disposing)
         {
@@ -37,7 +37,7 @@ namespace VeldeMex.Controls
             this.txtTeamName = new ELEntryBox();
             this.txtOwnerName = new ELEntryBox();
             this.btnLogo = new ELButton();
-            this.picLogo = new System.Windows.Forms.PictureBox();
+            this.lblLogo = new ELLabel();
             ((System.ComponentModel.ISupportInitialize)(this.elTeamsTabTitle)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.lstTeams)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.btnAddTeam)).BeginInit();
@@ -45,7 +45,7 @@ namespace VeldeMex.Controls
             ((System.ComponentModel.ISupportInitialize)(this.txtTeamName)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.txtOwnerName)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.btnLogo)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.picLogo)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.lblLogo)).BeginInit();
             this.SuspendLayout();
             // 
             // elTeamsTabTitle
@@ -60,6 +60,7 @@ namespace VeldeMex.Controls
             // lstTeams
             // 
             this.lstTeams.Expanded = true;
+            this.lstTeams.FooterStyle.Visible = false;
             this.lstTeams.HeaderStyle.FlashStyle.PaintType = Common.PaintTypes.Solid;
             this.lstTeams.HeaderStyle.FlashStyle.SolidColor = Color.FromArgb(253, 240, 191);
             this.lstTeams.HeaderStyle.TextStyle.Font = new Font("Microsoft Sans Serif", 8.25F, FontStyle.Bold);
@@ -119,14 +120,13 @@ namespace VeldeMex.Controls
             this.btnLogo.TextStyle.TextAlign = ContentAlignment.MiddleCenter;
             this.btnLogo.Click += new System.EventHandler(this.btnLogo_Click);
             // 
-            // picLogo
+            // lblLogo
             // 
-            this.picLogo.BackColor = Color.Transparent;
-            this.picLogo.Location = new Point(410, 108);
-            this.picLogo.Name = "picLogo";
-            this.picLogo.Size = new Size(128, 128);
-            this.picLogo.TabIndex = 7;
-            this.picLogo.TabStop = false;
+            this.lblLogo.Location = new Point(420, 108);
+            this.lblLogo.Name = "lblLogo";
+            this.lblLogo.Size = new Size(200, 23);
+            this.lblLogo.TabIndex = 7;
+            this.lblLogo.TextStyle.TextAlign = ContentAlignment.MiddleLeft;
             // 
             // TeamSettings
             // 
@@ -140,7 +140,7 @@ namespace VeldeMex.Controls
             this.Controls.Add(this.txtTeamName);
             this.Controls.Add(this.txtOwnerName);
             this.Controls.Add(this.btnLogo);
-            this.Controls.Add(this.picLogo);
+            this.Controls.Add(this.lblLogo);
             this.DoubleBuffered = true;
             this.Name = "TeamSettings";
             this.Size = new Size(650, 450);
@@ -151,7 +151,7 @@ namespace VeldeMex.Controls
             ((System.ComponentModel.ISupportInitialize)(this.txtTeamName)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.txtOwnerName)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.btnLogo)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.picLogo)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.lblLogo)).EndInit();
             this.ResumeLayout(false);
         }
 

@@ -1,13 +1,11 @@
 namespace VeldeMex.Controls
 {
     using System;
-    using System.Drawing;
     using System.IO;
     using System.Windows.Forms;
     using FDPComponents;
     using Draterio.Windows.Forms.EntryLib.v1;
     using VeldeMex.Classes;
-    using VeldeMex.Utilities;
 
     /// <summary>
     /// The Teams tab of the Draft Board Settings form: the fantasy teams of the current league.
@@ -35,6 +33,7 @@ namespace VeldeMex.Controls
                 this.btnAddTeam.StyleManager = value;
                 this.btnDeleteTeam.StyleManager = value;
                 this.btnLogo.StyleManager = value;
+                this.lblLogo.StyleManager = value;
                 this.elTeamsTabTitle.StyleManager = value;
             }
         }
@@ -105,19 +104,7 @@ namespace VeldeMex.Controls
 
         private void ShowLogo()
         {
-            Image logo = null;
-            if (_team != null)
-            {
-                if (_team.LogoName == null || _team.LogoName == String.Empty)
-                    logo = FDBConfig.getNoLogoImage();
-                else
-                    logo = Image.FromFile(Path.Combine(LogoFolder, _team.LogoName));
-            }
-
-            Image shown = this.picLogo.Image;
-            new ImageHelper().SetImage(ref this.picLogo, logo);
-            if (shown != null)
-                shown.Dispose();
+            this.lblLogo.Text = (_team == null || _team.LogoName == null || _team.LogoName == String.Empty ? "No logo" : _team.LogoName);
         }
 
         #region "ISettingsControl Members"
