@@ -245,13 +245,13 @@ namespace VeldeMex
             switch (productCode)
             {
                 case ConfigClass.Sport.Basketball:
-                    path = Application.StartupPath + @"\Images\ATeamLogos\basketball\";
+                    path = System.IO.Path.Combine(Application.StartupPath, "Images", "ATeamLogos", "basketball") + System.IO.Path.DirectorySeparatorChar;
                     break;
                 case ConfigClass.Sport.Hockey:
-                    path = Application.StartupPath + @"\Images\ATeamLogos\hockey\";
+                    path = System.IO.Path.Combine(Application.StartupPath, "Images", "ATeamLogos", "hockey") + System.IO.Path.DirectorySeparatorChar;
                     break;
                 case ConfigClass.Sport.Football:
-                    path = Application.StartupPath + @"\Images\ATeamLogos\football\";
+                    path = System.IO.Path.Combine(Application.StartupPath, "Images", "ATeamLogos", "football") + System.IO.Path.DirectorySeparatorChar;
                     break;
             }
 

@@ -20,13 +20,13 @@ namespace VeldeMex.Classes
                 case ConfigClass.Sport.Football:
                     // Paths are built from Application.StartupPath, so the Images folder must sit
                     // beside the executable.
-                    Product = new Icon(Application.StartupPath + "\\Images\\football.ico");
+                    Product = new Icon(System.IO.Path.Combine(Application.StartupPath, "Images", "football.ico"));
                     break;
                 case ConfigClass.Sport.Basketball:
-                    Product = new Icon(Application.StartupPath + "\\Images\\basketball.ico");
+                    Product = new Icon(System.IO.Path.Combine(Application.StartupPath, "Images", "basketball.ico"));
                     break;
                 case ConfigClass.Sport.Hockey:
-                    Product = new Icon(Application.StartupPath + "\\Images\\hockey.ico");
+                    Product = new Icon(System.IO.Path.Combine(Application.StartupPath, "Images", "hockey.ico"));
                     break;
             }
             // Stays null when the configured sport matches none of the three cases, so callers
@@ -43,13 +43,13 @@ namespace VeldeMex.Classes
                 case ConfigClass.Sport.Football:
                     // Each call reads the file and returns a new Bitmap that the caller owns and
                     // should dispose; a missing file makes the constructor throw.
-                    Product = new Bitmap(Application.StartupPath + "\\Images\\FTeamLogos\\NoLogo.jpg");
+                    Product = new Bitmap(System.IO.Path.Combine(Application.StartupPath, "Images", "FTeamLogos", "NoLogo.jpg"));
                     break;
                 case ConfigClass.Sport.Basketball:
-                    Product = new Bitmap(Application.StartupPath + "\\Images\\FTeamLogos\\Nobasketballlogo.PNG");
+                    Product = new Bitmap(System.IO.Path.Combine(Application.StartupPath, "Images", "FTeamLogos", "Nobasketballlogo.PNG"));
                     break;
                 case ConfigClass.Sport.Hockey:
-                    Product = new Bitmap(Application.StartupPath + "\\Images\\FTeamLogos\\NoHockeyLogo.png");
+                    Product = new Bitmap(System.IO.Path.Combine(Application.StartupPath, "Images", "FTeamLogos", "NoHockeyLogo.png"));
                     break;
             }
             return Product;
@@ -84,13 +84,13 @@ namespace VeldeMex.Classes
             switch (Sport)
             {
                 case ConfigClass.Sport.Football:
-                    Product = new Bitmap(Application.StartupPath + "\\Images\\football.png");
+                    Product = new Bitmap(System.IO.Path.Combine(Application.StartupPath, "Images", "football.png"));
                     break;
                 case ConfigClass.Sport.Basketball:
-                    Product = new Bitmap(Application.StartupPath + "\\Images\\basketball.png");
+                    Product = new Bitmap(System.IO.Path.Combine(Application.StartupPath, "Images", "basketball.png"));
                     break;
                 case ConfigClass.Sport.Hockey:
-                    Product = new Bitmap(Application.StartupPath + "\\Images\\hockey.png");
+                    Product = new Bitmap(System.IO.Path.Combine(Application.StartupPath, "Images", "hockey.png"));
                     break;
             }
             return Product;

@@ -20,7 +20,7 @@ namespace VeldeMex.Controls
         int _round = 0,
             _picksMadeInCurrentRound = 0;
 
-        string _imagePath = Application.StartupPath + @"\Images\FTeamLogos\";
+        string _imagePath = System.IO.Path.Combine(Application.StartupPath, "Images", "FTeamLogos") + System.IO.Path.DirectorySeparatorChar;
 
         public Teams()
         {

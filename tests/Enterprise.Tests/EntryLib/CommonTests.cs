@@ -119,6 +119,24 @@ namespace Enterprise.Tests.EntryLib
 			}
 		}
 
+		[Fact]
+		public void DefaultBackgroundTakesTheSchemeColoursAndASetColourWins()
+		{
+			using (ELContainer container = new ELContainer())
+			using (Bitmap bitmap = new Bitmap(40, 20))
+			{
+				container.Size = bitmap.Size;
+				container.Office2003Scheme = Office2003Schemes.Black;
+				container.DrawToBitmap(bitmap, new Rectangle(Point.Empty, bitmap.Size));
+				Assert.True(bitmap.GetPixel(20, 10).R < 100);
+
+				container.BackgroundStyle.PaintType = PaintTypes.Solid;
+				container.BackgroundStyle.SolidColor = Color.Red;
+				container.DrawToBitmap(bitmap, new Rectangle(Point.Empty, bitmap.Size));
+				Assert.Equal(Color.Red.ToArgb(), bitmap.GetPixel(20, 10).ToArgb());
+			}
+		}
+
 		// Counts the dark pixels of the columns from..to, for the text check.
 		private static int DarkPixels(Bitmap bitmap, int from, int to)
 		{
