@@ -136,7 +136,7 @@ namespace Enterprise.Tests.VeldeMexPart
             var captions = new List<string>();
             var seen = new HashSet<Form>();
             Exception error = null;
-            ThreadExceptionEventHandler failed = (s, e) => error = error ?? (e.Exception is FileNotFoundException && e.Exception.Message.Contains(".ico") ? null : e.Exception);
+            ThreadExceptionEventHandler failed = (s, e) => error = error ?? (e.Exception is IOException && e.Exception.Message.Contains(".ico") ? null : e.Exception);
             Application.ThreadException += failed;
             using (var timer = new System.Windows.Forms.Timer { Interval = 50 })
             {
@@ -170,16 +170,21 @@ namespace Enterprise.Tests.VeldeMexPart
         }
 
         [Fact]
-        public void StandardPickIsSavedForTheTeamOnTheClockAndTheNextTeamInTheOrderComesUp()
+        public void StandardPicksAreSavedInTheDraftOrderRoundAfterRoundUntilTheDraftIsOver()
         {
             League league = LeagueWith("STANDARD", "Sharks", "Jets");
             var confirm = new StandardConfirm();
             Wire(confirm, new StandardUnDraftConfirm());
             int round = DraftOrder.GetCurrentRound(league.Id);
+            var picks = new List<string>();
             confirm.AthleteDrafted += (s, e) =>
             {
-                // standardConfirm1_AthleteDrafted for a pick in order.
-                Assert.Equal(VerifyMessage.DraftIsNotOver, VerifyOperations.IsDraftOver(league.Id));
+                // standardConfirm1_AthleteDrafted for picks in order.
+                if (VerifyOperations.IsDraftOver(league.Id) == VerifyMessage.DraftIsOver)
+                {
+                    picks.Add("Draft is Over");
+                    return;
+                }
                 FantasyTeam next = DraftOrder.GetNextFantasyTeamToPick(league.Id, round);
                 Assert.Equal(next.Id, e.RosterSpot.FantasyTeamId);
                 e.RosterSpot.DraftPosition = next.DraftPosition;
@@ -188,20 +193,29 @@ namespace Enterprise.Tests.VeldeMexPart
                 e.FantasyTeam.Roster.Add(e.RosterSpot);
                 _athletes.RemoveSelectedAthlete();
                 DraftOrder.UpdatePickMade(next.Id, round, next.DraftPosition, true);
-                PutOnTheClock(DraftOrder.GetNextFantasyTeamToPick(league.Id, round), confirm);
+                next = DraftOrder.GetNextFantasyTeamToPick(league.Id, round) ?? DraftOrder.GetNextFantasyTeamToPick(league.Id, ++round);
+                picks.Add(e.FantasyTeam.Name);
+                if (next != null)
+                    PutOnTheClock(next, confirm);
             };
             PutOnTheClock(league.Teams[0], confirm);
             _athletes.SelectedAthleteIndex = 0;
-            Athlete pick = _athletes.SelectedAthlete;
-            Assert.Equal(pick.Name, Find<Label>(confirm, "lblPlayerName").Text);
+            Athlete first = _athletes.SelectedAthlete;
+            Assert.Equal(first.Name, Find<Label>(confirm, "lblPlayerName").Text);
 
-            Click(confirm, "btDraft");
+            for (int i = 0; i < 5; i++)
+            {
+                _athletes.SelectedAthleteIndex = 0;
+                Click(confirm, "btDraft");
+                if (i == 0)
+                    Assert.Equal("Jets", Find<Label>(confirm, "lblFantasyTeam").Text);
+            }
 
-            TeamRosters saved = new TeamRostersMapper().GetCollection(league.Teams[0].Id).Single();
-            Assert.Equal(new[] { pick.Id, 1 }, new[] { saved.AthleteId, saved.RoundDrafted });
-            Assert.DoesNotContain(pick.DisplayAgentInfo, Listed(_athletes, "lst" + pick.Position.Abbrev));
-            Assert.Equal("Jets", Find<Label>(confirm, "lblFantasyTeam").Text);
-            Assert.Equal(2, DraftOrder.GetNextDraftPosToPick(league.Id, round));
+            Assert.Equal(new[] { "Sharks", "Jets", "Jets", "Sharks", "Draft is Over" }, picks);
+            IList<TeamRosters> saved = new TeamRostersMapper().GetCollection(league.Teams[0].Id);
+            Assert.Equal(new[] { 1, 2 }, saved.Select(r => r.RoundDrafted));
+            Assert.Equal(first.Id, saved[0].AthleteId);
+            Assert.DoesNotContain(first.DisplayAgentInfo, Listed(_athletes, "lst" + first.Position.Abbrev));
         }
 
         /// <summary>auctionConfirm1_AthleteDrafted: its refusals in order, each noted by its caption; else the pick is saved.</summary>
@@ -381,7 +395,7 @@ namespace Enterprise.Tests.VeldeMexPart
         }
 
         [Fact]
-        public void RosterEditorAddsAFreeAgentAtItsAmountAndRemovesItAgain()
+        public void RosterEditorAddsAFreeAgentWithinTheBudgetAndRemovesItAgain()
         {
             League league = LeagueWith("AUCTION", "Sharks");
             FantasyTeam sharks = league.Teams[0];
@@ -401,6 +415,9 @@ namespace Enterprise.Tests.VeldeMexPart
 
                     Find<ELComboBox>(dialog, "cboKeeper").SelectedIndex = 2;
                     athletes.SelectedAthlete = goalie;
+                    Find<ELEntryBox>(dialog, "txtTaxAmount").Text = "97";
+                    Click(dialog, "btAdd");
+                    Assert.Empty(new TeamRostersMapper().GetCollection(sharks.Id));
                     Find<ELEntryBox>(dialog, "txtTaxAmount").Text = "7";
                     Click(dialog, "btAdd");
                     TeamRosters added = new TeamRostersMapper().GetCollection(sharks.Id).Single();
@@ -415,7 +432,7 @@ namespace Enterprise.Tests.VeldeMexPart
                 });
             }
 
-            Assert.Equal(new[] { "Player Removed" }, captions);
+            Assert.Equal(new[] { "Warning", "Player Removed" }, captions);
             Assert.True(closed);
             Assert.Empty(new TeamRostersMapper().GetCollection(sharks.Id));
             Assert.Contains(goalie, league.Athletes["G"]);

@@ -1,17 +1,330 @@
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Configuration;
+using System.Diagnostics;
+using System.Drawing;
+using System.IO;
+using System.Linq;
+using System.Net.Sockets;
+using System.Reflection;
 using System.Windows.Forms;
+using System.Xml.Linq;
+using Draterio.Windows.Forms.EntryLib.v1;
+using Draterio.Windows.Forms.EntryLib.v1.RichLabel;
+using Enterprise.Tests.FdpPart;
+using FDPComponents;
+using FDPComponents.Mappers.Access;
+using VeldeMex;
+using VeldeMex.Controls;
 using Xunit;
 
 namespace Enterprise.Tests.VeldeMexPart
 {
-    public class ControlPanelJobsTests
+    /// <summary>
+    /// The jobs of the control panel's links on a fresh FDP.mdb: the panel is started as Program.Main
+    /// starts it and each link is clicked as its label raises LinkClick. Under the test host,
+    /// Application.StartupPath is the host's folder, so the program's Images and Reports go there first.
+    /// </summary>
+    [Collection(FdpDatabase.Collection)]
+    public class ControlPanelJobsTests : IDisposable
     {
-        [Fact]
-        public void Probe()
+        private const BindingFlags Any = BindingFlags.Instance | BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic;
+        private static readonly Assembly Program = typeof(ControlPanel).Assembly;
+        private readonly FdpDatabase _db = new FdpDatabase();
+        private readonly ELStyleManager _styles = new ELStyleManager();
+        private ControlPanel _panel;
+
+        static ControlPanelJobsTests()
         {
-            var a = System.Environment.GetCommandLineArgs();
-            string first = a[0];
-            a[0] = "/tmp/zz/x.exe";
-            System.IO.File.WriteAllText("/tmp/h16/probe.txt", first + "|" + Application.StartupPath + "|" + System.Environment.CurrentDirectory + "\n" + string.Join(" ", System.Environment.GetCommandLineArgs()));
+            string built = Path.GetFullPath(AppDomain.CurrentDomain.BaseDirectory).TrimEnd(Path.DirectorySeparatorChar) + Path.DirectorySeparatorChar;
+            foreach (string folder in new[] { "Images", "Reports" })
+                foreach (string file in Directory.GetFiles(built + folder, "*", SearchOption.AllDirectories))
+                {
+                    string copy = Path.Combine(Application.StartupPath, file.Substring(built.Length));
+                    Directory.CreateDirectory(Path.GetDirectoryName(copy));
+                    File.Copy(file, copy, true);
+                }
+        }
+
+        public void Dispose()
+        {
+            foreach (string form in new[] { "_draftBoardSettings", "_selectDraft", "_modifyPlayer", "_report" })
+                Field<Form>(_panel, form)?.Dispose();
+            _panel?.Dispose();
+            _db.Dispose();
+        }
+
+        private static T Field<T>(object owner, string name) where T : class => owner == null ? null : (T)owner.GetType().GetField(name, Any).GetValue(owner);
+
+        private static T Find<T>(Control parent, string name) where T : Control => (T)parent.Controls.Find(name, true).Single();
+
+        private static void Raise(Control control, string method) => typeof(Control).GetMethod(method, Any).Invoke(control, new object[] { EventArgs.Empty });
+
+        private static void Press(Form form, string button) => Raise(Find<Control>(form, button), "OnClick");
+
+        private static void Enter(Form form, string box, string text)
+        {
+            Find<ELEntryBox>(form, box).Text = text;
+            Raise(Find<Control>(form, box), "OnLeave");
+        }
+
+        /// <summary>Starts the control panel as Program.Main does, with the given recent league.</summary>
+        private void Start(int recentLeague)
+        {
+            ((ApplicationSettingsBase)Program.GetType("VeldeMex.Properties.Settings").GetProperty("Default").GetValue(null))["RecentLeague"] = recentLeague;
+            Program.GetType("VeldeMex.Program").GetField("_elStyleManager", Any).SetValue(null, _styles);
+            _panel = new ControlPanel();
+            _panel.Show();
+            Application.DoEvents();
+        }
+
+        /// <summary>Clicks a link that the panel's link label offers.</summary>
+        private void Click(string href)
+        {
+            ELRichLabel links = Find<ELRichLabel>(_panel, "elRichLabel2");
+            Assert.Contains("href='" + href + "'", links.Text);
+            ((ELRichLabel.LinkClickEventHandler)typeof(ELRichLabel).GetField("LinkClick", Any).GetValue(links))(links, new LinkClickEventArgs(href));
+        }
+
+        /// <summary>Runs a job while each dialog it opens (message box, report) is answered; returns their titles.</summary>
+        private static List<string> Answering(DialogResult answer, Action job)
+        {
+            var titles = new List<string>();
+            using (var timer = new Timer { Interval = 50 })
+            {
+                timer.Tick += (s, e) =>
+                {
+                    foreach (Form dialog in Application.OpenForms.Cast<Form>().Where(f => f.Modal && f.Visible && f.DialogResult == DialogResult.None).ToArray())
+                    {
+                        titles.Add(dialog.Text);
+                        dialog.DialogResult = answer;
+                    }
+                };
+                timer.Start();
+                job();
+            }
+            return titles;
+        }
+
+        private static League Named(string name)
+        {
+            League league = League.CreateLeague();
+            league.Name = name;
+            league.Save();
+            return league;
+        }
+
+        private static FantasyTeam Team(League league, string name)
+        {
+            var team = new FantasyTeam { Name = name, OwnerName = "Owner", LeagueId = league.Id };
+            team.Save();
+            league.Teams.Add(team);
+            return team;
+        }
+
+        private static void Pick(Athlete athlete, FantasyTeam team) => new AthleteDraftedEventArgs(athlete, team, 3).RosterSpot.Save();
+
+        [Theory]
+        [InlineData(0, DraftBoardSettingsState.InitialSetup)]
+        [InlineData(999, DraftBoardSettingsState.LeagueOnly)]  // no such league: the switcher's Create New League
+        public void FirstStartOpensTheWizardOnANewLeagueHeldToTheDemoRounds(int recentLeague, DraftBoardSettingsState state)
+        {
+            Start(recentLeague);
+            if (recentLeague > 0)
+                Press(Field<SelectDraft>(_panel, "_selectDraft"), "elbtnAdd");
+
+            DraftBoardSettings wizard = _panel.DraftBoardSettings;
+            Assert.True(wizard.Visible);
+            Assert.False(_panel.Visible);
+            Assert.Equal(state, wizard.State);
+            Assert.Same(League.Current, wizard.League);
+            Assert.Contains(League.GetLeagues().Tables[0].Rows.Cast<System.Data.DataRow>(), r => (int)r["LeagueId"] == League.Current.Id);
+            // The demo offers rounds 1 and 2, so the default of 5 (the demo roster) becomes 2.
+            Assert.Equal(2, League.Current.NumberOfRounds);
+            Assert.Equal("2", Find<ELComboBox>(wizard, "cboNumberOfRounds").SelectedValue);
+        }
+
+        [Fact]
+        public void LeagueTabNeedsANameAndAnAuctionCapAboveTheRosterSize()
+        {
+            Start(Named("Pond").Id);
+            Click("NewLeague");
+            DraftBoardSettings wizard = _panel.DraftBoardSettings;
+            Func<int> tab = () => Find<ELTab>(wizard, "eltDraftSettings").SelectedTabPageIndex;
+            Assert.Equal(DraftBoardSettingsState.Wizard, wizard.State);
+
+            Press(wizard, "elbtnNext");
+            Enter(wizard, "txtLeagueName", "   ");
+            Press(wizard, "elbtnNext");
+            Assert.Equal(0, tab());
+            Assert.Equal("", wizard.League.Name);
+
+            Enter(wizard, "txtLeagueName", "Lake");
+            Find<ELComboBox>(wizard, "cboDraftStyle").SelectedIndex = 0;
+            Assert.Equal("AUCTION", wizard.League.DraftStyle);
+            foreach (string cap in new[] { "0", "5" })
+            {
+                Enter(wizard, "txtSalaryCap", cap);
+                Press(wizard, "elbtnNext");
+                Assert.Equal(0, tab());
+            }
+            Enter(wizard, "txtSalaryCap", "6");
+            Press(wizard, "elbtnNext");
+            Assert.Equal(1, tab());
+            Assert.Equal("Lake", League.LoadLeague(wizard.League.Id).Name);
+        }
+
+        [Fact]
+        public void SwitchLeaguesLoadsTheChosenLeagueIntoThePanel()
+        {
+            League pike = Named("Pike");
+            Named("Jets");
+            Start(999);  // no such league: the switcher opens
+            SelectDraft switcher = Field<SelectDraft>(_panel, "_selectDraft");
+            Assert.True(switcher.Visible);
+            ELComboBox leagues = Find<ELComboBox>(switcher, "cboLeagues");
+
+            Press(switcher, "elbtnOpen");  // "** Select **"
+            Assert.True(switcher.Visible);
+
+            leagues.SelectedValue = "Pike";
+            Press(switcher, "elbtnOpen");
+            Assert.Equal(pike.Id, League.Current.Id);
+            Assert.False(switcher.Visible);
+            Assert.True(_panel.Visible);
+            Assert.StartsWith("Pike - Fantasy", _panel.Text);
+            Assert.Contains("bold='true'>Pike</font>", Find<ELRichLabel>(_panel, "elRichLabel1").Text);
+
+            Click("SwitchLeagues");
+            Assert.True(switcher.Visible);
+            Assert.False(_panel.Visible);
+            Assert.Equal(3, leagues.Items.Count);
+        }
+
+        [Fact]
+        public void EachThemeLoadsItsSkinIntoThePanel()
+        {
+            Start(Named("Pond").Id);
+            ELComboBox themes = Find<ELComboBox>(_panel, "ELCboStyle");
+            var loaded = new HashSet<string>();
+            for (int i = themes.Items.Count - 1; i >= 0; i--)
+            {
+                themes.SelectedIndex = i;
+                Assert.Equal(themes.Items[i].Key, League.Current.Skin);
+                using (var skin = new StreamReader(Program.GetManifestResourceStream("VeldeMex.Styles.DraterioStyles." + League.Current.Skin)))
+                    Assert.Equal(skin.ReadToEnd(), _styles.StyleXml);
+                string start = XDocument.Parse(_styles.StyleXml).Descendants("Control").Single(c => (string)c.Attribute("Type") == "ELComboBox")
+                    .Elements().Single(p => (string)p.Attribute("Path") == "CaptionStyle.BackgroundStyle.GradientStartColor").Attribute("Value").Value;
+                Assert.Equal(ColorTranslator.FromHtml(start).ToArgb(), themes.CaptionStyle.BackgroundStyle.GradientStartColor.ToArgb());
+                loaded.Add(_styles.StyleXml);
+            }
+            Assert.Equal(8, loaded.Count);
+        }
+
+        [Theory]
+        [InlineData("ReportByRound", "GetPlayersByPickOrder")]
+        [InlineData("ReportByTeam", "GetPlayersByFantasyTeam")]
+        public void ReportsWriteTheLeaguesPicksAsHtml(string href, string report)
+        {
+            League league = Named("Pond");
+            FantasyTeam sharks = Team(league, "Sharks");
+            Athlete center = league.Athletes["C"][0], goalie = league.Athletes["G"][0];
+            Pick(center, sharks);
+            Pick(goalie, sharks);
+            string html = Path.Combine(Application.StartupPath, "Reports", report + ".html");
+            File.Delete(html);
+            Start(league.Id);
+
+            Assert.Single(Answering(DialogResult.Cancel, () => Click(href)).Distinct());
+            string text = File.ReadAllText(html);
+            Assert.Contains("Sharks", text);
+            Assert.InRange(text.IndexOf(center.Name), 1, text.IndexOf(goalie.Name) - 1);
+        }
+
+        [Fact]
+        public void ModifyPlayerAddsAnAthleteAndMovesItToAnotherPosition()
+        {
+            Start(Named("Pond").Id);
+            Click("ModifyPlayer");
+            ModifyPlayer editor = Field<ModifyPlayer>(_panel, "_modifyPlayer");
+            Assert.True(editor.Visible);
+            int goalies = League.Current.Athletes["G"].Count;
+
+            Assert.Empty(Answering(DialogResult.OK, () => Press(editor, "elbtnAdd")));  // nothing entered
+            Find<ELEntryBox>(editor, "txtAddAthleteName").Text = "Zed Adams";
+            Find<ELComboBox>(editor, "cboAddAthleteTeam").SelectedValue = "Bruins";
+            Find<ELComboBox>(editor, "cboAddPosition").SelectedValue = "Goalie";
+            Assert.Contains("Athlete Added", Answering(DialogResult.OK, () => Press(editor, "elbtnAdd")));
+            Athlete added = League.Current.Athletes["G"].Single(a => a.Name == "Zed Adams");
+            Assert.Equal(goalies + 1, League.Current.Athletes["G"].Count);
+            Assert.Equal("Zed Adams - G BOS", new AthleteMapper().Find(added.Id).DisplayAgentInfo);
+
+            Find<FantasyAthletes>(editor, "fantasyAthletes").SelectedAthlete = added;
+            ELEntryBox name = Find<ELEntryBox>(editor, "txtModifyName");
+            Assert.Equal("Zed Adams", name.Text);
+            name.Text = "Zed Baker";
+            Find<ELComboBox>(editor, "cboModifyPosition").SelectedValue = "Center";
+            Assert.Contains("Athlete Updated", Answering(DialogResult.OK, () => Press(editor, "elbtnSave")));
+            Assert.Contains(added, League.Current.Athletes["C"]);
+            Assert.DoesNotContain(added, League.Current.Athletes["G"]);
+            Assert.Equal("Zed Baker - C BOS", new AthleteMapper().Find(added.Id).DisplayAgentInfo);
+        }
+
+        [Fact]
+        public void DeleteActiveRostersAsksThenDeletesEveryPick()
+        {
+            League league = Named("Pond");
+            Pick(league.Athletes["C"][0], Team(league, "Sharks"));
+            Start(league.Id);
+
+            Assert.Single(Answering(DialogResult.No, () => Click("DeleteActiveRosters")).Distinct());
+            Assert.Equal(1, League.Current.NumberOfPicksMade);
+            Answering(DialogResult.Yes, () => Click("DeleteActiveRosters"));
+            Assert.Equal(0, League.Current.NumberOfPicksMade);
+        }
+
+        [Fact]
+        public void UpdatesFromTheServiceMoveAthletesAndRaiseTheVersion()
+        {
+            Start(Named("Pond").Id);
+            string stub = Path.GetFullPath(AppDomain.CurrentDomain.BaseDirectory);
+            while (!File.Exists(Path.Combine(stub, "stubs", "AthleteUpdates", "athlete_updates.py")))
+                stub = Path.GetDirectoryName(stub);
+            // ControlPanel asks http://localhost:8080 and no other port.
+            using (Process server = Process.Start(new ProcessStartInfo("python3", "stubs/AthleteUpdates/athlete_updates.py 8080") { WorkingDirectory = stub, UseShellExecute = false }))
+            {
+                try
+                {
+                    for (int i = 0; ; i++)
+                        try { new TcpClient("localhost", 8080).Close(); break; }
+                        catch (SocketException) when (i < 100) { System.Threading.Thread.Sleep(100); }
+                    Click("Updates");
+                }
+                finally { server.Kill(); }
+            }
+            Assert.Equal(6, new AthleteMapper().Find(3).AthleticTeamId);
+            Assert.Equal(4, new AthleteMapper().Find(15).AthleticTeamId);
+            Assert.Equal(2, new AthleteVersionMapper().Find().Version);
+        }
+
+        [Fact]
+        public void DraftBoardWaitsForValidSettingsThenStopsAtTheResizerLicence()
+        {
+            League league = Named("Pond");
+            league.DraftStyle = "AUCTION";
+            league.SalaryCap = 5;  // roster of 5 needs at least 6
+            Team(league, "Sharks");
+            Team(league, "Jets");
+            Start(league.Id);
+
+            Click("DraftBoard");
+            Assert.True(_panel.DraftBoardSettings.Visible);
+            Assert.Equal(DraftBoardSettingsState.Normal, _panel.DraftBoardSettings.State);
+
+            League.Current.SalaryCap = 100;
+            Assert.Throws<LicenseException>(() => Click("DraftBoard"));
+            Assert.Null(_panel.DraftBoard);
         }
     }
 }
