@@ -303,8 +303,8 @@ namespace Enterprise.Tests.VeldeMexPart
                 }
                 finally { server.Kill(); }
             }
-            Assert.Equal(6, new AthleteMapper().Find(3).AthleticTeamId);
-            Assert.Equal(4, new AthleteMapper().Find(15).AthleticTeamId);
+            Assert.Equal(6, new AthleteMapper().Find(3).Team.Id);
+            Assert.Equal(4, new AthleteMapper().Find(15).Team.Id);
             Assert.Equal(2, new AthleteVersionMapper().Find().Version);
         }
 
