@@ -66,9 +66,11 @@ namespace VeldeMex.Controls
                 this.cboNumberOfRounds.Items.Clear();
                 this.cboNumberOfRounds.Items.Add(new ELListBoxItem("1", "1"));
                 this.cboNumberOfRounds.Items.Add(new ELListBoxItem("2", "2"));
+                // A new league's rounds default to its roster size (5 in the demo), beyond the
+                // two rounds offered here, so the league is held to the last round offered.
+                if (this.League.NumberOfRounds > this.cboNumberOfRounds.Items.Count)
+                    this.League.NumberOfRounds = this.cboNumberOfRounds.Items.Count;
             }
-            // In demo mode only items "1" and "2" remain, so the stored rounds must be 1 or 2
-            // here.
             this.cboNumberOfRounds.SelectedIndex = this.League.NumberOfRounds - 1;
             this.txtSalaryCap.Text = this.League.SalaryCap.ToString();
             // Rounds are shown only for standard drafts and the salary cap only for auction
