@@ -36,7 +36,7 @@ namespace Draterio.Windows.Forms.EntryLib.v1
 	/// step to the ButtonClick handler), a clear button empties the box.</para>
 	/// </remarks>
 	[DefaultEvent("ButtonClick")]
-	public class ELEntryBox : Control, ISupportInitialize, IRefreshable
+	public class ELEntryBox : ELCaptionableControlBase
 	{
 		/// <summary>
 		/// Represents the method that handles the ButtonClick event.
@@ -63,11 +63,6 @@ namespace Draterio.Windows.Forms.EntryLib.v1
 		public event ELEntryBoxDroppingDownEventHandler DroppingDown;
 
 		/// <summary>
-		/// Number of colour changes of one flash; the flash timer ticks every PFlashInterval ms.
-		/// </summary>
-		protected const int PFlashCount = 6;
-		protected const int PFlashInterval = 120;
-		/// <summary>
 		/// Width of a button while ButtonStyle.ButtonSize is Empty.
 		/// </summary>
 		protected const int PDefaultButtonWidth = 17;
@@ -77,13 +72,9 @@ namespace Draterio.Windows.Forms.EntryLib.v1
 		/// </summary>
 		private TextBoxBase PEditor = new TextBox();
 
-		protected CaptionStyle PCaptionStyle = new CaptionStyle();
-		protected EditBoxStyle PEditBoxStyle = new EditBoxStyle();
 		protected EntryBoxButtonStyle PButtonStyle = new EntryBoxButtonStyle();
 		protected ValidationStyle PValidationStyle = new ValidationStyle();
 		protected CaptionableControlHoverModes PHoverMode = CaptionableControlHoverModes.Control;
-		protected ControlVisualStyles PVisualStyle = ControlVisualStyles.Office2003;
-		protected bool PInitializing = false;
 
 		// The value of numeric and date entry (string and masked entry keep theirs in the editor).
 		private object PValue = "";
@@ -107,17 +98,10 @@ namespace Draterio.Windows.Forms.EntryLib.v1
 		private int PSelectedSection = -1;
 
 		// Layout results and state.
-		private Rectangle PCaptionBounds = Rectangle.Empty;
-		private Rectangle PEditBoxBounds = Rectangle.Empty;
-		private bool PHover = false;
 		private ELEntryBoxButton PHotButton = null;
 		private ELEntryBoxButtonParts PHotPart = ELEntryBoxButtonParts.Button;
 		private ELEntryBoxButton PPressedButton = null;
 		private ELEntryBoxButtonParts PPressedPart = ELEntryBoxButtonParts.Button;
-		private Timer PFlashTimer = new Timer();
-		private int PFlashTicks = 0;
-		private bool PFlashCaption = false;
-		private bool PFlashEditBox = false;
 
 		// The drop-down window and the control it hosts; kept for the next drop-down.
 		private ToolStripDropDown PDropDown = null;
@@ -128,29 +112,14 @@ namespace Draterio.Windows.Forms.EntryLib.v1
 		/// </summary>
 		public ELEntryBox()
 		{
-			SetStyle(ControlStyles.UserPaint | ControlStyles.AllPaintingInWmPaint | ControlStyles.OptimizedDoubleBuffer | 
-				ControlStyles.ResizeRedraw | ControlStyles.SupportsTransparentBackColor, true);
-			// Focus goes to the stock edit box inside; the control itself is not a tab stop.
-			SetStyle(ControlStyles.Selectable, false);
-
-			PCaptionStyle.Parent = this;
-			PEditBoxStyle.Parent = this;
 			PButtonStyle.Parent = this;
 			PValidationStyle.Parent = this;
 
 			WireEditor();
 			Controls.Add(PEditor);
 
-			PFlashTimer.Interval = PFlashInterval;
-			PFlashTimer.Tick += new EventHandler(FlashTimer_Tick);
-
 			ApplyValidation();
 			LayoutEditBox();
-		}
-
-		protected override Size DefaultSize
-		{
-			get { return new Size(200, 25); }
 		}
 
 		#region IRefreshable implementation
@@ -158,105 +127,22 @@ namespace Draterio.Windows.Forms.EntryLib.v1
 		/// Sets the edit box up for the validation settings, lays the caption, edit box and buttons
 		/// out again, since a style change can move them, and repaints.
 		/// </summary>
-		public void DoRefresh()
+		public override void DoRefresh()
 		{
 			ApplyValidation();
-			if (PInitializing)
-			{
-				return;
-			}
-			LayoutEditBox();
-			Invalidate();
+			base.DoRefresh();
 		}
 
 		/// <summary>
-		/// Repaints the given part of the control.
+		/// The stock edit box (a TextBox or a MaskedTextBox) is the edit control.
 		/// </summary>
-		/// <param name="RefreshRactangle">The part to repaint.</param>
-		public void DoRefresh(Rectangle RefreshRactangle)
+		internal override Control EditControl
 		{
-			if (PInitializing)
-			{
-				return;
-			}
-			Invalidate(RefreshRactangle);
-		}
-		#endregion
-
-		#region ISupportInitialize implementation
-		/// <summary>
-		/// Holds layout back until EndInit.
-		/// </summary>
-		public void BeginInit()
-		{
-			PInitializing = true;
-		}
-
-		/// <summary>
-		/// Lays the control out with the settings made since BeginInit.
-		/// </summary>
-		public void EndInit()
-		{
-			PInitializing = false;
-			DoRefresh();
-		}
-		#endregion
-
-		#region StyleManager
-		private ELStyleManager PStyleManager = null;
-
-		/// <summary>
-		/// Gets or sets the ELStyleManager whose style applies to this control.
-		/// </summary>
-		[DefaultValue(null)]
-		[Description("Indicates the ELStyleManager whose style applies to this control.")]
-		public ELStyleManager StyleManager
-		{
-			get { return PStyleManager; }
-			set
-			{
-				if (PStyleManager != null) PStyleManager.Unregister(this);
-				PStyleManager = value;
-				if (PStyleManager != null) PStyleManager.Register(this);
-			}
+			get { return PEditor; }
 		}
 		#endregion
 
 		#region Style properties
-		[Category("Appearance")]
-		[Description("Indicates the Style of the caption.")]
-		public CaptionStyle CaptionStyle
-		{
-			get { return PCaptionStyle; }
-			set
-			{
-				PCaptionStyle = value;
-				PCaptionStyle.Parent = this;
-				DoRefresh();
-			}
-		}
-		public bool ShouldSerializeCaptionStyle()
-		{
-			return !PCaptionStyle.IsDefault;
-		}
-
-		[Category("Appearance")]
-		[Description("Indicates the Style of the edit box.")]
-		public EditBoxStyle EditBoxStyle
-		{
-			get { return PEditBoxStyle; }
-			set
-			{
-				PEditBoxStyle = value;
-				PEditBoxStyle.Parent = this;
-				DoRefresh();
-			}
-		}
-		public bool ShouldSerializeEditBoxStyle()
-		{
-			return !PEditBoxStyle.IsDefault;
-		}
-
 		[Category("Appearance")]
 		[Description("Indicates the buttons of the edit box, their size and the gap between them.")]
 		public EntryBoxButtonStyle ButtonStyle
@@ -289,19 +175,6 @@ namespace Draterio.Windows.Forms.EntryLib.v1
 		public bool ShouldSerializeValidationStyle()
 		{
 			return !PValidationStyle.IsDefault;
-		}
-
-		[Category("Appearance")]
-		[DefaultValue(ControlVisualStyles.Office2003)]
-		[Description("Indicates the visual style of the control.")]
-		public ControlVisualStyles VisualStyle
-		{
-			get { return PVisualStyle; }
-			set
-			{
-				PVisualStyle = value;
-				DoRefresh();
-			}
 		}
 
 		[Category("Behavior")]
@@ -594,10 +467,10 @@ namespace Draterio.Windows.Forms.EntryLib.v1
 			PEditor.KeyUp += new KeyEventHandler(Editor_KeyUp);
 			PEditor.TextChanged += new EventHandler(Editor_TextChanged);
 			PEditor.GotFocus += new EventHandler(Editor_GotFocus);
-			PEditor.LostFocus += new EventHandler(Editor_LostFocus);
+			PEditor.LostFocus += new EventHandler(EditBox_FocusChanged);
 			PEditor.Leave += new EventHandler(Editor_Leave);
-			PEditor.MouseEnter += new EventHandler(Editor_MouseEnter);
-			PEditor.MouseLeave += new EventHandler(Editor_MouseLeave);
+			PEditor.MouseEnter += new EventHandler(EditBox_MouseEnter);
+			PEditor.MouseLeave += new EventHandler(EditBox_MouseLeave);
 			PEditor.MouseUp += new MouseEventHandler(Editor_MouseUp);
 		}
 		#endregion
@@ -654,11 +527,6 @@ namespace Draterio.Windows.Forms.EntryLib.v1
 			RefreshState();
 		}
 
-		private void Editor_LostFocus(object sender, EventArgs e)
-		{
-			RefreshState();
-		}
-
 		/// <summary>
 		/// Leaving the box validates what was typed and shows it in its format.
 		/// </summary>
@@ -676,16 +544,6 @@ namespace Draterio.Windows.Forms.EntryLib.v1
 					RefreshDateText();
 				}
 			}
-		}
-
-		private void Editor_MouseEnter(object sender, EventArgs e)
-		{
-			SetHover(true);
-		}
-
-		private void Editor_MouseLeave(object sender, EventArgs e)
-		{
-			SetHover(ClientRectangle.Contains(PointToClient(Control.MousePosition)));
 		}
 
 		/// <summary>
@@ -1311,98 +1169,16 @@ namespace Draterio.Windows.Forms.EntryLib.v1
 		}
 		#endregion
 
-		#region Flashing
-		/// <summary>
-		/// Flashes the caption with CaptionStyle.FlashStyle to draw the user's attention to the
-		/// control; the value is left as it is.
-		/// </summary>
-		public void FlashCaption()
-		{
-			StartFlash(true, false);
-		}
-
-		/// <summary>
-		/// Flashes the edit box with the colour of CaptionStyle.FlashStyle; the value is left as it is.
-		/// </summary>
-		public void FlashEditBox()
-		{
-			StartFlash(false, true);
-		}
-
-		private void StartFlash(bool caption, bool editBox)
-		{
-			PFlashCaption = caption;
-			PFlashEditBox = editBox;
-			PFlashTicks = PFlashCount;
-			PFlashTimer.Stop();
-			PFlashTimer.Start();
-			UpdateEditBoxColors();
-			Invalidate();
-		}
-
-		/// <summary>
-		/// True while a flash shows its colour (every other tick).
-		/// </summary>
-		private bool FlashOn
-		{
-			get { return PFlashTicks > 0 && PFlashTicks % 2 == 0; }
-		}
-
-		private void FlashTimer_Tick(object sender, EventArgs e)
-		{
-			PFlashTicks--;
-			if (PFlashTicks <= 0)
-			{
-				PFlashTimer.Stop();
-				PFlashCaption = false;
-				PFlashEditBox = false;
-			}
-			UpdateEditBoxColors();
-			Invalidate();
-		}
-		#endregion
-
 		#region Layout
 		/// <summary>
-		/// Places the caption on its side, the buttons at the far end of the edit box and the stock
-		/// edit box in the rest.
+		/// Places the buttons at the far end of the edit box and leaves the rest to the stock edit box.
 		/// </summary>
-		private void LayoutEditBox()
+		internal override Rectangle ArrangeEditBox(Rectangle inner)
 		{
-			Rectangle bounds = ClientRectangle;
-			bool rightToLeft = (RightToLeft == RightToLeft.Yes);
-			PCaptionBounds = Rectangle.Empty;
-			PEditBoxBounds = bounds;
-			if (PCaptionStyle.Visible)
-			{
-				int size = Math.Max(0, PCaptionStyle.CaptionSize);
-				if (PCaptionStyle.CaptionAlignment == SideAlignment.Top)
-				{
-					size = Math.Min(size, bounds.Height);
-					PCaptionBounds = new Rectangle(bounds.X, bounds.Y, bounds.Width, size);
-					PEditBoxBounds = new Rectangle(bounds.X, bounds.Y + size, bounds.Width, bounds.Height - size);
-				}
-				else
-				{
-					size = Math.Min(size, bounds.Width);
-					// Right to left puts the caption on the right of the edit box.
-					if (rightToLeft)
-					{
-						PCaptionBounds = new Rectangle(bounds.Right - size, bounds.Y, size, bounds.Height);
-						PEditBoxBounds = new Rectangle(bounds.X, bounds.Y, bounds.Width - size, bounds.Height);
-					}
-					else
-					{
-						PCaptionBounds = new Rectangle(bounds.X, bounds.Y, size, bounds.Height);
-						PEditBoxBounds = new Rectangle(bounds.X + size, bounds.Y, bounds.Width - size, bounds.Height);
-					}
-				}
-			}
-
 			// The buttons stand at the far end of the edit box, inside its border, the first one
 			// outermost; ShowButtonsOnEditBox shows them only while the mouse is over the control or
 			// it has the focus.
-			Rectangle inner = Rectangle.Inflate(PEditBoxBounds, -1, -1);
+			bool rightToLeft = (RightToLeft == RightToLeft.Yes);
 			bool shown = (PHoverMode == CaptionableControlHoverModes.Control || PHover || ContainsFocus);
 			Size buttonSize = PButtonStyle.ButtonSize;
 			int x = (rightToLeft ? inner.Left : inner.Right);
@@ -1421,23 +1197,7 @@ namespace Draterio.Windows.Forms.EntryLib.v1
 			}
 			Rectangle textBounds = (rightToLeft ? Rectangle.FromLTRB(x, inner.Top, inner.Right, inner.Bottom) : Rectangle.FromLTRB(inner.Left, inner.Top, x, inner.Bottom));
 			textBounds.Inflate(-2, 0);
-
-			// The stock edit box takes its own height from its font; it is centred in the edit box.
-			PEditor.Font = PEditBoxStyle.Font;
-			PEditor.SetBounds(textBounds.X, textBounds.Y + Math.Max(0, (textBounds.Height - PEditor.Height) / 2), Math.Max(0, textBounds.Width), PEditor.Height);
-			UpdateEditBoxColors();
-		}
-
-		protected override void OnLayout(LayoutEventArgs levent)
-		{
-			base.OnLayout(levent);
-			LayoutEditBox();
-		}
-
-		protected override void OnRightToLeftChanged(EventArgs e)
-		{
-			base.OnRightToLeftChanged(e);
-			DoRefresh();
+			return textBounds;
 		}
 
 		protected override void OnFontChanged(EventArgs e)
@@ -1445,182 +1205,57 @@ namespace Draterio.Windows.Forms.EntryLib.v1
 			base.OnFontChanged(e);
 			DoRefresh();
 		}
-
-		protected override void OnEnabledChanged(EventArgs e)
-		{
-			base.OnEnabledChanged(e);
-			UpdateEditBoxColors();
-			Invalidate();
-		}
 		#endregion
 
 		#region State
 		/// <summary>
-		/// The edit box state style that applies now (disabled, focused or hovered), or null.
+		/// Shows a change of focus or hover: colours, buttons shown on focus, caption state.
 		/// </summary>
-		private EditBoxStateStyle CurrentEditBoxState
-		{
-			get
-			{
-				if (!Enabled)
-				{
-					return PEditBoxStyle.StateStyles.DisabledStyle;
-				}
-				if (PEditor.Focused)
-				{
-					return PEditBoxStyle.StateStyles.FocusStyle;
-				}
-				if (PHover)
-				{
-					return PEditBoxStyle.StateStyles.HoverStyle;
-				}
-				return null;
-			}
-		}
-
-		/// <summary>
-		/// The colour of the edit box for the current state, or the flash colour while it flashes.
-		/// </summary>
-		private Color EditBoxBackColor
-		{
-			get
-			{
-				Color backColor = Color.Empty;
-				EditBoxStateStyle state = CurrentEditBoxState;
-				if (state != null)
-				{
-					backColor = state.BackColor;
-				}
-				if (PFlashEditBox && FlashOn)
-				{
-					backColor = (PCaptionStyle.FlashStyle.SolidColor.IsEmpty ? PCaptionStyle.FlashStyle.GradientStartColor : PCaptionStyle.FlashStyle.SolidColor);
-				}
-				return (backColor.IsEmpty ? SystemColors.Window : backColor);
-			}
-		}
-
-		/// <summary>
-		/// Gives the stock edit box the colours of the edit box style for the current state.
-		/// </summary>
-		private void UpdateEditBoxColors()
-		{
-			PEditor.BackColor = EditBoxBackColor;
-			PEditor.ForeColor = PEditBoxStyle.ForeColor;
-		}
-
-		/// <summary>
-		/// Shows a change of focus: colours, buttons shown on focus, caption state.
-		/// </summary>
-		private void RefreshState()
+		internal override void RefreshState()
 		{
 			if (PHoverMode == CaptionableControlHoverModes.ShowButtonsOnEditBox)
 			{
 				LayoutEditBox();
 			}
-			UpdateEditBoxColors();
-			Invalidate();
-		}
-
-		protected override void OnMouseEnter(EventArgs e)
-		{
-			base.OnMouseEnter(e);
-			SetHover(true);
+			base.RefreshState();
 		}
 
 		protected override void OnMouseLeave(EventArgs e)
 		{
-			base.OnMouseLeave(e);
 			if (PHotButton != null)
 			{
 				Invalidate(PHotButton.PBounds);
 				PHotButton = null;
 			}
-			SetHover(PEditor.Bounds.Contains(PointToClient(Control.MousePosition)));
-		}
-
-		private void SetHover(bool hover)
-		{
-			if (PHover != hover)
-			{
-				PHover = hover;
-				RefreshState();
-			}
-		}
-
-		protected override void OnGotFocus(EventArgs e)
-		{
-			base.OnGotFocus(e);
-			PEditor.Focus();
+			base.OnMouseLeave(e);
 		}
 		#endregion
 
 		#region Painting
-		protected override void OnPaint(PaintEventArgs e)
+		/// <summary>
+		/// Fills the edit box in its state colour and paints the buttons and the border.
+		/// </summary>
+		internal override void PaintEditBox(Graphics g, bool rightToLeft)
 		{
-			base.OnPaint(e);
-			Graphics g = e.Graphics;
-			bool rightToLeft = (RightToLeft == RightToLeft.Yes);
-
-			if (PCaptionStyle.Visible && PCaptionBounds.Width > 0 && PCaptionBounds.Height > 0)
+			using (GraphicsPath shape = ELPainter.GetShapePath(PEditBoxBounds, PEditBoxStyle.BorderStyle))
+			using (SolidBrush back = new SolidBrush(EditBoxBackColor))
 			{
-				PaintStyle background = Office2003Colors.BackgroundStyle(PCaptionStyle.BackgroundStyle, PCaptionStyle.Office2003Scheme, PVisualStyle);
-				if (PFlashCaption && FlashOn)
-				{
-					ELPainter.PaintBackground(g, PCaptionBounds, PCaptionStyle.FlashStyle, PCaptionStyle.BorderStyle);
-				}
-				else if (!Enabled)
-				{
-					ELPainter.PaintStateBackground(g, PCaptionBounds, PCaptionStyle.StateStyles.DisabledStyle, background, PCaptionStyle.BorderStyle);
-				}
-				else if (PEditor.Focused)
-				{
-					ELPainter.PaintStateBackground(g, PCaptionBounds, PCaptionStyle.StateStyles.FocusStyle, background, PCaptionStyle.BorderStyle);
-				}
-				else if (PHover)
-				{
-					ELPainter.PaintStateBackground(g, PCaptionBounds, PCaptionStyle.StateStyles.HoverStyle, background, PCaptionStyle.BorderStyle);
-				}
-				else
-				{
-					ELPainter.PaintBackground(g, PCaptionBounds, background, PCaptionStyle.BorderStyle);
-				}
-				ELPainter.PaintImage(g, PCaptionBounds, PCaptionStyle.BackgroundImageStyle);
-				ELPainter.PaintImage(g, PCaptionBounds, PCaptionStyle.ForegroundImageStyle, rightToLeft);
-				ELPainter.PaintText(g, PCaptionBounds, null, PCaptionStyle.TextStyle, Font, ForeColor, rightToLeft);
-				PaintSignImage(g, rightToLeft);
-				ELPainter.PaintBorder(g, PCaptionBounds, PCaptionStyle.BorderStyle);
+				g.FillPath(back, shape);
 			}
-
-			if (PEditBoxBounds.Width > 0 && PEditBoxBounds.Height > 0)
+			foreach (ELEntryBoxButton button in PButtonStyle.Buttons)
 			{
-				using (GraphicsPath shape = ELPainter.GetShapePath(PEditBoxBounds, PEditBoxStyle.BorderStyle))
-				using (SolidBrush back = new SolidBrush(EditBoxBackColor))
+				if (!button.PBounds.IsEmpty)
 				{
-					g.FillPath(back, shape);
-				}
-				foreach (ELEntryBoxButton button in PButtonStyle.Buttons)
-				{
-					if (!button.PBounds.IsEmpty)
-					{
-						PaintButton(g, button, rightToLeft);
-					}
-				}
-				EditBoxStateStyle state = CurrentEditBoxState;
-				if (state != null && !state.BorderColor.IsEmpty)
-				{
-					ELPainter.PaintBorder(g, PEditBoxBounds, PEditBoxStyle.BorderStyle, state.BorderColor);
-				}
-				else
-				{
-					ELPainter.PaintBorder(g, PEditBoxBounds, PEditBoxStyle.BorderStyle);
+					PaintButton(g, button, rightToLeft);
 				}
 			}
+			PaintEditBoxBorder(g, PEditBoxBounds);
 		}
 
 		/// <summary>
 		/// Draws the caption's sign image (for example a mark on a required entry) at its alignment.
 		/// </summary>
-		private void PaintSignImage(Graphics g, bool rightToLeft)
+		internal override void PaintSignImage(Graphics g, bool rightToLeft)
 		{
 			Image image = PCaptionStyle.SignImageStyle.Image;
 			if (image == null)
@@ -1762,11 +1397,6 @@ namespace Draterio.Windows.Forms.EntryLib.v1
 		{
 			if (disposing)
 			{
-				PFlashTimer.Dispose();
-				if (PStyleManager != null)
-				{
-					PStyleManager.Unregister(this);
-				}
 				// The drop-down disposes the control it hosts, which left its form for it; a control
 				// another box has taken since is left alone.
 				if (PDropDown != null)
