@@ -693,7 +693,10 @@ namespace EntryLibNet1Sample
 			this.elComboBox1.CaptionStyle.CaptionSize = 64;
 			this.elComboBox1.CaptionStyle.TextStyle.Text = "Customer";
 			this.elComboBox1.CaptionStyle.TextStyle.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
-			this.elComboBox1.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.MyDataView, "CustomerID", true));
+			this.elComboBox1.DataSource = this.DSetOrders.Customers;
+			this.elComboBox1.KeyMember = "CustomerID";
+			this.elComboBox1.ValueMember = "CompanyName";
+			this.elComboBox1.DataBindings.Add(new System.Windows.Forms.Binding("SelectedKey", this.MyDataView, "CustomerID", true));
 			this.elComboBox1.Location = new System.Drawing.Point(8, 60);
 			this.elComboBox1.Name = "elComboBox1";
 			this.elComboBox1.Size = new System.Drawing.Size(208, 24);
@@ -705,7 +708,10 @@ namespace EntryLibNet1Sample
 			this.elComboBox2.CaptionStyle.CaptionSize = 64;
 			this.elComboBox2.CaptionStyle.TextStyle.Text = "Employee";
 			this.elComboBox2.CaptionStyle.TextStyle.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
-			this.elComboBox2.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.MyDataView, "EmployeeID", true));
+			this.elComboBox2.DataSource = this.DSetOrders.Employees;
+			this.elComboBox2.KeyMember = "EmployeeID";
+			this.elComboBox2.ValueMember = "LastName";
+			this.elComboBox2.DataBindings.Add(new System.Windows.Forms.Binding("SelectedKey", this.MyDataView, "EmployeeID", true));
 			this.elComboBox2.Location = new System.Drawing.Point(8, 88);
 			this.elComboBox2.Name = "elComboBox2";
 			this.elComboBox2.Size = new System.Drawing.Size(208, 24);

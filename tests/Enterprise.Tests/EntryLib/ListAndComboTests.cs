@@ -124,6 +124,14 @@ namespace Enterprise.Tests.EntryLib
 			combo.SelectedIndex = 2;
 			Assert.Equal("West", combo.Text);
 			Assert.Equal(5, Convert.ToInt32(combo.SelectedKey));
+
+			// Rows added later show up, as in a stock ComboBox; the selection keeps its key.
+			DataRow north = table.NewRow();
+			north.ItemArray = new object[] { 7, "North" };
+			table.Rows.InsertAt(north, 0);
+			Assert.Equal(4, combo.Items.Count);
+			Assert.Equal("North", combo.Items[0].Value);
+			Assert.Equal("West", combo.Text);
 		}
 
 		[Fact]

@@ -98,6 +98,7 @@ namespace Enterprise.Tests.Sample
 			ClickButton(orders, Footer("BtnFirst"));
 			ClickButton(orders, Footer("BtnNext"));
 			Assert.Equal(1, Position);
+			Assert.Equal("Berliner Handelshaus", Find<ELComboBox>("elComboBox1").Text);
 		}
 
 		[Fact]
