@@ -27,7 +27,7 @@ namespace Draterio.Windows.Forms.EntryLib.v1.Common
 		protected SignImageStyle PSignImageStyle = new SignImageStyle();
 		protected PaintStyle PFlashStyle = new PaintStyle();
 		protected CaptionStateStyles PStateStyles = new CaptionStateStyles();
-		protected Office2003Schemes POffice2003Scheme = Office2003Schemes.None;
+		protected Office2003Schemes POffice2003Scheme = Office2003Schemes.Auto;
 
 		/// <summary>
 		/// Initializes a new instance of the CaptionStyle class.
@@ -232,7 +232,7 @@ namespace Draterio.Windows.Forms.EntryLib.v1.Common
 			return !PStateStyles.IsDefault;
 		}
 
-		[DefaultValue(Office2003Schemes.None)]
+		[DefaultValue(Office2003Schemes.Auto)]
 		[Description("Indicates the Office2003 Color Scheme of the caption.")]
 		public Office2003Schemes Office2003Scheme
 		{
@@ -253,7 +253,7 @@ namespace Draterio.Windows.Forms.EntryLib.v1.Common
 		{
 			get
 			{
-				return (PVisible == true && PCaptionSize == 100 && PCaptionAlignment == SideAlignment.Left && PBackgroundStyle.IsDefault && PBorderStyle.IsDefault && PTextStyle.IsDefault && PBackgroundImageStyle.IsDefault && PForegroundImageStyle.IsDefault && PSignImageStyle.IsDefault && PFlashStyle.IsDefault && PStateStyles.IsDefault && POffice2003Scheme == Office2003Schemes.None);
+				return (PVisible == true && PCaptionSize == 100 && PCaptionAlignment == SideAlignment.Left && PBackgroundStyle.IsDefault && PBorderStyle.IsDefault && PTextStyle.IsDefault && PBackgroundImageStyle.IsDefault && PForegroundImageStyle.IsDefault && PSignImageStyle.IsDefault && PFlashStyle.IsDefault && PStateStyles.IsDefault && POffice2003Scheme == Office2003Schemes.Auto);
 			}
 		}
 		#endregion

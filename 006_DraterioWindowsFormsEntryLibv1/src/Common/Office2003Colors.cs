@@ -10,8 +10,10 @@ namespace Draterio.Windows.Forms.EntryLib.v1.Common
 	internal static class Office2003Colors
 	{
 		/// <summary>
-		/// Gets the gradient colours of a scheme; false for the schemes that have no colours of their
-		/// own (None, Custom, Auto, Control, ...), which keep the PaintStyle defaults.
+		/// Gets the gradient colours of a scheme (Auto follows the system, whose Office2003 look is
+		/// the Blue one; Custom, whose colours are the style's own, takes the system's while they are
+		/// at their defaults); false for the schemes that have no colours of their own (None,
+		/// Control, ...), which keep the PaintStyle defaults.
 		/// </summary>
 		public static bool GetColors(Office2003Schemes Scheme, out Color Start, out Color End)
 		{
@@ -22,6 +24,8 @@ namespace Draterio.Windows.Forms.EntryLib.v1.Common
 					End = Color.FromArgb(24, 24, 24);
 					return true;
 				case Office2003Schemes.Blue:
+				case Office2003Schemes.Auto:
+				case Office2003Schemes.Custom:
 					Start = Color.FromArgb(129, 169, 226);
 					End = Color.FromArgb(59, 97, 156);
 					return true;

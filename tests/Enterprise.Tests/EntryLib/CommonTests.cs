@@ -137,6 +137,26 @@ namespace Enterprise.Tests.EntryLib
 			}
 		}
 
+		[Fact]
+		public void DefaultCaptionAndHeaderTakeTheSystemColoursInOffice2003Only()
+		{
+			using (ELEntryBox box = new ELEntryBox())
+			using (ELRichPanel panel = new ELRichPanel())
+			using (Bitmap bitmap = new Bitmap(200, 60))
+			{
+				box.Size = new Size(200, 25);
+				box.DrawToBitmap(bitmap, new Rectangle(0, 0, 200, 25));
+				Assert.True(bitmap.GetPixel(50, 12).R < 160);	// dark enough for the white caption text
+
+				panel.Size = bitmap.Size;
+				panel.DrawToBitmap(bitmap, new Rectangle(Point.Empty, bitmap.Size));
+				Assert.True(bitmap.GetPixel(100, 12).R < 160);
+				panel.HeaderStyle.VisualStyle = ControlVisualStyles.Custom;
+				panel.DrawToBitmap(bitmap, new Rectangle(Point.Empty, bitmap.Size));
+				Assert.True(bitmap.GetPixel(100, 12).R > 200);
+			}
+		}
+
 		// Counts the dark pixels of the columns from..to, for the text check.
 		private static int DarkPixels(Bitmap bitmap, int from, int to)
 		{
