@@ -38,40 +38,5 @@ namespace Draterio.Windows.Forms.EntryLib.v1
 		{
 			ArrowColor = Color.Empty;
 		}
-
-		protected Color PBorderColor = Color.Empty;
-
-		[Description("Indicates the colour of the border of the button.")]
-		public Color BorderColor
-		{
-			get { return PBorderColor; }
-			set
-			{
-				PBorderColor = value;
-				DoRefresh();
-			}
-		}
-		public bool ShouldSerializeBorderColor()
-		{
-			return !PBorderColor.IsEmpty;
-		}
-		public void ResetBorderColor()
-		{
-			BorderColor = Color.Empty;
-		}
-
-		protected EditorButtonVisualStyles PVisualStyle = EditorButtonVisualStyles.Default;
-
-		[DefaultValue(EditorButtonVisualStyles.Default),
-		Description("Indicates the visual style of the button.")]
-		public EditorButtonVisualStyles VisualStyle
-		{
-			get { return PVisualStyle; }
-			set
-			{
-				PVisualStyle = value;
-				DoRefresh();
-			}
-		}
 	}
 }

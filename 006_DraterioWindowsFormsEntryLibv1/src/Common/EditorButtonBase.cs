@@ -120,6 +120,41 @@ namespace Draterio.Windows.Forms.EntryLib.v1.Common
 			return !PTextStyle.IsDefault;
 		}
 
+		protected Color PBorderColor = Color.Empty;
+
+		[Description("Indicates the colour of the border of the button.")]
+		public Color BorderColor
+		{
+			get { return PBorderColor; }
+			set
+			{
+				PBorderColor = value;
+				DoRefresh();
+			}
+		}
+		public bool ShouldSerializeBorderColor()
+		{
+			return !PBorderColor.IsEmpty;
+		}
+		public void ResetBorderColor()
+		{
+			BorderColor = Color.Empty;
+		}
+
+		protected EditorButtonVisualStyles PVisualStyle = EditorButtonVisualStyles.Default;
+
+		[DefaultValue(EditorButtonVisualStyles.Default),
+		Description("Indicates the visual style of the button.")]
+		public EditorButtonVisualStyles VisualStyle
+		{
+			get { return PVisualStyle; }
+			set
+			{
+				PVisualStyle = value;
+				DoRefresh();
+			}
+		}
+
 		#region Implements IDefault
 		/// <summary>
 		/// Indicates if every style of the button still has its default state.
