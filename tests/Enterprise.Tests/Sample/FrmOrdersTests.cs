@@ -7,6 +7,7 @@ using System.Windows.Forms;
 using Draterio.Windows.Forms.EntryLib.v1;
 using EntryLibNet1Sample;
 using Xunit;
+using static Enterprise.Tests.Sample.SampleTests;
 
 namespace Enterprise.Tests.Sample
 {
@@ -35,19 +36,9 @@ namespace Enterprise.Tests.Sample
 
 		private T Find<T>(string name) where T : Control => (T)_form.Controls.Find(name, true).Single();
 
-		private DataView View => (DataView)typeof(FrmOrders).GetField("MyDataView", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(_form);
+		private DataView View => Get<DataView>(_form, "MyDataView");
 
 		private int Position => _form.BindingContext[View].Position;
-
-		private static void Invoke(object target, string method, object args) =>
-			typeof(Control).GetMethod(method, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(target, new object[] { args });
-
-		private static void ClickButton(ELRichPanel panel, ELHeaderButton button)
-		{
-			MouseEventArgs e = new MouseEventArgs(MouseButtons.Left, 1, button.Bounds.X + button.Bounds.Width / 2, button.Bounds.Y + button.Bounds.Height / 2, 0);
-			Invoke(panel, "OnMouseDown", e);
-			Invoke(panel, "OnMouseUp", e);
-		}
 
 		private ELHeaderButton Footer(string key) => Find<ELRichPanel>("ELRpOrders").FooterStyle.ButtonStyle.Buttons[key];
 
@@ -55,15 +46,12 @@ namespace Enterprise.Tests.Sample
 		{
 			ELRichPanel search = Find<ELRichPanel>("ELRpSearch");
 			if (!search.Expanded)
-				ClickButton(search, search.HeaderStyle.ButtonStyle.Buttons[0]);
+				Click(search, search.HeaderStyle.ButtonStyle.Buttons[0].Bounds);
 			ELComboBox columns = Find<ELComboBox>("ELCboColumn");
 			columns.SelectedIndex = columns.Items.IndexOf(columns.Items.Cast<ELListBoxItem>().Single(i => column.Equals(i.Value)));
 			Find<ELEntryBox>("ELEbCriteria").Text = criteria;
-			Invoke(Find<ELButton>("ELBtnSearch"), "OnClick", EventArgs.Empty);
+			Find<ELButton>("ELBtnSearch").PerformClick();
 		}
-
-		private static bool Flag(Control control, string field) =>
-			(bool)control.GetType().GetField(field, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(control);
 
 		[Fact]
 		public void OpeningFillsTheGridAndDetailsFromTheDatabase()
@@ -82,21 +70,21 @@ namespace Enterprise.Tests.Sample
 		{
 			ELRichPanel orders = Find<ELRichPanel>("ELRpOrders");
 			Assert.False(Footer("BtnFirst").Enabled || Footer("BtnPrevious").Enabled);
-			ClickButton(orders, Footer("BtnPrevious"));
+			Click(orders, Footer("BtnPrevious").Bounds);
 			Assert.Equal(0, Position);
 
-			ClickButton(orders, Footer("BtnLast"));
+			Click(orders, Footer("BtnLast").Bounds);
 			Assert.Equal(29, Position);
 			Assert.Equal("1030", Find<ELEntryBox>("elEntryBox1").Text);
 			Assert.False(Footer("BtnNext").Enabled || Footer("BtnLast").Enabled);
 			Assert.True(Footer("BtnFirst").Enabled && Footer("BtnPrevious").Enabled);
 
-			ClickButton(orders, Footer("BtnPrevious"));
+			Click(orders, Footer("BtnPrevious").Bounds);
 			Assert.Equal(28, Position);
 			Assert.True(new[] { "BtnFirst", "BtnPrevious", "BtnNext", "BtnLast" }.All(k => Footer(k).Enabled));
 
-			ClickButton(orders, Footer("BtnFirst"));
-			ClickButton(orders, Footer("BtnNext"));
+			Click(orders, Footer("BtnFirst").Bounds);
+			Click(orders, Footer("BtnNext").Bounds);
 			Assert.Equal(1, Position);
 			Assert.Equal("Berliner Handelshaus", Find<ELComboBox>("elComboBox1").Text);
 		}
@@ -124,8 +112,8 @@ namespace Enterprise.Tests.Sample
 			Find<ELComboBox>("ELCboStyle").SelectedIndex = style;
 			Search("ShipCity", " ");
 			Assert.Equal("", View.RowFilter);
-			Assert.True(Flag(Find<ELEntryBox>("ELEbCriteria"), flash));
-			Assert.False(Flag(Find<ELComboBox>("ELCboColumn"), flash));
+			Assert.True(Get<bool>(Find<ELEntryBox>("ELEbCriteria"), flash));
+			Assert.False(Get<bool>(Find<ELComboBox>("ELCboColumn"), flash));
 		}
 	}
 }

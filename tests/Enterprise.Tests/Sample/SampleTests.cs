@@ -63,7 +63,7 @@ namespace Enterprise.Tests.Sample
 			return shown;
 		}
 
-		private static T Get<T>(object owner, string field)
+		internal static T Get<T>(object owner, string field)
 		{
 			return (T)owner.GetType().GetField(field, Any).GetValue(owner);
 		}
@@ -71,7 +71,7 @@ namespace Enterprise.Tests.Sample
 		/// <summary>
 		/// Presses and releases the left mouse button in the middle of an area of a control.
 		/// </summary>
-		private static void Click(Control control, Rectangle area)
+		internal static void Click(Control control, Rectangle area)
 		{
 			MouseEventArgs e = new MouseEventArgs(MouseButtons.Left, 1, area.X + area.Width / 2, area.Y + area.Height / 2, 0);
 			typeof(Control).GetMethod("OnMouseDown", Any).Invoke(control, new object[] { e });
