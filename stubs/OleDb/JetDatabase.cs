@@ -31,11 +31,6 @@ namespace System.Data.OleDb
             _connection.Open();
         }
 
-        public string Path
-        {
-            get { return _path; }
-        }
-
         /// <summary>
         /// Opens the file or joins the connection already open on it. Like Jet, a missing file
         /// is an error rather than a new empty database.

@@ -7,7 +7,7 @@ using System.Data.Common;
 
 namespace System.Data.OleDb
 {
-    public sealed class OleDbCommand : DbCommand, ICloneable
+    public sealed class OleDbCommand : DbCommand
     {
         private string _commandText = string.Empty;
         private OleDbConnection _connection;
@@ -131,17 +131,6 @@ namespace System.Data.OleDb
 
         public override void Cancel()
         {
-        }
-
-        public object Clone()
-        {
-            OleDbCommand clone = new OleDbCommand(_commandText, _connection, _transaction);
-            clone.CommandType = CommandType;
-            clone.CommandTimeout = CommandTimeout;
-            clone.UpdatedRowSource = UpdatedRowSource;
-            foreach (OleDbParameter parameter in _parameters)
-                clone.Parameters.Add((OleDbParameter)parameter.Clone());
-            return clone;
         }
 
         /// <summary>

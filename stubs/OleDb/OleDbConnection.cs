@@ -12,7 +12,7 @@ namespace System.Data.OleDb
     /// backslashes in the path become the platform's separator. Provider and password are not
     /// used.
     /// </summary>
-    public sealed class OleDbConnection : DbConnection, ICloneable
+    public sealed class OleDbConnection : DbConnection
     {
         private string _connectionString = string.Empty;
         private JetDatabase _database;
@@ -35,7 +35,6 @@ namespace System.Data.OleDb
         public override string Database { get { return string.Empty; } }
         public override string DataSource { get { return FileName(); } }
         public override string ServerVersion { get { return "04.00.0000"; } }
-        public string Provider { get { return Setting("Provider"); } }
 
         public override ConnectionState State
         {
@@ -100,11 +99,6 @@ namespace System.Data.OleDb
         public override void ChangeDatabase(string value)
         {
             throw new NotSupportedException();
-        }
-
-        public object Clone()
-        {
-            return new OleDbConnection(_connectionString);
         }
 
         protected override void Dispose(bool disposing)

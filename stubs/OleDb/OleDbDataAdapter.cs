@@ -16,16 +16,6 @@ namespace System.Data.OleDb
             SelectCommand = selectCommand;
         }
 
-        public OleDbDataAdapter(string selectCommandText, OleDbConnection selectConnection)
-            : this(new OleDbCommand(selectCommandText, selectConnection))
-        {
-        }
-
-        public OleDbDataAdapter(string selectCommandText, string selectConnectionString)
-            : this(selectCommandText, new OleDbConnection(selectConnectionString))
-        {
-        }
-
         public new OleDbCommand SelectCommand
         {
             get { return (OleDbCommand)base.SelectCommand; }

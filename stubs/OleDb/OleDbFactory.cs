@@ -13,9 +13,6 @@ namespace System.Data.OleDb
         {
         }
 
-        public override DbCommand CreateCommand() { return new OleDbCommand(); }
         public override DbConnection CreateConnection() { return new OleDbConnection(); }
-        public override DbDataAdapter CreateDataAdapter() { return new OleDbDataAdapter(); }
-        public override DbParameter CreateParameter() { return new OleDbParameter(); }
     }
 }

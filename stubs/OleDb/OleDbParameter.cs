@@ -5,7 +5,7 @@ using System.Data.Common;
 
 namespace System.Data.OleDb
 {
-    public sealed class OleDbParameter : DbParameter, ICloneable
+    public sealed class OleDbParameter : DbParameter
     {
         private string _name = string.Empty;
         private string _sourceColumn = string.Empty;
@@ -31,18 +31,6 @@ namespace System.Data.OleDb
         {
             ParameterName = name;
             OleDbType = dataType;
-        }
-
-        public OleDbParameter(string name, OleDbType dataType, int size)
-            : this(name, dataType)
-        {
-            Size = size;
-        }
-
-        public OleDbParameter(string name, OleDbType dataType, int size, string srcColumn)
-            : this(name, dataType, size)
-        {
-            SourceColumn = srcColumn;
         }
 
         public OleDbType OleDbType
@@ -113,11 +101,6 @@ namespace System.Data.OleDb
         public override void ResetDbType()
         {
             _oleDbType = TypeOf(Value);
-        }
-
-        public object Clone()
-        {
-            return MemberwiseClone();
         }
 
         public override string ToString()

@@ -40,16 +40,6 @@ namespace System.Data.OleDb
             return Add(new OleDbParameter(parameterName, oleDbType));
         }
 
-        public OleDbParameter Add(string parameterName, OleDbType oleDbType, int size)
-        {
-            return Add(new OleDbParameter(parameterName, oleDbType, size));
-        }
-
-        public OleDbParameter Add(string parameterName, OleDbType oleDbType, int size, string sourceColumn)
-        {
-            return Add(new OleDbParameter(parameterName, oleDbType, size, sourceColumn));
-        }
-
         public OleDbParameter AddWithValue(string parameterName, object value)
         {
             return Add(new OleDbParameter(parameterName, value));
@@ -65,11 +55,6 @@ namespace System.Data.OleDb
         {
             foreach (object value in values)
                 Add(value);
-        }
-
-        public void AddRange(OleDbParameter[] values)
-        {
-            AddRange((Array)values);
         }
 
         public override void Clear() { _items.Clear(); }
