@@ -158,7 +158,7 @@ namespace Draterio.Windows.Forms.EntryLib.v1
 			set
 			{
 				Clear();
-				PEntry = value.ToString("0.############################", CultureInfo.InvariantCulture);
+				SetEntry(value);
 				ShowEntry();
 			}
 		}

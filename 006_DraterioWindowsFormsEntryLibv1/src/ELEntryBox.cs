@@ -701,7 +701,7 @@ namespace Draterio.Windows.Forms.EntryLib.v1
 				BaseDateTimeSection section = (BaseDateTimeSection)PSections[i];
 				if (!IsEditable(i) && section.SectionFormat != null)
 				{
-					section.Text = da.ToString(section.SectionFormat.Length == 1 ? "%" + section.SectionFormat : section.SectionFormat, CultureInfo.CurrentCulture);
+					section.Text = EntryBoxValidation.FormatDatePart(da, section.SectionFormat);
 				}
 				starts[i] = text.Length;
 				text.Append(section.Text);

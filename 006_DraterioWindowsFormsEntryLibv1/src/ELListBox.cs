@@ -46,11 +46,6 @@ namespace Draterio.Windows.Forms.EntryLib.v1
 		/// The index of the item under the mouse while HotTrackItem is set; -1 for none.
 		/// </summary>
 		private int PHotIndex = -1;
-		/// <summary>
-		/// Set while the control rewrites an item of the stock list, so the selection events that
-		/// causes are not passed on.
-		/// </summary>
-		private bool PRefreshingItem = false;
 
 		/// <summary>
 		/// Creates a new instance of the <see cref="Draterio.Windows.Forms.EntryLib.v1.ELListBox"/> class.
@@ -116,9 +111,9 @@ namespace Draterio.Windows.Forms.EntryLib.v1
 			Controls.Add(list);
 			if (selected >= 0)
 			{
-				PRefreshingItem = true;
+				PItems.Restoring = true;
 				list.SelectedIndex = selected;
-				PRefreshingItem = false;
+				PItems.Restoring = false;
 			}
 		}
 
@@ -285,19 +280,7 @@ namespace Draterio.Windows.Forms.EntryLib.v1
 				ELListBoxItem item = SelectedItem;
 				return (item == null ? null : item.Key);
 			}
-			set
-			{
-				int found = -1;
-				for (int i = 0; i < PItems.Count; i++)
-				{
-					if (Object.Equals(PItems[i].Key, value))
-					{
-						found = i;
-						break;
-					}
-				}
-				PListBox.SelectedIndex = found;
-			}
+			set { PListBox.SelectedIndex = PItems.IndexOfKey(value); }
 		}
 
 		/// <summary>
@@ -328,50 +311,23 @@ namespace Draterio.Windows.Forms.EntryLib.v1
 				return;
 			}
 
-			// Writing the item back makes the stock list take its new text; the selection it may
-			// drop on the way is put back without raising SelectedIndexChanged.
-			int selected = PListBox.SelectedIndex;
-			PRefreshingItem = true;
-			try
+			PItems.WriteBack(PListBox, index);
+			CheckedListBox checkedList = PListBox as CheckedListBox;
+			if (checkedList != null && checkedList.GetItemCheckState(index) != item.CheckState)
 			{
-				PListBox.Items[index] = item;
-				if (PListBox.SelectedIndex != selected)
-				{
-					PListBox.SelectedIndex = selected;
-				}
-				CheckedListBox checkedList = PListBox as CheckedListBox;
-				if (checkedList != null && checkedList.GetItemCheckState(index) != item.CheckState)
-				{
-					checkedList.SetItemCheckState(index, item.CheckState);
-				}
+				checkedList.SetItemCheckState(index, item.CheckState);
 			}
-			finally
-			{
-				PRefreshingItem = false;
-			}
-
-			if (item.Selected && PListBox.SelectedIndex != index)
-			{
-				PListBox.SelectedIndex = index;
-			}
-			else if (!item.Selected && PListBox.SelectedIndex == index)
-			{
-				PListBox.SelectedIndex = -1;
-			}
+			PItems.FollowSelected(PListBox, index);
 			PListBox.Invalidate();
 		}
 
 		private void List_SelectedIndexChanged(object sender, EventArgs e)
 		{
-			if (PRefreshingItem)
+			if (PItems.Restoring)
 			{
 				return;
 			}
-			int selected = PListBox.SelectedIndex;
-			for (int i = 0; i < PItems.Count; i++)
-			{
-				PItems[i].SetSelected(i == selected);
-			}
+			PItems.StoreSelection(PListBox.SelectedIndex);
 			OnSelectedIndexChanged(EventArgs.Empty);
 		}
 

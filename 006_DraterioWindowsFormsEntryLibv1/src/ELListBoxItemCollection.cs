@@ -1,5 +1,6 @@
 using System;
 using System.Collections;
+using System.Windows.Forms;
 
 namespace Draterio.Windows.Forms.EntryLib.v1
 {
@@ -41,6 +42,12 @@ namespace Draterio.Windows.Forms.EntryLib.v1
 			get { return PList; }
 			set { PList = value; }
 		}
+
+		/// <summary>
+		/// True while the stock control's items or selection are being put back, so the owner does
+		/// not pass on the selection events that causes.
+		/// </summary>
+		internal bool Restoring = false;
 
 		/// <summary>
 		/// Passes a change of one of the items on to the owner.
@@ -124,6 +131,88 @@ namespace Draterio.Windows.Forms.EntryLib.v1
 		public int IndexOf(ELListBoxItem item)
 		{
 			return PList.IndexOf(item);
+		}
+
+		/// <summary>
+		/// Returns the index of the first item whose Key equals the key, or -1.
+		/// </summary>
+		internal int IndexOfKey(object key)
+		{
+			return Find(key, false);
+		}
+
+		/// <summary>
+		/// Returns the index of the first item whose Value equals the value, or -1.
+		/// </summary>
+		internal int IndexOfValue(object value)
+		{
+			return Find(value, true);
+		}
+
+		private int Find(object match, bool byValue)
+		{
+			for (int i = 0; i < PList.Count; i++)
+			{
+				ELListBoxItem item = this[i];
+				if (Object.Equals(byValue ? item.Value : item.Key, match))
+				{
+					return i;
+				}
+			}
+			return -1;
+		}
+
+		/// <summary>
+		/// Stores the selection the stock control reports in the items' Selected, without passing
+		/// it back.
+		/// </summary>
+		/// <param name="selected">The selected index; -1 for none.</param>
+		internal void StoreSelection(int selected)
+		{
+			for (int i = 0; i < PList.Count; i++)
+			{
+				this[i].SetSelected(i == selected);
+			}
+		}
+
+		/// <summary>
+		/// Makes the stock control's selection follow the Selected of the item at the index: a
+		/// Selected item becomes the selection, a selected item no longer Selected leaves none.
+		/// </summary>
+		internal void FollowSelected(ListControl list, int index)
+		{
+			bool selected = this[index].Selected;
+			if (selected && list.SelectedIndex != index)
+			{
+				list.SelectedIndex = index;
+			}
+			else if (!selected && list.SelectedIndex == index)
+			{
+				list.SelectedIndex = -1;
+			}
+		}
+
+		/// <summary>
+		/// Writes the item at the index back into the stock control, which makes it take the item's
+		/// new text; the selection it may drop on the way is put back without passing on the
+		/// selection events.
+		/// </summary>
+		internal void WriteBack(ListControl list, int index)
+		{
+			int selected = list.SelectedIndex;
+			Restoring = true;
+			try
+			{
+				PList[index] = PList[index];
+				if (list.SelectedIndex != selected)
+				{
+					list.SelectedIndex = selected;
+				}
+			}
+			finally
+			{
+				Restoring = false;
+			}
 		}
 
 		/// <summary>

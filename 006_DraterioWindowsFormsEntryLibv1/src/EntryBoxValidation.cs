@@ -155,6 +155,15 @@ namespace Draterio.Windows.Forms.EntryLib.v1
 		}
 
 		/// <summary>
+		/// Gives one part of a date in a section's custom format; a one-letter format takes the %
+		/// prefix, so it is not read as a standard format.
+		/// </summary>
+		public static string FormatDatePart(DateTime da, string format)
+		{
+			return da.ToString(format.Length == 1 ? "%" + format : format, CultureInfo.CurrentCulture);
+		}
+
+		/// <summary>
 		/// Gets the pattern a date-time entry shows: the culture's short date, followed by its
 		/// short time when the entry type takes a time or the format type shows one.
 		/// </summary>

@@ -76,11 +76,11 @@ namespace Draterio.Windows.Forms.EntryLib.v1
 			get
 			{
 				// While digits are being typed the section shows them; otherwise the owner's date
-				// in the section's format (a one-letter custom format needs the % prefix).
+				// in the section's format.
 				if (InEdit)
 					PText = PTyped.ToString(CultureInfo.CurrentCulture);
 				else
-					PText = OwnerDate.ToString(SectionFormat.Length == 1 ? "%" + SectionFormat : SectionFormat, CultureInfo.CurrentCulture);
+					PText = EntryBoxValidation.FormatDatePart(OwnerDate, SectionFormat);
 				return PText;
 			}
 			set {base.Text = value;}

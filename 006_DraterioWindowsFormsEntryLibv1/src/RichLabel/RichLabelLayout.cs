@@ -89,12 +89,13 @@ namespace Draterio.Windows.Forms.EntryLib.v1.RichLabel
 		private int PLinks = 0;
 
 		/// <summary>
-		/// Lays the markup out in the given width.
+		/// Lays the parsed markup out in the given width.
 		/// </summary>
+		/// <param name="Root">The markup as RichLabelParser.Parse gives it.</param>
 		/// <param name="Font">The font of text outside any font setting.</param>
 		/// <param name="ForeColor">The colour of text outside any colour setting.</param>
 		/// <param name="RightToLeft">Lines are aligned right and table columns run from the right.</param>
-		public RichLabelLayout(string Markup, Font Font, Color ForeColor, ELRichLabelElementStyleCollection Styles, ImageList SmallImages, ImageList LargeImages, int Width, bool RightToLeft)
+		public RichLabelLayout(RichLabelNode Root, Font Font, Color ForeColor, ELRichLabelElementStyleCollection Styles, ImageList SmallImages, ImageList LargeImages, int Width, bool RightToLeft)
 		{
 			PStyles = Styles;
 			PSmallImages = SmallImages;
@@ -115,7 +116,7 @@ namespace Draterio.Windows.Forms.EntryLib.v1.RichLabel
 			using (PGraphics = Graphics.FromImage(bitmap))
 			{
 				Flow flow = new Flow(Runs, 0, 0, Width, false);
-				LayoutNodes(RichLabelParser.Parse(Markup).Children, state, flow);
+				LayoutNodes(Root.Children, state, flow);
 				if (flow.Line.Count > 0)
 				{
 					EndLine(flow);
