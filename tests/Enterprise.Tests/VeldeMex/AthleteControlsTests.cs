@@ -9,6 +9,7 @@ using Enterprise.Tests.FdpPart;
 using FDPComponents;
 using VeldeMex.Controls;
 using Xunit;
+using static Enterprise.Tests.VeldeMexPart.Ui;
 
 namespace Enterprise.Tests.VeldeMexPart
 {
@@ -28,10 +29,7 @@ namespace Enterprise.Tests.VeldeMexPart
         {
             League league = League.CreateLeague();
             league.DraftStyle = "STANDARD";
-            var sharks = new FantasyTeam { Name = "Sharks", OwnerName = "Owner", LeagueId = league.Id };
-            sharks.Save();
-            league.Teams.Add(sharks);
-            return sharks;
+            return Team(league, "Sharks");
         }
 
         private static FantasyAthletes LoadedAthletes(IDictionary<string, List<Athlete>> athletes, bool individualDefensivePlayers)
@@ -40,8 +38,6 @@ namespace Enterprise.Tests.VeldeMexPart
             control.LoadPositions();
             return control;
         }
-
-        private static T Find<T>(Control parent, string name) where T : Control => (T)parent.Controls.Find(name, true).Single();
 
         /// <summary>Runs the message loop, so WinForms timers tick, until done or the time is up.</summary>
         private static void Pump(int milliseconds, Func<bool> done = null)

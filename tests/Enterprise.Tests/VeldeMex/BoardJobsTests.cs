@@ -1,10 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Globalization;
-using System.IO;
 using System.Linq;
-using System.Reflection;
-using System.Runtime.ExceptionServices;
 using System.Threading;
 using System.Windows.Forms;
 using Draterio.Windows.Forms.EntryLib.v1;
@@ -14,6 +11,7 @@ using FDPComponents.Mappers.Access;
 using VeldeMex;
 using VeldeMex.Controls;
 using Xunit;
+using static Enterprise.Tests.VeldeMexPart.Ui;
 
 namespace Enterprise.Tests.VeldeMexPart
 {
@@ -57,9 +55,7 @@ namespace Enterprise.Tests.VeldeMexPart
             league.NumberOfRounds = 2;
             foreach (string name in names)
             {
-                var team = new FantasyTeam { Name = name, OwnerName = "Owner", LeagueId = league.Id };
-                team.Save();
-                league.Teams.Add(team);
+                FantasyTeam team = Team(league, name);
                 new DraftOrder { DraftPosition = league.Teams.Count, Round = 1, FantasyTeamId = team.Id, LeagueId = league.Id }.Save();
             }
             DraftOrder.SetSnakeDraftOrder(league.Id, 2);
@@ -109,65 +105,7 @@ namespace Enterprise.Tests.VeldeMexPart
             draft.FantasyTeam = team;
         }
 
-        private static T Find<T>(Control parent, string name) where T : Control => (T)parent.Controls.Find(name, true).Single();
-
         private static string[] Listed(Control parent, string name) => Find<ELListBox>(parent, name).Items.Cast<ELListBoxItem>().Select(i => (string)i.Value).ToArray();
-
-        private static void Click(Control parent, string button)
-        {
-            try
-            {
-                typeof(Control).GetMethod("OnClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(Find<Control>(parent, button), new object[] { EventArgs.Empty });
-            }
-            catch (TargetInvocationException e)
-            {
-                ExceptionDispatchInfo.Capture(e.InnerException).Throw();
-            }
-        }
-
-        /// <summary>
-        /// Runs a job while a timer answers the dialogs it opens: a message box gets the answer and
-        /// its caption is noted; any other dialog is handed to act (posted, so the timer goes on
-        /// answering) and closed after. Under the test host, Application.StartupPath is the host's
-        /// folder, so a form's Load does not find Images\*.ico there; that error alone is let pass.
-        /// </summary>
-        private static List<string> Answering(DialogResult answer, Action job, Action<Form> act = null)
-        {
-            var captions = new List<string>();
-            var seen = new HashSet<Form>();
-            Exception error = null;
-            ThreadExceptionEventHandler failed = (s, e) => error = error ?? (e.Exception is IOException && e.Exception.Message.Contains(".ico") ? null : e.Exception);
-            Application.ThreadException += failed;
-            using (var timer = new System.Windows.Forms.Timer { Interval = 50 })
-            {
-                timer.Tick += delegate
-                {
-                    foreach (Form form in Application.OpenForms.Cast<Form>().ToArray().Where(f => f.Visible && f.Modal && seen.Add(f)))
-                    {
-                        if (form.GetType().Name == "MessageBoxForm")
-                        {
-                            captions.Add(form.Text);
-                            form.DialogResult = answer;
-                        }
-                        else
-                        {
-                            form.BeginInvoke((Action)delegate
-                            {
-                                try { act(form); }
-                                catch (Exception e) { error = error ?? e; }
-                                if (form.Visible) form.Close();
-                            });
-                        }
-                    }
-                };
-                timer.Start();
-                try { job(); }
-                finally { Application.ThreadException -= failed; }
-            }
-            if (error != null)
-                ExceptionDispatchInfo.Capture(error).Throw();
-            return captions;
-        }
 
         [Fact]
         public void StandardPicksAreSavedInTheDraftOrderRoundAfterRoundUntilTheDraftIsOver()

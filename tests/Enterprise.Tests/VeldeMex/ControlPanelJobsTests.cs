@@ -18,6 +18,7 @@ using FDPComponents.Mappers.Access;
 using VeldeMex;
 using VeldeMex.Controls;
 using Xunit;
+using static Enterprise.Tests.VeldeMexPart.Ui;
 
 namespace Enterprise.Tests.VeldeMexPart
 {
@@ -57,11 +58,7 @@ namespace Enterprise.Tests.VeldeMexPart
 
         private static T Field<T>(object owner, string name) where T : class => owner == null ? null : (T)owner.GetType().GetField(name, Any).GetValue(owner);
 
-        private static T Find<T>(Control parent, string name) where T : Control => (T)parent.Controls.Find(name, true).Single();
-
-        private static void Raise(Control control, string method) => typeof(Control).GetMethod(method, Any).Invoke(control, new object[] { EventArgs.Empty });
-
-        private static void Press(Form form, string button) => Raise(Find<Control>(form, button), "OnClick");
+        private static void Press(Form form, string button) => Ui.Click(form, button);
 
         private static void Enter(Form form, string box, string text)
         {
@@ -87,40 +84,12 @@ namespace Enterprise.Tests.VeldeMexPart
             ((ELRichLabel.LinkClickEventHandler)typeof(ELRichLabel).GetField("LinkClick", Any).GetValue(links))(links, new LinkClickEventArgs(href));
         }
 
-        /// <summary>Runs a job while each dialog it opens (message box, report) is answered; returns their titles.</summary>
-        private static List<string> Answering(DialogResult answer, Action job)
-        {
-            var titles = new List<string>();
-            using (var timer = new Timer { Interval = 50 })
-            {
-                timer.Tick += (s, e) =>
-                {
-                    foreach (Form dialog in Application.OpenForms.Cast<Form>().Where(f => f.Modal && f.Visible && f.DialogResult == DialogResult.None).ToArray())
-                    {
-                        titles.Add(dialog.Text);
-                        dialog.DialogResult = answer;
-                    }
-                };
-                timer.Start();
-                job();
-            }
-            return titles;
-        }
-
         private static League Named(string name)
         {
             League league = League.CreateLeague();
             league.Name = name;
             league.Save();
             return league;
-        }
-
-        private static FantasyTeam Team(League league, string name)
-        {
-            var team = new FantasyTeam { Name = name, OwnerName = "Owner", LeagueId = league.Id };
-            team.Save();
-            league.Teams.Add(team);
-            return team;
         }
 
         private static void Pick(Athlete athlete, FantasyTeam team) => new AthleteDraftedEventArgs(athlete, team, 3).RosterSpot.Save();

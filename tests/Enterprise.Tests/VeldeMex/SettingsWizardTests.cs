@@ -1,6 +1,5 @@
 using System;
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
 using Draterio.Windows.Forms.EntryLib.v1;
 using Enterprise.Tests.FdpPart;
@@ -36,10 +35,9 @@ namespace Enterprise.Tests.VeldeMexPart
             _db.Dispose();
         }
 
-        private T Find<T>(string name) where T : Control => (T)_form.Controls.Find(name, true).Single();
+        private T Find<T>(string name) where T : Control => Ui.Find<T>(_form, name);
 
-        private void Raise(string name, string method) =>
-            typeof(Control).GetMethod(method, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(Find<Control>(name), new object[] { EventArgs.Empty });
+        private void Raise(string name, string method) => Ui.Raise(Find<Control>(name), method);
 
         private void Click(string button) => Raise(button, "OnClick");
 

@@ -1,0 +1,87 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Runtime.ExceptionServices;
+using System.Threading;
+using System.Windows.Forms;
+using FDPComponents;
+
+namespace Enterprise.Tests.VeldeMexPart
+{
+    /// <summary>How the draft board's tests work its forms as a user would, and the teams they set up.</summary>
+    internal static class Ui
+    {
+        public static T Find<T>(Control parent, string name) where T : Control => (T)parent.Controls.Find(name, true).Single();
+
+        /// <summary>Raises a control's event through its protected On... method; a handler's error is thrown as it is.</summary>
+        public static void Raise(Control control, string method)
+        {
+            try
+            {
+                typeof(Control).GetMethod(method, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(control, new object[] { EventArgs.Empty });
+            }
+            catch (TargetInvocationException e)
+            {
+                ExceptionDispatchInfo.Capture(e.InnerException).Throw();
+            }
+        }
+
+        public static void Click(Control parent, string button) => Raise(Find<Control>(parent, button), "OnClick");
+
+        /// <summary>A team of the league, saved and added to its teams.</summary>
+        public static FantasyTeam Team(League league, string name)
+        {
+            var team = new FantasyTeam { Name = name, OwnerName = "Owner", LeagueId = league.Id };
+            team.Save();
+            league.Teams.Add(team);
+            return team;
+        }
+
+        /// <summary>
+        /// Runs a job while a timer answers the dialogs it opens and returns their captions: a message
+        /// box, or any dialog when there is no act, gets the answer; any other dialog is handed to act
+        /// (posted, so the timer goes on answering) and closed after. Under the test host,
+        /// Application.StartupPath is the host's folder, so a form's Load may not find Images\*.ico
+        /// there; that error alone is let pass.
+        /// </summary>
+        public static List<string> Answering(DialogResult answer, Action job, Action<Form> act = null)
+        {
+            var captions = new List<string>();
+            var seen = new HashSet<Form>();
+            Exception error = null;
+            ThreadExceptionEventHandler failed = (s, e) => error = error ?? (e.Exception is IOException && e.Exception.Message.Contains(".ico") ? null : e.Exception);
+            Application.ThreadException += failed;
+            using (var timer = new System.Windows.Forms.Timer { Interval = 50 })
+            {
+                timer.Tick += delegate
+                {
+                    foreach (Form form in Application.OpenForms.Cast<Form>().ToArray().Where(f => f.Visible && f.Modal && seen.Add(f)))
+                    {
+                        if (act == null || form.GetType().Name == "MessageBoxForm")
+                        {
+                            captions.Add(form.Text);
+                            form.DialogResult = answer;
+                        }
+                        else
+                        {
+                            form.BeginInvoke((Action)delegate
+                            {
+                                try { act(form); }
+                                catch (Exception e) { error = error ?? e; }
+                                if (form.Visible) form.Close();
+                            });
+                        }
+                    }
+                };
+                timer.Start();
+                try { job(); }
+                finally { Application.ThreadException -= failed; }
+            }
+            if (error != null)
+                ExceptionDispatchInfo.Capture(error).Throw();
+            return captions;
+        }
+    }
+}
