@@ -1263,26 +1263,7 @@ namespace Draterio.Windows.Forms.EntryLib.v1
 				return;
 			}
 			ContentAlignment align = (rightToLeft ? ELPainter.Mirror(PCaptionStyle.SignImageStyle.ImageAlign) : PCaptionStyle.SignImageStyle.ImageAlign);
-			Rectangle area = Rectangle.Inflate(PCaptionBounds, -2, -2);
-			int x = area.Left;
-			int y = area.Top;
-			if ((align & (ContentAlignment.TopCenter | ContentAlignment.MiddleCenter | ContentAlignment.BottomCenter)) != 0)
-			{
-				x = area.Left + (area.Width - image.Width) / 2;
-			}
-			else if ((align & (ContentAlignment.TopRight | ContentAlignment.MiddleRight | ContentAlignment.BottomRight)) != 0)
-			{
-				x = area.Right - image.Width;
-			}
-			if ((align & (ContentAlignment.MiddleLeft | ContentAlignment.MiddleCenter | ContentAlignment.MiddleRight)) != 0)
-			{
-				y = area.Top + (area.Height - image.Height) / 2;
-			}
-			else if ((align & (ContentAlignment.BottomLeft | ContentAlignment.BottomCenter | ContentAlignment.BottomRight)) != 0)
-			{
-				y = area.Bottom - image.Height;
-			}
-			g.DrawImage(image, x, y, image.Width, image.Height);
+			g.DrawImage(image, ELPainter.Place(Rectangle.Inflate(PCaptionBounds, -2, -2), image.Size, align, Point.Empty));
 		}
 
 		/// <summary>
@@ -1292,67 +1273,10 @@ namespace Draterio.Windows.Forms.EntryLib.v1
 		/// </summary>
 		private void PaintButton(Graphics g, ELEntryBoxButton button, bool rightToLeft)
 		{
-			Rectangle bounds = button.PBounds;
-			EditorButtonStateStyle state = null;
-			if (!Enabled)
-			{
-				state = button.StateStyles.DisabledStyle;
-			}
-			else if (button == PPressedButton && button == PHotButton)
-			{
-				state = button.StateStyles.PressedStyle;
-			}
-			else if (button == PHotButton)
-			{
-				state = button.StateStyles.HoverStyle;
-			}
-
-			ELPainter.PaintBackground(g, bounds, button.BackgroundStyle, null);
-			Color borderColor = button.BorderColor;
-			if (state != null && !state.IsDefault)
-			{
-				if (!state.BackgroundGradientStartColor.IsEmpty || !state.BackgroundGradientEndColor.IsEmpty)
-				{
-					Color start = (state.BackgroundGradientStartColor.IsEmpty ? button.BackgroundStyle.GradientStartColor : state.BackgroundGradientStartColor);
-					Color end = (state.BackgroundGradientEndColor.IsEmpty ? button.BackgroundStyle.GradientEndColor : state.BackgroundGradientEndColor);
-					using (LinearGradientBrush brush = new LinearGradientBrush(bounds, start, end, button.BackgroundStyle.GradientAngle))
-					{
-						g.FillRectangle(brush, bounds);
-					}
-				}
-				if (!state.BorderBorderColor.IsEmpty)
-				{
-					borderColor = state.BorderBorderColor;
-				}
-			}
-			else if (state != null && Enabled)
-			{
-				// Hovered or pressed without a style of its own: a plain frame shows the state.
-				borderColor = SystemColors.Highlight;
-			}
-
 			Color glyph = (Enabled ? ForeColor : SystemColors.GrayText);
-			ForegroundImageStyle image = button.ForegroundImageStyle;
-			bool hasImage = image.Image != null || (image.ImageList != null && image.ImageIndex >= 0 && image.ImageIndex < image.ImageList.Images.Count);
-			bool hasText = (button.TextStyle.Text != null && button.TextStyle.Text.Length > 0);
-			if (hasImage)
+			if (!ELPainter.PaintEditorButton(g, button.PBounds, button, Enabled, button == PPressedButton, button == PHotButton, true, Font, glyph, rightToLeft))
 			{
-				ELPainter.PaintImage(g, bounds, image, rightToLeft);
-			}
-			if (hasText)
-			{
-				ELPainter.PaintText(g, bounds, null, button.TextStyle, Font, glyph, rightToLeft);
-			}
-			if (!hasImage && !hasText)
-			{
-				PaintGlyph(g, bounds, button.ButtonType, glyph);
-			}
-			if (!borderColor.IsEmpty)
-			{
-				using (Pen pen = new Pen(borderColor))
-				{
-					g.DrawRectangle(pen, bounds.X, bounds.Y, bounds.Width - 1, bounds.Height - 1);
-				}
+				PaintGlyph(g, button.PBounds, button.ButtonType, glyph);
 			}
 		}
 
@@ -1385,8 +1309,7 @@ namespace Draterio.Windows.Forms.EntryLib.v1
 						}
 						break;
 					default:
-						int arrowTop = bounds.Top + (bounds.Height - width / 2) / 2;
-						g.FillPolygon(brush, new Point[] { new Point(left, arrowTop), new Point(left + width, arrowTop), new Point(left + width / 2, arrowTop + width / 2 + 1) });
+						ELPainter.PaintButtonArrow(g, bounds, color);
 						break;
 				}
 			}

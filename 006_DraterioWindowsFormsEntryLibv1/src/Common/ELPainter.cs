@@ -35,17 +35,45 @@ namespace Draterio.Windows.Forms.EntryLib.v1.Common
 		/// </summary>
 		public static void PaintStateBackground(Graphics g, Rectangle bounds, StateStyle state, PaintStyle fallback, BorderStyle border)
 		{
-			if (state == null || (state.BackgroundPaintType == PaintTypes.GradientFill && state.BackgroundSolidColor.IsEmpty && state.BackgroundGradientStartColor.IsEmpty && state.BackgroundGradientEndColor.IsEmpty && state.BackgroundGradientBlend.Count == 0))
+			if (state == null)
+			{
+				PaintBackground(g, bounds, fallback, border);
+				return;
+			}
+			PaintStateBackground(g, bounds, state.BackgroundPaintType, state.BackgroundSolidColor, state.BackgroundGradientStartColor, state.BackgroundGradientEndColor, state.BackgroundGradientBlend, fallback, border);
+		}
+
+		/// <summary>
+		/// Fills the shape of the border with the background of an editor button's state: a
+		/// gradient in the state's colours and blend. While the state sets neither colour (or is
+		/// null) the fallback style is painted instead; a colour it leaves Empty and an empty blend
+		/// are taken from the fallback.
+		/// </summary>
+		public static void PaintStateBackground(Graphics g, Rectangle bounds, EditorButtonStateStyle state, PaintStyle fallback, BorderStyle border)
+		{
+			if (state == null || (state.BackgroundGradientStartColor.IsEmpty && state.BackgroundGradientEndColor.IsEmpty))
+			{
+				PaintBackground(g, bounds, fallback, border);
+				return;
+			}
+			PaintStateBackground(g, bounds, PaintTypes.GradientFill, Color.Empty, state.BackgroundGradientStartColor, state.BackgroundGradientEndColor, state.BackgroundGradientBlend, fallback, border);
+		}
+
+		/// <summary>
+		/// Fills the shape of the border with the background settings of a state (the ones of a
+		/// StateStyle, which other state styles repeat). While they are all at their defaults the
+		/// fallback style is painted instead; colours left Empty and an empty blend are taken from
+		/// the fallback, the angle is the fallback's.
+		/// </summary>
+		public static void PaintStateBackground(Graphics g, Rectangle bounds, PaintTypes type, Color solid, Color start, Color end, GradientBlendCollection blend, PaintStyle fallback, BorderStyle border)
+		{
+			if (type == PaintTypes.GradientFill && solid.IsEmpty && start.IsEmpty && end.IsEmpty && blend.Count == 0)
 			{
 				PaintBackground(g, bounds, fallback, border);
 				return;
 			}
 			PaintStyle normal = fallback != null ? fallback : new PaintStyle();
-			Color solid = state.BackgroundSolidColor.IsEmpty ? normal.SolidColor : state.BackgroundSolidColor;
-			Color start = state.BackgroundGradientStartColor.IsEmpty ? normal.GradientStartColor : state.BackgroundGradientStartColor;
-			Color end = state.BackgroundGradientEndColor.IsEmpty ? normal.GradientEndColor : state.BackgroundGradientEndColor;
-			GradientBlendCollection blend = state.BackgroundGradientBlend.Count > 0 ? state.BackgroundGradientBlend : normal.GradientBlend;
-			Fill(g, bounds, border, state.BackgroundPaintType, solid, start, end, normal.GradientAngle, blend);
+			Fill(g, bounds, border, type, solid.IsEmpty ? normal.SolidColor : solid, start.IsEmpty ? normal.GradientStartColor : start, end.IsEmpty ? normal.GradientEndColor : end, normal.GradientAngle, blend.Count > 0 ? blend : normal.GradientBlend);
 		}
 
 		private static void Fill(Graphics g, Rectangle bounds, BorderStyle border, PaintTypes type, Color solid, Color start, Color end, float angle, GradientBlendCollection blend)
@@ -319,21 +347,29 @@ namespace Draterio.Windows.Forms.EntryLib.v1.Common
 		/// </summary>
 		public static void PaintImage(Graphics g, Rectangle bounds, ForegroundImageStyle style, bool rightToLeft)
 		{
-			if (style == null)
-			{
-				return;
-			}
-			Image image = style.Image;
-			if (style.ImageList != null && style.ImageIndex >= 0 && style.ImageIndex < style.ImageList.Images.Count)
-			{
-				image = style.ImageList.Images[style.ImageIndex];
-			}
+			Image image = GetImage(style);
 			if (image == null)
 			{
 				return;
 			}
 			ContentAlignment align = rightToLeft ? Mirror(style.ImageAlign) : style.ImageAlign;
 			g.DrawImage(image, Place(bounds, style.ImageSize.IsEmpty ? image.Size : style.ImageSize, align, style.ImageIndent));
+		}
+
+		/// <summary>
+		/// Gets the image the foreground image style draws (see PaintImage), or null.
+		/// </summary>
+		private static Image GetImage(ForegroundImageStyle style)
+		{
+			if (style == null)
+			{
+				return null;
+			}
+			if (style.ImageList != null && style.ImageIndex >= 0 && style.ImageIndex < style.ImageList.Images.Count)
+			{
+				return style.ImageList.Images[style.ImageIndex];
+			}
+			return style.Image;
 		}
 
 		/// <summary>
@@ -370,7 +406,10 @@ namespace Draterio.Windows.Forms.EntryLib.v1.Common
 			}
 		}
 
-		private static Rectangle Place(Rectangle bounds, Size size, ContentAlignment align, Point indent)
+		/// <summary>
+		/// Places a size in the bounds by the alignment, moved in from the aligned edges by indent.
+		/// </summary>
+		public static Rectangle Place(Rectangle bounds, Size size, ContentAlignment align, Point indent)
 		{
 			int x, y;
 			if (IsRight(align))
@@ -398,6 +437,78 @@ namespace Draterio.Windows.Forms.EntryLib.v1.Common
 				y = bounds.Y + indent.Y;
 			}
 			return new Rectangle(new Point(x, y), size);
+		}
+		#endregion
+
+		#region Editor buttons
+		/// <summary>
+		/// Paints an editor button in its state (Disabled while not enabled, Pressed while pressed
+		/// with the mouse over it, Hover while the mouse is over it): the state's fill on the
+		/// button's background, its image, its text in textColor and a rectangle border in the
+		/// state's border colour, else the button's own; a hovered or pressed button whose state
+		/// style is all default is framed in Highlight. The border is drawn while the button is in
+		/// a state or when frame is set. Returns false when the button has neither image nor text,
+		/// so the caller draws its glyph instead.
+		/// </summary>
+		public static bool PaintEditorButton(Graphics g, Rectangle bounds, EditorButtonBase button, bool enabled, bool pressed, bool hot, bool frame, Font font, Color textColor, bool rightToLeft)
+		{
+			EditorButtonStateStyle state = null;
+			if (!enabled)
+			{
+				state = button.StateStyles.DisabledStyle;
+			}
+			else if (pressed && hot)
+			{
+				state = button.StateStyles.PressedStyle;
+			}
+			else if (hot)
+			{
+				state = button.StateStyles.HoverStyle;
+			}
+
+			PaintStateBackground(g, bounds, state, button.BackgroundStyle, null);
+			Color borderColor = button.BorderColor;
+			if (state != null && !state.IsDefault)
+			{
+				if (!state.BorderBorderColor.IsEmpty)
+				{
+					borderColor = state.BorderBorderColor;
+				}
+			}
+			else if (state != null && enabled)
+			{
+				// Hovered or pressed without a style of its own: a plain frame shows the state.
+				borderColor = SystemColors.Highlight;
+			}
+
+			PaintImage(g, bounds, button.ForegroundImageStyle, rightToLeft);
+			PaintText(g, bounds, null, button.TextStyle, font, textColor, rightToLeft);
+			if ((frame || state != null) && !borderColor.IsEmpty)
+			{
+				using (Pen pen = new Pen(borderColor))
+				{
+					g.DrawRectangle(pen, bounds.X, bounds.Y, bounds.Width - 1, bounds.Height - 1);
+				}
+			}
+			return GetImage(button.ForegroundImageStyle) != null || (button.TextStyle.Text != null && button.TextStyle.Text.Length > 0);
+		}
+
+		/// <summary>
+		/// Draws the small down arrow shown on a button without image and text.
+		/// </summary>
+		public static void PaintButtonArrow(Graphics g, Rectangle bounds, Color color)
+		{
+			int width = Math.Max(3, bounds.Width / 3);
+			if ((width % 2) == 0)
+			{
+				width++;
+			}
+			int left = bounds.Left + (bounds.Width - width) / 2;
+			int top = bounds.Top + (bounds.Height - width / 2) / 2;
+			using (SolidBrush brush = new SolidBrush(color))
+			{
+				g.FillPolygon(brush, new Point[] { new Point(left, top), new Point(left + width, top), new Point(left + width / 2, top + width / 2 + 1) });
+			}
 		}
 		#endregion
 
