@@ -1044,6 +1044,9 @@ namespace Draterio.Windows.Forms.EntryLib.v1
 				GC.SuppressFinalize(PDropDown);
 			}
 			PDropDownHost.Size = control.Size;
+			// .NET's ToolStripControlHost moves its control to the host's origin; Mono's leaves it
+			// where its designer put it, outside the drop-down.
+			control.Location = Point.Empty;
 			control.Visible = true;
 			int x = (RightToLeft == RightToLeft.Yes ? PEditBoxBounds.Right - control.Width : PEditBoxBounds.Left);
 			PDropDown.Show(this, new Point(x, Height));

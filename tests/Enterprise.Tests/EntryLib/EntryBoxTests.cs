@@ -267,6 +267,7 @@ namespace Enterprise.Tests.EntryLib
 			{
 				ELEntryBox box = AddBox(form, ValidationTypes.Numeric);
 				ELCalculator calculator = new ELCalculator();
+				calculator.Location = new Point(152, 32);
 				calculator.Visible = false;
 				form.Controls.Add(calculator);
 				ELEntryBoxButton drop = new ELEntryBoxButton();
@@ -281,6 +282,7 @@ namespace Enterprise.Tests.EntryLib
 
 				// 12 x 3 Cancel, then 12 + 30 Ok.
 				Click(box, box.Width - 4, 5);
+				Assert.True(calculator.Parent.ClientRectangle.Contains(calculator.Bounds));
 				keys[9].PerformClick(); keys[18].PerformClick(); keys[28].PerformClick();
 				Assert.Equal(12, box.Value);
 				Click(box, box.Width - 4, 5);

@@ -110,6 +110,21 @@ namespace Enterprise.Tests.EntryLib
 		}
 
 		[Fact]
+		public void Office2003CaptionHoldsItsWholeTextBesideItsSlant()
+		{
+			// 002's Add/Modify Athlete form: the "Add" tab showed "A..." with the slanted border.
+			ELTabPage[] pages;
+			ELTab tab = NewTab(out pages);
+			pages[0].CaptionTextStyle.Text = "Add";
+			Rectangle caption = tab.GetCaptionBounds(pages[0]);
+			int slant = System.Math.Min(caption.Height / 2, caption.Width / 4);
+			using (Graphics g = tab.CreateGraphics())
+			{
+				Assert.True(caption.Width - slant - 2 * 6 >= Size.Ceiling(g.MeasureString("Add", tab.Font)).Width);
+			}
+		}
+
+		[Fact]
 		public void FirstControlAddedToAPageIsControlsZero()
 		{
 			ELTabPage[] pages;
