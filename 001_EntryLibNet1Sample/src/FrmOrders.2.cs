@@ -257,6 +257,9 @@ namespace EntryLibNet1Sample
 				// Single quotes are doubled so the criteria stays inside the string literal:
 				// O'Brien becomes 'O''Brien'. The column name is an Orders column name, taken from
 				// the list filled at load.
+				// Mono's CurrencyManager keeps a Position past the rows a filter leaves, where .NET
+				// moves it back into them, so the first record is made current before filtering.
+				this.BindingContext[this.MyDataView].Position = 0;
 				this.MyDataView.RowFilter = this.ELCboColumn.Text + " = '" + this.ELEbCriteria.Text.Replace("'", "''") + "'";
 			}
 		}

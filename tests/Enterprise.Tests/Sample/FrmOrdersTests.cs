@@ -104,6 +104,23 @@ namespace Enterprise.Tests.Sample
 			Assert.Equal("", Find<ELEntryBox>("ELEbCriteria").Text);
 		}
 
+		[Fact]
+		public void SearchFromTheLastRecordShowsTheFoundOrdersAndTheFooterMovesThroughThem()
+		{
+			ELRichPanel orders = Find<ELRichPanel>("ELRpOrders");
+			Click(orders, Footer("BtnLast").Bounds);
+			Search("CustomerID", "BERHA");
+			Assert.Equal(3, Find<DataGridView>("GrdView").Rows.Count);
+			Assert.Equal("1002", Find<ELEntryBox>("elEntryBox1").Text);
+
+			Click(orders, Footer("BtnLast").Bounds);
+			Assert.Equal("1023", Find<ELEntryBox>("elEntryBox1").Text);
+			Click(orders, Footer("BtnPrevious").Bounds);
+			Click(orders, Footer("BtnFirst").Bounds);
+			Click(orders, Footer("BtnNext").Bounds);
+			Assert.Equal("1012", Find<ELEntryBox>("elEntryBox1").Text);
+		}
+
 		[Theory]
 		[InlineData(0, "PFlashCaption")]	// Office2003 has a flat frame: the caption flashes
 		[InlineData(1, "PFlashEditBox")]	// WindowsClassic: the edit box flashes
