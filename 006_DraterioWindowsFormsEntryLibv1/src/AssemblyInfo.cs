@@ -1,5 +1,5 @@
 using System.Runtime.CompilerServices;
 
-// The painter and the style manager's Register/Unregister are internal; the shared test project
-// checks them directly.
+// ELTab.GetCaptionBounds is internal; the shared test project reads the tab captions' places
+// through it.
 [assembly: InternalsVisibleTo("Enterprise.Tests")]

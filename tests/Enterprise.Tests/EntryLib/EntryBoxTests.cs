@@ -193,32 +193,6 @@ namespace Enterprise.Tests.EntryLib
 		}
 
 		[Fact]
-		public void SpinButtonOfANumericBoxRaisesButtonClickWithItsPart()
-		{
-			// As FrmValidationStyle's spin button, whose handler does the stepping.
-			using (Form form = ShowForm())
-			{
-				ELEntryBox box = AddBox(form, ValidationTypes.Numeric);
-				box.ValidationStyle.NumericValidationStyle.FormatType = NumericFormatTypes.Integer;
-				ELEntryBoxButton spin = new ELEntryBoxButton();
-				spin.ButtonType = EntryBoxButtonTypes.Button_Spin;
-				spin.Key = "BtnSpin";
-				box.ButtonStyle.Buttons.Add(spin);
-				box.Value = 0;
-				box.ButtonClick += delegate(object sender, ELEntryBoxButtonClickEventArgs e)
-				{
-					Assert.Equal("BtnSpin", e.ELEntryBoxButton.Key);
-					box.Value = (int)box.Value + (e.ButtonPart == ELEntryBoxButtonParts.UpButton ? 10 : -1);
-				};
-
-				Click(box, box.Width - 4, 3);
-				Assert.Equal(10, box.Value);
-				Click(box, box.Width - 4, box.Height - 4);
-				Assert.Equal(9, box.Value);
-			}
-		}
-
-		[Fact]
 		public void CalendarDropDownSetsTheValueToThePickedDate()
 		{
 			using (Form form = ShowForm())

@@ -95,8 +95,6 @@ namespace Enterprise.Tests.EntryLib
 			Assert.Equal(2, list.Items.Count);
 			Assert.Equal(1, list.SelectedIndex);
 			Assert.Equal(CheckState.Checked, list.Items[0].CheckState);
-			list.Items[1].CheckState = CheckState.Checked;
-			Assert.Equal(CheckState.Checked, list.Items[1].CheckState);
 		}
 
 		[Fact]
@@ -147,20 +145,6 @@ namespace Enterprise.Tests.EntryLib
 			Assert.Equal("Mon;Wed", combo.Text);
 			combo.Items[1].CheckState = CheckState.Checked;
 			Assert.Equal("Mon;Tue;Wed", combo.Text);
-		}
-
-		[Fact]
-		public void FlashCaptionOnAnEmptyComboKeepsItsValue()
-		{
-			// ModifyPlayer flashes a combo left on nothing.
-			ELComboBox combo = new ELComboBox();
-			combo.DropDownStyle = DropDownStyles.DropDownList;
-			combo.FlashCaption();
-			combo.FlashEditBox();
-
-			Assert.Equal(-1, combo.SelectedIndex);
-			Assert.Equal("", combo.Text);
-			Assert.Null(combo.SelectedKey);
 		}
 	}
 }

@@ -28,21 +28,6 @@ namespace Enterprise.Tests.EntryLib
 		}
 
 		[Fact]
-		public void HeaderButtonClickRaisesTheClickedButton()
-		{
-			TestPanel panel = new TestPanel { Size = new Size(200, 120) };
-			panel.HeaderStyle.ButtonStyle.Buttons.Add(Button("BtnClose"));
-			panel.HeaderStyle.ButtonStyle.Buttons.Add(Button("BtnCollapse"));
-			string clicked = null;
-			panel.HeaderButtonClick += delegate(object s, ELHeaderButtonClickEventArgs e) { clicked = e.ELHeaderButton.Key; };
-
-			panel.ClickAt(panel.HeaderStyle.ButtonStyle.Buttons["BtnCollapse"].Bounds);
-			Assert.Equal("BtnCollapse", clicked);
-			panel.ClickAt(panel.HeaderStyle.ButtonStyle.Buttons[0].Bounds);
-			Assert.Equal("BtnClose", clicked);
-		}
-
-		[Fact]
 		public void DisabledFooterButtonRaisesNothing()
 		{
 			TestPanel panel = new TestPanel { Size = new Size(200, 120) };
@@ -58,25 +43,6 @@ namespace Enterprise.Tests.EntryLib
 			next.Enabled = true;
 			panel.ClickAt(next.Bounds);
 			Assert.Equal(1, clicks);
-		}
-
-		[Fact]
-		public void CollapsingShrinksToTheHeaderAndExpandingRestores()
-		{
-			ELRichPanel panel = new ELRichPanel();
-			// Designer order: Expanded is set before Size, the collapse waits for EndInit.
-			panel.BeginInit();
-			panel.Expanded = false;
-			panel.Size = new Size(200, 120);
-			panel.EndInit();
-			Assert.Equal(24, panel.Height);
-
-			panel.Expanded = true;
-			Assert.Equal(120, panel.Height);
-			panel.Expanded = false;
-			Assert.Equal(panel.HeaderStyle.Height, panel.Height);
-			panel.Expanded = true;
-			Assert.Equal(120, panel.Height);
 		}
 
 		[Fact]

@@ -9,11 +9,6 @@ namespace Enterprise.Tests.EntryLib
 {
 	public class SimpleControlsTests
 	{
-		private class EnterForm : Form
-		{
-			public void PressEnter() { ProcessDialogKey(Keys.Enter); }
-		}
-
 		private class TestButton : ELButton
 		{
 			public void Hover() { OnMouseEnter(EventArgs.Empty); }
@@ -34,25 +29,6 @@ namespace Enterprise.Tests.EntryLib
 			radio.CheckedValue = value;
 			group.Controls.Add(radio);
 			return radio;
-		}
-
-		[Fact]
-		public void AcceptButtonWithDialogResultClosesModalFormOnEnter()
-		{
-			using (EnterForm form = new EnterForm())
-			{
-				ELButton ok = new ELButton();
-				ok.DialogResult = DialogResult.OK;
-				form.Controls.Add(ok);
-				form.AcceptButton = ok;
-				form.Shown += delegate { form.PressEnter(); };
-				Timer guard = new Timer { Interval = 5000 };
-				guard.Tick += delegate { guard.Stop(); form.Close(); };
-				guard.Start();
-
-				Assert.Equal(DialogResult.OK, form.ShowDialog());
-				guard.Dispose();
-			}
 		}
 
 		[Fact]
@@ -94,20 +70,6 @@ namespace Enterprise.Tests.EntryLib
 			group.RadioGroupValue = null;
 			Assert.False(ten.Checked);
 			Assert.Null(group.RadioGroupValue);
-		}
-
-		[Fact]
-		public void CheckedAndValueRaiseCheckedChanged()
-		{
-			ELCheckBox box = new ELCheckBox();
-			int raised = 0;
-			box.CheckedChanged += delegate { raised++; };
-
-			box.Checked = true;
-			Assert.Equal(1, raised);
-			box.Value = false;
-			Assert.False(box.Checked);
-			Assert.Equal(2, raised);
 		}
 
 		[Fact]

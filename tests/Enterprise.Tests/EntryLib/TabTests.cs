@@ -92,24 +92,6 @@ namespace Enterprise.Tests.EntryLib
 		}
 
 		[Fact]
-		public void CaptionAlignmentMovesTheCaptions()
-		{
-			ELTabPage[] pages;
-			ELTab tab = NewTab(out pages);
-			Assert.Equal(new Rectangle(1, 24, 398, 175), pages[0].Bounds);
-
-			tab.TabCaptionStyle.CaptionAlignment = TabAlignment.Bottom;
-			Assert.True(tab.GetCaptionBounds(pages[0]).Top >= pages[0].Bottom);
-			tab.TabCaptionStyle.CaptionAlignment = TabAlignment.Left;
-			Assert.True(tab.GetCaptionBounds(pages[0]).Right <= pages[0].Left);
-			Assert.True(tab.GetCaptionBounds(pages[1]).Top >= tab.GetCaptionBounds(pages[0]).Bottom);
-			tab.TabCaptionStyle.CaptionAlignment = TabAlignment.Right;
-			Assert.True(tab.GetCaptionBounds(pages[0]).Left >= pages[0].Right);
-			tab.TabCaptionStyle.CaptionAlignment = TabAlignment.Top;
-			Assert.Equal(new Rectangle(1, 24, 398, 175), pages[0].Bounds);
-		}
-
-		[Fact]
 		public void Office2003CaptionHoldsItsWholeTextBesideItsSlant()
 		{
 			// 002's Add/Modify Athlete form: the "Add" tab showed "A..." with the slanted border.

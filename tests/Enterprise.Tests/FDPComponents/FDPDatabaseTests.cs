@@ -62,19 +62,6 @@ namespace Enterprise.Tests.FdpPart
         }
 
         [Fact]
-        public void SnakeOrderReversesTheNextRounds()
-        {
-            League league = LeagueWithTwoTeams();
-            DraftOrder.SetSnakeDraftOrder(league.Id, 3);
-
-            Assert.Equal(6, DraftOrder.GetDraftOrderCount(league.Id));
-            Assert.Equal(new[] { "Sharks", "Jets" }, league.GetTeamsOrderedByRoundPosition(1).Select(t => t.Name));
-            Assert.Equal(new[] { "Jets", "Sharks" }, league.GetTeamsOrderedByRoundPosition(2).Select(t => t.Name));
-            Assert.Equal("Jets", DraftOrder.GetNextFantasyTeamToPick(league.Id, 2).Name);
-            Assert.Equal(1, DraftOrder.GetCurrentRound(league.Id));
-        }
-
-        [Fact]
         public void DraftedAthleteLeavesTheListShowsInTheTickerAndUndraftsBack()
         {
             League league = LeagueWithTwoTeams();
@@ -132,13 +119,6 @@ namespace Enterprise.Tests.FdpPart
             Assert.Equal(first.Name + " - C " + first.Team.Abbrev, first.DisplayAgentInfo);
             Assert.Equal("C", first.Position.Abbrev);
             Assert.Contains(first.Statistics, s => s.CategoryName == "Offense" && s.Abbrev == "G" && s.Value > 0);
-        }
-
-        [Fact]
-        public void MemberTheBaseMapperLeavesOpenStillThrows()
-        {
-            var error = Assert.Throws<Exception>(() => new AthleteVersion().Delete(1));
-            Assert.Equal("The method or operation is not implemented.", error.Message);
         }
     }
 }

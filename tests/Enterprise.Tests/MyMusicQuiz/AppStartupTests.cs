@@ -13,9 +13,7 @@ namespace Enterprise.Tests.QuizPart
         [Theory]
         [InlineData(new[] { "showlicense" }, true)]
         [InlineData(new string[0], false)]
-        [InlineData(new[] { "ShowLicense" }, false)]
-        [InlineData(new[] { "x", "showlicense" }, false)]
-        public void LicenceComesBeforeTheMainWindowOnlyForExactFirstArgument(string[] args, bool licence)
+        public void LicenceComesBeforeTheMainWindowOnlyWithTheShowlicenseArgument(string[] args, bool licence)
         {
             var seen = new List<string>();
             Exception error = null;

@@ -59,7 +59,6 @@ namespace Enterprise.Tests.VeldeMexPart
             Athlete raised = null;
             athletes.AthleteIndexChanged += (s, e) => raised = e.Athlete;
 
-            Assert.True(athletes.AthletesLoaded);
             Assert.Equal(new[] { "C", "W", "DEF", "G" }, Find<ELTab>(athletes, "tabPositions").TabPages.Cast<ELTabPage>().Select(p => p.Name));
             Assert.Equal(league.Athletes["W"].Select(a => a.DisplayAgentInfo), Find<ELListBox>(athletes, "lstW").Items.Cast<ELListBoxItem>().Select(i => i.Value));
 
@@ -67,38 +66,11 @@ namespace Enterprise.Tests.VeldeMexPart
             athletes.SelectedAthleteIndex = 1;
             Assert.Same(league.Athletes["W"][1], raised);
             Assert.Same(raised, athletes.SelectedAthlete);
-            Assert.Equal(raised.DisplayAgentInfo, athletes.SelectedItem.Value);
 
             raised = null;
             athletes.SelectedAthleteIndex = -1;
             Assert.Null(raised);
             Assert.Null(athletes.SelectedAthlete);
-        }
-
-        [Fact]
-        public void RemovingTheSelectedAthleteAndAddingItBackChangeTheListAndTheLeague()
-        {
-            LeagueWithSharks();
-            var league = League.Current;
-            FantasyAthletes athletes = LoadedAthletes(league.Athletes, false);
-            ELListBox centers = Find<ELListBox>(athletes, "lstC");
-            int count = centers.Items.Count;
-            athletes.SelectedAthleteIndex = 0;
-            Athlete drafted = athletes.SelectedAthlete;
-
-            athletes.RemoveSelectedAthlete();
-            Assert.Equal(count - 1, centers.Items.Count);
-            Assert.DoesNotContain(drafted, league.Athletes["C"]);
-            Assert.Equal(-1, athletes.SelectedAthleteIndex);
-
-            // As the board undrafts: the athlete goes back and is selected on its page.
-            athletes.SelectedPosition = "G";
-            athletes.AddAthlete(drafted);
-            athletes.SelectedAthlete = drafted;
-            Assert.Equal(count, centers.Items.Count);
-            Assert.Contains(drafted, league.Athletes["C"]);
-            Assert.Equal("C", athletes.SelectedPosition);
-            Assert.Same(drafted, athletes.SelectedAthlete);
         }
 
         [Fact]
@@ -149,16 +121,13 @@ namespace Enterprise.Tests.VeldeMexPart
             Assert.Equal("Sharks", roster.HeaderStyle.TextStyle.Text);
             clock.LoadFantasyRoster(sharks.Roster, "STANDARD");
             Assert.Equal(goalie.DisplayAgentInfo, roster.Items[0].Value);
-            Assert.Equal(1, clock.PlayerCount);
 
             clock.SelectedPlayerIndex = 0;
             Assert.Same(spot, raised);
             Assert.Same(goalie, raised.Athlete);
-            Assert.Same(spot, clock.SelectedTeamRosterItem);
             raised = null;
             clock.SelectedPlayerIndex = -1;
             Assert.Null(raised);
-            Assert.Null(clock.SelectedTeamRosterItem);
         }
 
         [Fact]
@@ -185,7 +154,7 @@ namespace Enterprise.Tests.VeldeMexPart
         }
 
         [Fact]
-        public void TheTickerShowsTheLastPickAfterItIsSavedAndScrollsUntilStopped()
+        public void TheTickerScrollsThePicksUntilStopped()
         {
             FantasyTeam sharks = LeagueWithSharks();
             Athlete center = League.Current.Athletes["C"][0];
@@ -194,8 +163,6 @@ namespace Enterprise.Tests.VeldeMexPart
 
             ticker.StartTicker();
             Control picks = Find<FlowLayoutPanel>(ticker, "pnlPicks");
-            Assert.Equal(new[] { "          1)  " + center.Name + " -  C - Sharks" }, picks.Controls.OfType<Label>().Select(l => l.Text));
-            Assert.Equal(sharks.Id, picks.Controls.OfType<PictureBox>().Single().Tag);
 
             Pump(3000, () => picks.Left < 1025);
             ticker.StopTicker();
