@@ -1,3 +1,4 @@
+using System;
 using System.Drawing;
 using System.Windows.Forms;
 using Draterio.Windows.Forms.EntryLib.v1;
@@ -110,6 +111,29 @@ namespace Enterprise.Tests.EntryLib
 				panel.DrawToBitmap(bitmap, new Rectangle(Point.Empty, bitmap.Size));
 				Assert.True(bitmap.GetPixel(100, 12).R > 200);
 			}
+		}
+
+		private const string BlueButtons = "<ELStyleManager><Control Type=\"ELButton\">"
+			+ "<Property Path=\"BackgroundStyle.PaintType\" Value=\"Solid\"/>"
+			+ "<Property Path=\"BackgroundStyle.SolidColor\" Value=\"#3366CC\"/></Control></ELStyleManager>";
+
+		[Fact]
+		public void MalformedStylesAreRefusedNamingTheProblem()
+		{
+			ELStyleManager manager = new ELStyleManager();
+			manager.StyleXml = BlueButtons;
+			Assert.Contains("well-formed", Assert.Throws<FormatException>(() => manager.StyleXml = "<ELStyleManager><Control>").Message);
+			Assert.Contains("<Theme>", Assert.Throws<FormatException>(() => manager.StyleXml = "<Theme/>").Message);
+			Assert.Equal(BlueButtons, manager.StyleXml);
+
+			Assert.Contains("BackgroundStyle.Colour", Assert.Throws<FormatException>(() => Apply(manager, BlueButtons.Replace("BackgroundStyle.SolidColor", "BackgroundStyle.Colour"))).Message);
+			Assert.Contains("bluish", Assert.Throws<FormatException>(() => Apply(manager, BlueButtons.Replace("#3366CC", "bluish"))).Message);
+		}
+
+		private static void Apply(ELStyleManager manager, string style)
+		{
+			manager.StyleXml = style;
+			new ELButton().StyleManager = manager;
 		}
 	}
 }

@@ -39,23 +39,6 @@ namespace Enterprise.Tests.EntryLib
 		}
 
 		[Fact]
-		public void HandlerCanCancelAndSelectAnotherPage()
-		{
-			// DraftBoardSettings: a failing earlier tab cancels the change and selects itself.
-			ELTabPage[] pages;
-			ELTab tab = NewTab(out pages);
-			tab.SelectedTabPageChanging += delegate(object s, ELTabPageChangingEventArgs e)
-			{
-				if (tab.TabPages.IndexOf(e.TabPage) == 2) { e.Cancel = true; tab.SelectedTabPageIndex = 1; }
-			};
-
-			tab.SelectedTabPageIndex = 2;
-			Assert.Equal(1, tab.SelectedTabPageIndex);
-			Assert.True(((Control)pages[1]).Visible);
-			Assert.False(((Control)pages[0]).Visible);
-		}
-
-		[Fact]
 		public void HiddenPageIsSkippedAndComesBackInItsPlace()
 		{
 			ELTabPage[] pages;

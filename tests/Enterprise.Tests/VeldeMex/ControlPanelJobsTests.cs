@@ -1,13 +1,11 @@
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
-using System.Configuration;
 using System.Diagnostics;
 using System.Drawing;
 using System.IO;
 using System.Linq;
 using System.Net.Sockets;
-using System.Reflection;
 using System.Windows.Forms;
 using System.Xml.Linq;
 using Draterio.Windows.Forms.EntryLib.v1;
@@ -24,39 +22,20 @@ namespace Enterprise.Tests.VeldeMexPart
 {
     /// <summary>
     /// The jobs of the control panel's links on a fresh FDP.mdb: the panel is started as Program.Main
-    /// starts it and each link is clicked as its label raises LinkClick. Under the test host,
-    /// Application.StartupPath is the host's folder, so the program's Images and Reports go there first.
+    /// starts it and each link is clicked as its label raises LinkClick.
     /// </summary>
     [Collection(FdpDatabase.Collection)]
     public class ControlPanelJobsTests : IDisposable
     {
-        private const BindingFlags Any = BindingFlags.Instance | BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic;
-        private static readonly Assembly Program = typeof(ControlPanel).Assembly;
         private readonly FdpDatabase _db = new FdpDatabase();
         private readonly ELStyleManager _styles = new ELStyleManager();
         private ControlPanel _panel;
 
-        static ControlPanelJobsTests()
-        {
-            string built = Path.GetFullPath(AppDomain.CurrentDomain.BaseDirectory).TrimEnd(Path.DirectorySeparatorChar) + Path.DirectorySeparatorChar;
-            foreach (string folder in new[] { "Images", "Reports" })
-                foreach (string file in Directory.GetFiles(built + folder, "*", SearchOption.AllDirectories))
-                {
-                    string copy = Path.Combine(Application.StartupPath, file.Substring(built.Length));
-                    Directory.CreateDirectory(Path.GetDirectoryName(copy));
-                    File.Copy(file, copy, true);
-                }
-        }
-
         public void Dispose()
         {
-            foreach (string form in new[] { "_draftBoardSettings", "_selectDraft", "_modifyPlayer", "_report" })
-                Field<Form>(_panel, form)?.Dispose();
-            _panel?.Dispose();
+            Ui.Close(_panel);
             _db.Dispose();
         }
-
-        private static T Field<T>(object owner, string name) where T : class => owner == null ? null : (T)owner.GetType().GetField(name, Any).GetValue(owner);
 
         private static void Press(Form form, string button) => Ui.Click(form, button);
 
@@ -66,15 +45,7 @@ namespace Enterprise.Tests.VeldeMexPart
             Raise(Find<Control>(form, box), "OnLeave");
         }
 
-        /// <summary>Starts the control panel as Program.Main does, with the given recent league.</summary>
-        private void Start(int recentLeague)
-        {
-            ((ApplicationSettingsBase)Program.GetType("VeldeMex.Properties.Settings").GetProperty("Default").GetValue(null))["RecentLeague"] = recentLeague;
-            Program.GetType("VeldeMex.Program").GetField("_elStyleManager", Any).SetValue(null, _styles);
-            _panel = new ControlPanel();
-            _panel.Show();
-            Application.DoEvents();
-        }
+        private void Start(int recentLeague) => _panel = StartPanel(recentLeague, _styles);
 
         /// <summary>Clicks a link that the panel's link label offers.</summary>
         private void Click(string href)
@@ -145,6 +116,33 @@ namespace Enterprise.Tests.VeldeMexPart
         }
 
         [Fact]
+        public void LeagueSettingsKeepsANewNameAndRosterSizeAndRefusesARosterPastTheDemoLimit()
+        {
+            League league = Named("Pond");
+            Start(league.Id);
+            Click("LeagueSettings");
+            DraftBoardSettings settings = _panel.DraftBoardSettings;
+            Assert.True(settings.Visible);
+            Assert.Equal(DraftBoardSettingsState.Normal, settings.State);
+
+            Enter(settings, "txtLeagueName", "Lake");
+            ELComboBox roster = Find<ELComboBox>(settings, "cboRosterSize");
+            roster.SelectedIndex = 2;
+            Assert.Equal(new[] { "Demo" }, Answering(DialogResult.OK, () => roster.SelectedIndex = 5));
+            Assert.Equal(2, roster.SelectedIndex);
+            // A click on the Draft Order tab while the Teams tab has no teams lands on the Teams tab.
+            ELTab tabs = Find<ELTab>(settings, "eltDraftSettings");
+            tabs.SelectedTabPageIndex = 2;
+            Assert.Equal(1, tabs.SelectedTabPageIndex);
+            Press(settings, "elbtnControlPanel");
+
+            Assert.True(_panel.Visible);
+            League saved = League.LoadLeague(league.Id);
+            Assert.Equal("Lake", saved.Name);
+            Assert.Equal(3, saved.RosterSize);
+        }
+
+        [Fact]
         public void SwitchLeaguesLoadsTheChosenLeagueIntoThePanel()
         {
             League pike = Named("Pike");
@@ -181,7 +179,7 @@ namespace Enterprise.Tests.VeldeMexPart
             {
                 themes.SelectedIndex = i;
                 Assert.Equal(themes.Items[i].Key, League.Current.Skin);
-                using (var skin = new StreamReader(Program.GetManifestResourceStream("VeldeMex.Styles.DraterioStyles." + League.Current.Skin)))
+                using (var skin = new StreamReader(typeof(ControlPanel).Assembly.GetManifestResourceStream("VeldeMex.Styles.DraterioStyles." + League.Current.Skin)))
                     Assert.Equal(skin.ReadToEnd(), _styles.StyleXml);
                 string start = XDocument.Parse(_styles.StyleXml).Descendants("Control").Single(c => (string)c.Attribute("Type") == "ELComboBox")
                     .Elements().Single(p => (string)p.Attribute("Path") == "CaptionStyle.BackgroundStyle.GradientStartColor").Attribute("Value").Value;
