@@ -213,7 +213,7 @@ namespace Draterio.Windows.Forms.EntryLib.v1
 		}
 
 		[Category("Appearance")]
-		[Description("Indicates the background Style of the month title; a solid colour or the gradient's start colour becomes its colour.")]
+		[Description("Indicates the background Style of the month title; a solid color or the gradient's start color becomes its color.")]
 		public PaintStyle CaptionBackgroundStyle
 		{
 			get { return PCaptionBackgroundStyle; }
@@ -230,7 +230,7 @@ namespace Draterio.Windows.Forms.EntryLib.v1
 		}
 
 		[Category("Appearance")]
-		[Description("Indicates the background colour of the selected date.")]
+		[Description("Indicates the background color of the selected date.")]
 		public Color SelectionBackColor
 		{
 			get { return PSelectionBackColor; }
@@ -250,7 +250,7 @@ namespace Draterio.Windows.Forms.EntryLib.v1
 		}
 
 		[Category("Appearance")]
-		[Description("Indicates the text colour of the selected date.")]
+		[Description("Indicates the text color of the selected date.")]
 		public Color SelectionForeColor
 		{
 			get { return PSelectionForeColor; }
@@ -270,7 +270,7 @@ namespace Draterio.Windows.Forms.EntryLib.v1
 		}
 
 		[Category("Appearance")]
-		[Description("Indicates the colour of the frame around today's date.")]
+		[Description("Indicates the color of the frame around today's date.")]
 		public Color TodayBorderColor
 		{
 			get { return PTodayBorderColor; }
@@ -328,7 +328,7 @@ namespace Draterio.Windows.Forms.EntryLib.v1
 		}
 
 		/// <summary>
-		/// Gives the month title the colour of CaptionBackgroundStyle (left to the MonthCalendar while
+		/// Gives the month title the color of CaptionBackgroundStyle (left to the MonthCalendar while
 		/// the style is at its default).
 		/// </summary>
 		private void UpdateColors()
@@ -341,7 +341,7 @@ namespace Draterio.Windows.Forms.EntryLib.v1
 		}
 
 		/// <summary>
-		/// A change of the styles lays the control out again (DoRefresh), which takes the colours
+		/// A change of the styles lays the control out again (DoRefresh), which takes the colors
 		/// over as well.
 		/// </summary>
 		protected override void OnLayout(LayoutEventArgs levent)

@@ -20,7 +20,7 @@ namespace Draterio.Windows.Forms.EntryLib.v1
 
 		protected Color PArrowColor = Color.Empty;
 
-		[Description("Indicates the colour of the drop-down arrow.")]
+		[Description("Indicates the color of the drop-down arrow.")]
 		public Color ArrowColor
 		{
 			get { return PArrowColor; }

@@ -1212,7 +1212,7 @@ namespace Draterio.Windows.Forms.EntryLib.v1
 
 		#region State
 		/// <summary>
-		/// Shows a change of focus or hover: colours, buttons shown on focus, caption state.
+		/// Shows a change of focus or hover: colors, buttons shown on focus, caption state.
 		/// </summary>
 		internal override void RefreshState()
 		{
@@ -1236,7 +1236,7 @@ namespace Draterio.Windows.Forms.EntryLib.v1
 
 		#region Painting
 		/// <summary>
-		/// Fills the edit box in its state colour and paints the buttons and the border.
+		/// Fills the edit box in its state color and paints the buttons and the border.
 		/// </summary>
 		internal override void PaintEditBox(Graphics g, bool rightToLeft)
 		{

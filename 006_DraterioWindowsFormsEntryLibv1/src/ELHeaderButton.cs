@@ -87,7 +87,7 @@ namespace Draterio.Windows.Forms.EntryLib.v1
 
 		protected Color PArrowColor = Color.Empty;
 
-		[Description("Indicates the colour of the arrow drawn on a button that has neither image nor text.")]
+		[Description("Indicates the color of the arrow drawn on a button that has neither image nor text.")]
 		public Color ArrowColor
 		{
 			get { return PArrowColor; }

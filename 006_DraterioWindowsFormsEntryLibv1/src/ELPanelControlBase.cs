@@ -624,7 +624,7 @@ namespace Draterio.Windows.Forms.EntryLib.v1
 		protected void PaintBar(Graphics g, Rectangle Bounds, HeaderStyle Bar, string Text, ForegroundImageStyle ImageStyle, bool Flashing)
 		{
 			bool RightToLeftLayout = (RightToLeft == RightToLeft.Yes);
-			// A bar has no scheme of its own: at its default colours it takes the system's (Auto) ones.
+			// A bar has no scheme of its own: at its default colors it takes the system's (Auto) ones.
 			ELPainter.PaintBackground(g, Bounds, Flashing ? Bar.FlashStyle : Office2003Colors.BackgroundStyle(Bar.BackgroundStyle, Office2003Schemes.Auto, Bar.VisualStyle), null);
 			ELPainter.PaintImage(g, Bounds, Bar.BackgroundImageStyle);
 			Rectangle TextBounds = GetBarTextRectangle(Bar, Bounds);

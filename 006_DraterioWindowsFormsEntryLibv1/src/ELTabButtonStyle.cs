@@ -5,7 +5,7 @@ using System.Drawing;
 namespace Draterio.Windows.Forms.EntryLib.v1
 {
 	/// <summary>
-	/// Represents the buttons of an ELTab: background, border and text colours, state styles.
+	/// Represents the buttons of an ELTab: background, border and text colors, state styles.
 	/// </summary>
 	[Serializable]
 	public class ELTabButtonStyle : Common.IRefreshable, Common.IDefault
@@ -69,7 +69,7 @@ namespace Draterio.Windows.Forms.EntryLib.v1
 			return !PBackgroundStyle.IsDefault;
 		}
 
-		[Description("Indicates the colour of the border of the buttons.")]
+		[Description("Indicates the color of the border of the buttons.")]
 		public Color BorderColor
 		{
 			get { return PBorderColor; }
@@ -88,7 +88,7 @@ namespace Draterio.Windows.Forms.EntryLib.v1
 			BorderColor = Color.Empty;
 		}
 
-		[Description("Indicates the colour of the symbols on the buttons.")]
+		[Description("Indicates the color of the symbols on the buttons.")]
 		public Color ForeColor
 		{
 			get { return PForeColor; }

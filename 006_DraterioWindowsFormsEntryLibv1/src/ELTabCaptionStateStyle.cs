@@ -5,7 +5,7 @@ using System.Drawing;
 namespace Draterio.Windows.Forms.EntryLib.v1
 {
 	/// <summary>
-	/// Represents the look of an ELTab page caption in one state. Colours left Empty keep the
+	/// Represents the look of an ELTab page caption in one state. Colors left Empty keep the
 	/// caption's normal look.
 	/// </summary>
 	[Serializable]
@@ -66,7 +66,7 @@ namespace Draterio.Windows.Forms.EntryLib.v1
 			}
 		}
 
-		[Description("Indicates the colour of a solid fill in this state.")]
+		[Description("Indicates the color of a solid fill in this state.")]
 		public Color BackgroundSolidColor
 		{
 			get { return PBackgroundSolidColor; }
@@ -85,7 +85,7 @@ namespace Draterio.Windows.Forms.EntryLib.v1
 			BackgroundSolidColor = Color.Empty;
 		}
 
-		[Description("Indicates the start colour of the background gradient in this state.")]
+		[Description("Indicates the start color of the background gradient in this state.")]
 		public Color BackgroundGradientStartColor
 		{
 			get { return PBackgroundGradientStartColor; }
@@ -104,7 +104,7 @@ namespace Draterio.Windows.Forms.EntryLib.v1
 			BackgroundGradientStartColor = Color.Empty;
 		}
 
-		[Description("Indicates the end colour of the background gradient in this state.")]
+		[Description("Indicates the end color of the background gradient in this state.")]
 		public Color BackgroundGradientEndColor
 		{
 			get { return PBackgroundGradientEndColor; }

@@ -217,7 +217,7 @@ namespace Draterio.Windows.Forms.EntryLib.v1
 	}
 
 	/// <summary>
-	/// Indicates the Office 2003 colour scheme of a control.
+	/// Indicates the Office 2003 color scheme of a control.
 	/// </summary>
 	public enum Office2003Schemes
 	{

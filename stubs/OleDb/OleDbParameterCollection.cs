@@ -23,12 +23,6 @@ namespace System.Data.OleDb
             set { _items[index] = value; }
         }
 
-        public new OleDbParameter this[string parameterName]
-        {
-            get { return _items[IndexOf(parameterName)]; }
-            set { _items[IndexOf(parameterName)] = value; }
-        }
-
         public OleDbParameter Add(OleDbParameter value)
         {
             _items.Add(value);
@@ -70,8 +64,8 @@ namespace System.Data.OleDb
         public override void RemoveAt(string parameterName) { _items.RemoveAt(IndexOf(parameterName)); }
 
         protected override DbParameter GetParameter(int index) { return _items[index]; }
-        protected override DbParameter GetParameter(string parameterName) { return this[parameterName]; }
+        protected override DbParameter GetParameter(string parameterName) { return _items[IndexOf(parameterName)]; }
         protected override void SetParameter(int index, DbParameter value) { _items[index] = (OleDbParameter)value; }
-        protected override void SetParameter(string parameterName, DbParameter value) { this[parameterName] = (OleDbParameter)value; }
+        protected override void SetParameter(string parameterName, DbParameter value) { _items[IndexOf(parameterName)] = (OleDbParameter)value; }
     }
 }

@@ -6,7 +6,7 @@ namespace Draterio.Windows.Forms.EntryLib.v1.Common
 {
 	/// <summary>
 	/// Represents an image drawn on a background, with its alignment, size, transparency and a
-	/// filter colour that tints it.
+	/// filter color that tints it.
 	/// </summary>
 	[Serializable]
 	public class BackgroundImageStyle : System.IDisposable, IRefreshable, IDefault
@@ -159,7 +159,7 @@ namespace Draterio.Windows.Forms.EntryLib.v1.Common
 			}
 		}
 
-		[Description("Indicates the colour the image is tinted with; Empty leaves it as it is.")]
+		[Description("Indicates the color the image is tinted with; Empty leaves it as it is.")]
 		public Color FilterColor
 		{
 			get { return PFilterColor; }

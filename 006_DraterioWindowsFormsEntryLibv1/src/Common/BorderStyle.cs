@@ -5,7 +5,7 @@ using System.Drawing;
 namespace Draterio.Windows.Forms.EntryLib.v1.Common
 {
 	/// <summary>
-	/// Represents the border of a control or of a part of it: colour, line kind, corner shapes and
+	/// Represents the border of a control or of a part of it: color, line kind, corner shapes and
 	/// the radius of round or cut corners.
 	/// </summary>
 	[Serializable]
@@ -65,7 +65,7 @@ namespace Draterio.Windows.Forms.EntryLib.v1.Common
 		}
 		#endregion
 
-		[Description("Indicates the colour of the border.")]
+		[Description("Indicates the color of the border.")]
 		public Color BorderColor
 		{
 			get { return PBorderColor; }

@@ -14,7 +14,7 @@ namespace Draterio.Windows.Forms.EntryLib.v1.Common
 	{
 		#region Backgrounds
 		/// <summary>
-		/// Fills the shape of the border with the background style: a solid colour, a linear
+		/// Fills the shape of the border with the background style: a solid color, a linear
 		/// gradient (GradientAngle, GradientBlend) or a hatch; None and Transparent paint nothing.
 		/// </summary>
 		/// <param name="border">Gives the shape of the corners; null fills the plain rectangle.</param>
@@ -30,7 +30,7 @@ namespace Draterio.Windows.Forms.EntryLib.v1.Common
 		/// <summary>
 		/// Fills the shape of the border with the background of a state style. While the state's
 		/// background settings are all at their defaults (as in a default StateStyle) the fallback
-		/// style is painted instead; colours the state leaves Empty and an empty blend are taken
+		/// style is painted instead; colors the state leaves Empty and an empty blend are taken
 		/// from the fallback.
 		/// </summary>
 		public static void PaintStateBackground(Graphics g, Rectangle bounds, StateStyle state, PaintStyle fallback, BorderStyle border)
@@ -45,8 +45,8 @@ namespace Draterio.Windows.Forms.EntryLib.v1.Common
 
 		/// <summary>
 		/// Fills the shape of the border with the background of an editor button's state: a
-		/// gradient in the state's colours and blend. While the state sets neither colour (or is
-		/// null) the fallback style is painted instead; a colour it leaves Empty and an empty blend
+		/// gradient in the state's colors and blend. While the state sets neither color (or is
+		/// null) the fallback style is painted instead; a color it leaves Empty and an empty blend
 		/// are taken from the fallback.
 		/// </summary>
 		public static void PaintStateBackground(Graphics g, Rectangle bounds, EditorButtonStateStyle state, PaintStyle fallback, BorderStyle border)
@@ -62,7 +62,7 @@ namespace Draterio.Windows.Forms.EntryLib.v1.Common
 		/// <summary>
 		/// Fills the shape of the border with the background settings of a state (the ones of a
 		/// StateStyle, which other state styles repeat). While they are all at their defaults the
-		/// fallback style is painted instead; colours left Empty and an empty blend are taken from
+		/// fallback style is painted instead; colors left Empty and an empty blend are taken from
 		/// the fallback, the angle is the fallback's.
 		/// </summary>
 		public static void PaintStateBackground(Graphics g, Rectangle bounds, PaintTypes type, Color solid, Color start, Color end, GradientBlendCollection blend, PaintStyle fallback, BorderStyle border)
@@ -93,8 +93,8 @@ namespace Draterio.Windows.Forms.EntryLib.v1.Common
 			}
 			else
 			{
-				// GradientFill, and Office2003 which is a gradient in the style's colours. The brush
-				// rectangle is one pixel larger so GDI+ does not wrap the end colour onto the edge.
+				// GradientFill, and Office2003 which is a gradient in the style's colors. The brush
+				// rectangle is one pixel larger so GDI+ does not wrap the end color onto the edge.
 				Rectangle area = bounds;
 				area.Inflate(1, 1);
 				LinearGradientBrush gradient = new LinearGradientBrush(area, start, end, angle);
@@ -134,7 +134,7 @@ namespace Draterio.Windows.Forms.EntryLib.v1.Common
 
 		#region Borders
 		/// <summary>
-		/// Draws the border line in the border's colour along its shape; BorderType None draws
+		/// Draws the border line in the border's color along its shape; BorderType None draws
 		/// nothing.
 		/// </summary>
 		public static void PaintBorder(Graphics g, Rectangle bounds, BorderStyle border)
@@ -146,7 +146,7 @@ namespace Draterio.Windows.Forms.EntryLib.v1.Common
 		}
 
 		/// <summary>
-		/// Draws the border line in the given colour (a state's border colour) along its shape;
+		/// Draws the border line in the given color (a state's border color) along its shape;
 		/// BorderType None draws nothing.
 		/// </summary>
 		public static void PaintBorder(Graphics g, Rectangle bounds, BorderStyle border, Color colorOverride)
@@ -393,7 +393,7 @@ namespace Draterio.Windows.Forms.EntryLib.v1.Common
 			ColorMatrix matrix = new ColorMatrix();
 			if (!style.FilterColor.IsEmpty)
 			{
-				// The tint multiplies each channel by the filter colour's share of 255.
+				// The tint multiplies each channel by the filter color's share of 255.
 				matrix.Matrix00 = style.FilterColor.R / 255F;
 				matrix.Matrix11 = style.FilterColor.G / 255F;
 				matrix.Matrix22 = style.FilterColor.B / 255F;
@@ -445,7 +445,7 @@ namespace Draterio.Windows.Forms.EntryLib.v1.Common
 		/// Paints an editor button in its state (Disabled while not enabled, Pressed while pressed
 		/// with the mouse over it, Hover while the mouse is over it): the state's fill on the
 		/// button's background, its image, its text in textColor and a rectangle border in the
-		/// state's border colour, else the button's own; a hovered or pressed button whose state
+		/// state's border color, else the button's own; a hovered or pressed button whose state
 		/// style is all default is framed in Highlight. The border is drawn while the button is in
 		/// a state or when frame is set. Returns false when the button has neither image nor text,
 		/// so the caller draws its glyph instead.

@@ -5,7 +5,7 @@ using System.Drawing;
 namespace Draterio.Windows.Forms.EntryLib.v1.Common
 {
 	/// <summary>
-	/// Represents the look of an edit box in one state (hover, disabled, focus). Colours left Empty
+	/// Represents the look of an edit box in one state (hover, disabled, focus). Colors left Empty
 	/// keep the edit box's normal look.
 	/// </summary>
 	[Serializable]
@@ -50,7 +50,7 @@ namespace Draterio.Windows.Forms.EntryLib.v1.Common
 			}
 		}
 
-		[Description("Indicates the back colour of the edit box in this state.")]
+		[Description("Indicates the back color of the edit box in this state.")]
 		public Color BackColor
 		{
 			get { return PBackColor; }
@@ -69,7 +69,7 @@ namespace Draterio.Windows.Forms.EntryLib.v1.Common
 			BackColor = Color.Empty;
 		}
 
-		[Description("Indicates the colour of the border of the edit box in this state.")]
+		[Description("Indicates the color of the border of the edit box in this state.")]
 		public Color BorderColor
 		{
 			get { return PBorderColor; }

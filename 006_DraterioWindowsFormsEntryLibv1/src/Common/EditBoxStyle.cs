@@ -6,7 +6,7 @@ namespace Draterio.Windows.Forms.EntryLib.v1.Common
 {
 	/// <summary>
 	/// Represents the edit box of a captioned control (ELEntryBox, ELComboBox): border, font, text
-	/// colour and state styles.
+	/// color and state styles.
 	/// </summary>
 	[Serializable]
 	[TypeConverter(typeof(EditBoxStyleConverter))]
@@ -90,7 +90,7 @@ namespace Draterio.Windows.Forms.EntryLib.v1.Common
 			Font = null;
 		}
 
-		[Description("Indicates the colour of the text; Empty uses the colour of the control.")]
+		[Description("Indicates the color of the text; Empty uses the color of the control.")]
 		public Color ForeColor
 		{
 			get { return PForeColor; }

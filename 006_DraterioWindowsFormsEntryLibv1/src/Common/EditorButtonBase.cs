@@ -122,7 +122,7 @@ namespace Draterio.Windows.Forms.EntryLib.v1.Common
 
 		protected Color PBorderColor = Color.Empty;
 
-		[Description("Indicates the colour of the border of the button.")]
+		[Description("Indicates the color of the border of the button.")]
 		public Color BorderColor
 		{
 			get { return PBorderColor; }

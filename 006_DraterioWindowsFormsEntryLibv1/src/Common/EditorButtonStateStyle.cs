@@ -5,7 +5,7 @@ using System.Drawing;
 namespace Draterio.Windows.Forms.EntryLib.v1.Common
 {
 	/// <summary>
-	/// Represents the look of an editor button in one state (hover, pressed, disabled). Colours left
+	/// Represents the look of an editor button in one state (hover, pressed, disabled). Colors left
 	/// Empty keep the button's normal look.
 	/// </summary>
 	[Serializable]
@@ -53,7 +53,7 @@ namespace Draterio.Windows.Forms.EntryLib.v1.Common
 			}
 		}
 
-		[Description("Indicates the start colour of the background gradient in this state.")]
+		[Description("Indicates the start color of the background gradient in this state.")]
 		public Color BackgroundGradientStartColor
 		{
 			get { return PBackgroundGradientStartColor; }
@@ -72,7 +72,7 @@ namespace Draterio.Windows.Forms.EntryLib.v1.Common
 			BackgroundGradientStartColor = Color.Empty;
 		}
 
-		[Description("Indicates the end colour of the background gradient in this state.")]
+		[Description("Indicates the end color of the background gradient in this state.")]
 		public Color BackgroundGradientEndColor
 		{
 			get { return PBackgroundGradientEndColor; }
@@ -102,7 +102,7 @@ namespace Draterio.Windows.Forms.EntryLib.v1.Common
 			return PBackgroundGradientBlend.Count > 0;
 		}
 
-		[Description("Indicates the colour of the border in this state.")]
+		[Description("Indicates the color of the border in this state.")]
 		public Color BorderBorderColor
 		{
 			get { return PBorderBorderColor; }

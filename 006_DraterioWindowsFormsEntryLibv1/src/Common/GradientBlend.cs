@@ -5,7 +5,7 @@ using System.Drawing;
 namespace Draterio.Windows.Forms.EntryLib.v1.Common
 {
 	/// <summary>
-	/// One point of a gradient blend: at Position (0 to 1 along the gradient) the end colour has the
+	/// One point of a gradient blend: at Position (0 to 1 along the gradient) the end color has the
 	/// weight Factor (0 to 1).
 	/// </summary>
 	[Serializable]
@@ -50,7 +50,7 @@ namespace Draterio.Windows.Forms.EntryLib.v1.Common
 		}
 
 		[DefaultValue(0F)]
-		[Description("Indicates the weight of the end colour at Position.")]
+		[Description("Indicates the weight of the end color at Position.")]
 		public float Factor
 		{
 			get { return PFactor; }

@@ -4,15 +4,15 @@ using System.Drawing;
 namespace Draterio.Windows.Forms.EntryLib.v1.Common
 {
 	/// <summary>
-	/// Holds the colours of the Office2003 schemes and turns a background left at its default
-	/// colours into the scheme's colours, for the controls and styles that have an Office2003Scheme.
+	/// Holds the colors of the Office2003 schemes and turns a background left at its default
+	/// colors into the scheme's colors, for the controls and styles that have an Office2003Scheme.
 	/// </summary>
 	internal static class Office2003Colors
 	{
 		/// <summary>
-		/// Gets the gradient colours of a scheme (Auto follows the system, whose Office2003 look is
-		/// the Blue one; Custom, whose colours are the style's own, takes the system's while they are
-		/// at their defaults); false for the schemes that have no colours of their own (None,
+		/// Gets the gradient colors of a scheme (Auto follows the system, whose Office2003 look is
+		/// the Blue one; Custom, whose colors are the style's own, takes the system's while they are
+		/// at their defaults); false for the schemes that have no colors of their own (None,
 		/// Control, ...), which keep the PaintStyle defaults.
 		/// </summary>
 		public static bool GetColors(Office2003Schemes Scheme, out Color Start, out Color End)
@@ -57,9 +57,9 @@ namespace Draterio.Windows.Forms.EntryLib.v1.Common
 		}
 
 		/// <summary>
-		/// Gets the background to paint: while the VisualStyle is Office2003 and the style's colours
-		/// are all at their defaults, a copy of the style in the scheme's colours (the solid colour
-		/// is the gradient's end colour); otherwise the style itself.
+		/// Gets the background to paint: while the VisualStyle is Office2003 and the style's colors
+		/// are all at their defaults, a copy of the style in the scheme's colors (the solid color
+		/// is the gradient's end color); otherwise the style itself.
 		/// </summary>
 		public static PaintStyle BackgroundStyle(PaintStyle Style, Office2003Schemes Scheme, ControlVisualStyles VisualStyle)
 		{

@@ -5,7 +5,7 @@ using System.Drawing;
 namespace Draterio.Windows.Forms.EntryLib.v1.Common
 {
 	/// <summary>
-	/// Represents how a background is filled: a solid colour, a linear gradient (angle, colours,
+	/// Represents how a background is filled: a solid color, a linear gradient (angle, colors,
 	/// blend) or nothing.
 	/// </summary>
 	[Serializable]
@@ -78,7 +78,7 @@ namespace Draterio.Windows.Forms.EntryLib.v1.Common
 			}
 		}
 
-		[Description("Indicates the colour of a solid fill.")]
+		[Description("Indicates the color of a solid fill.")]
 		public Color SolidColor
 		{
 			get { return PSolidColor; }
@@ -97,7 +97,7 @@ namespace Draterio.Windows.Forms.EntryLib.v1.Common
 			SolidColor = SystemColors.Control;
 		}
 
-		[Description("Indicates the start colour of a gradient fill.")]
+		[Description("Indicates the start color of a gradient fill.")]
 		public Color GradientStartColor
 		{
 			get { return PGradientStartColor; }
@@ -116,7 +116,7 @@ namespace Draterio.Windows.Forms.EntryLib.v1.Common
 			GradientStartColor = Color.White;
 		}
 
-		[Description("Indicates the end colour of a gradient fill.")]
+		[Description("Indicates the end color of a gradient fill.")]
 		public Color GradientEndColor
 		{
 			get { return PGradientEndColor; }

@@ -5,7 +5,7 @@ using System.Drawing;
 namespace Draterio.Windows.Forms.EntryLib.v1.Common
 {
 	/// <summary>
-	/// Represents the look of a control in one state (hover, pressed, disabled, focus). Colours left
+	/// Represents the look of a control in one state (hover, pressed, disabled, focus). Colors left
 	/// Empty and a font left null keep the look of the control's normal styles.
 	/// </summary>
 	[Serializable]
@@ -70,7 +70,7 @@ namespace Draterio.Windows.Forms.EntryLib.v1.Common
 			}
 		}
 
-		[Description("Indicates the colour of a solid fill in this state.")]
+		[Description("Indicates the color of a solid fill in this state.")]
 		public Color BackgroundSolidColor
 		{
 			get { return PBackgroundSolidColor; }
@@ -89,7 +89,7 @@ namespace Draterio.Windows.Forms.EntryLib.v1.Common
 			BackgroundSolidColor = Color.Empty;
 		}
 
-		[Description("Indicates the start colour of a gradient fill in this state.")]
+		[Description("Indicates the start color of a gradient fill in this state.")]
 		public Color BackgroundGradientStartColor
 		{
 			get { return PBackgroundGradientStartColor; }
@@ -108,7 +108,7 @@ namespace Draterio.Windows.Forms.EntryLib.v1.Common
 			BackgroundGradientStartColor = Color.Empty;
 		}
 
-		[Description("Indicates the end colour of a gradient fill in this state.")]
+		[Description("Indicates the end color of a gradient fill in this state.")]
 		public Color BackgroundGradientEndColor
 		{
 			get { return PBackgroundGradientEndColor; }
@@ -138,7 +138,7 @@ namespace Draterio.Windows.Forms.EntryLib.v1.Common
 			return PBackgroundGradientBlend.Count > 0;
 		}
 
-		[Description("Indicates the colour of the border in this state.")]
+		[Description("Indicates the color of the border in this state.")]
 		public Color BorderBorderColor
 		{
 			get { return PBorderBorderColor; }
@@ -188,7 +188,7 @@ namespace Draterio.Windows.Forms.EntryLib.v1.Common
 			TextFont = null;
 		}
 
-		[Description("Indicates the colour of the text in this state.")]
+		[Description("Indicates the color of the text in this state.")]
 		public Color TextForeColor
 		{
 			get { return PTextForeColor; }

@@ -5,7 +5,7 @@ using System.Drawing;
 namespace Draterio.Windows.Forms.EntryLib.v1.Common
 {
 	/// <summary>
-	/// Represents a text and how it is drawn: font, colours, alignment, indent and kind.
+	/// Represents a text and how it is drawn: font, colors, alignment, indent and kind.
 	/// </summary>
 	[Serializable]
 	public class TextStyle : System.IDisposable, IRefreshable, IDefault
@@ -98,7 +98,7 @@ namespace Draterio.Windows.Forms.EntryLib.v1.Common
 			Font = null;
 		}
 
-		[Description("Indicates the colour of the text; Empty uses the colour of the control.")]
+		[Description("Indicates the color of the text; Empty uses the color of the control.")]
 		public Color ForeColor
 		{
 			get { return PForeColor; }
@@ -117,7 +117,7 @@ namespace Draterio.Windows.Forms.EntryLib.v1.Common
 			ForeColor = Color.Empty;
 		}
 
-		[Description("Indicates the colour of the shadow of the shadowed text kinds.")]
+		[Description("Indicates the color of the shadow of the shadowed text kinds.")]
 		public Color BackColor
 		{
 			get { return PBackColor; }

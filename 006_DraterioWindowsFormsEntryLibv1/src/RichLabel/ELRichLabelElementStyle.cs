@@ -6,7 +6,7 @@ namespace Draterio.Windows.Forms.EntryLib.v1.RichLabel
 {
 	/// <summary>
 	/// Represents a named style that the markup of an ELRichLabel applies to an element: font,
-	/// colours, background, padding and borders.
+	/// colors, background, padding and borders.
 	/// </summary>
 	[Serializable]
 	public class ELRichLabelElementStyle : Common.IRefreshable, Common.IDefault
@@ -95,7 +95,7 @@ namespace Draterio.Windows.Forms.EntryLib.v1.RichLabel
 			Font = null;
 		}
 
-		[Description("Indicates the colour of the text; Empty uses the colour of the label.")]
+		[Description("Indicates the color of the text; Empty uses the color of the label.")]
 		public Color ForeColor
 		{
 			get { return PForeColor; }
@@ -114,7 +114,7 @@ namespace Draterio.Windows.Forms.EntryLib.v1.RichLabel
 			ForeColor = Color.Empty;
 		}
 
-		[Description("Indicates the colour of the text while the mouse is over the element.")]
+		[Description("Indicates the color of the text while the mouse is over the element.")]
 		public Color HoverForeColor
 		{
 			get { return PHoverForeColor; }

@@ -93,7 +93,7 @@ namespace Draterio.Windows.Forms.EntryLib.v1.RichLabel
 		/// </summary>
 		/// <param name="Root">The markup as RichLabelParser.Parse gives it.</param>
 		/// <param name="Font">The font of text outside any font setting.</param>
-		/// <param name="ForeColor">The colour of text outside any colour setting.</param>
+		/// <param name="ForeColor">The color of text outside any color setting.</param>
 		/// <param name="RightToLeft">Lines are aligned right and table columns run from the right.</param>
 		public RichLabelLayout(RichLabelNode Root, Font Font, Color ForeColor, ELRichLabelElementStyleCollection Styles, ImageList SmallImages, ImageList LargeImages, int Width, bool RightToLeft)
 		{
@@ -234,7 +234,7 @@ namespace Draterio.Windows.Forms.EntryLib.v1.RichLabel
 				}
 				catch (Exception)
 				{
-					// A colour that is not understood leaves the colour as it was.
+					// A color that is not understood leaves the color as it was.
 				}
 			}
 		}
@@ -276,7 +276,7 @@ namespace Draterio.Windows.Forms.EntryLib.v1.RichLabel
 			RichLabelRun last = Flow.Line.Count > 0 ? (RichLabelRun)Flow.Line[Flow.Line.Count - 1] : null;
 			bool space = Flow.Space && last != null;
 			Flow.Space = false;
-			// A word in the same font, colour and link as the run before it joins that run.
+			// A word in the same font, color and link as the run before it joins that run.
 			bool join = last != null && last.Text != null && last.Font == font && last.ForeColor == State.ForeColor && last.Link == State.Link && last.Bounds.Right == Flow.X;
 			string piece = space ? " " + Word : Word;
 			int width = join ? Measure(last.Text + piece, font) - last.Bounds.Width : Measure(piece, font);

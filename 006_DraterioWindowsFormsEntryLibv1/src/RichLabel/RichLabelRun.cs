@@ -24,7 +24,7 @@ namespace Draterio.Windows.Forms.EntryLib.v1.RichLabel
 		public Font Font;
 
 		/// <summary>
-		/// The colour of the text, and of the lines of a box.
+		/// The color of the text, and of the lines of a box.
 		/// </summary>
 		public Color ForeColor;
 
@@ -61,7 +61,7 @@ namespace Draterio.Windows.Forms.EntryLib.v1.RichLabel
 		public string HRef;
 
 		/// <summary>
-		/// The colour of the text while the mouse is over the link; Empty keeps ForeColor.
+		/// The color of the text while the mouse is over the link; Empty keeps ForeColor.
 		/// </summary>
 		public Color HoverForeColor = Color.Empty;
 	}

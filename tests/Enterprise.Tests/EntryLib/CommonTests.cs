@@ -76,7 +76,7 @@ namespace Enterprise.Tests.EntryLib
 		}
 
 		[Fact]
-		public void DefaultBackgroundTakesTheSchemeColoursAndASetColourWins()
+		public void DefaultBackgroundTakesTheSchemeColorsAndASetColorWins()
 		{
 			using (ELContainer container = new ELContainer())
 			using (Bitmap bitmap = new Bitmap(40, 20))
@@ -94,7 +94,7 @@ namespace Enterprise.Tests.EntryLib
 		}
 
 		[Fact]
-		public void DefaultCaptionAndHeaderTakeTheSystemColoursInOffice2003Only()
+		public void DefaultCaptionAndHeaderTakeTheSystemColorsInOffice2003Only()
 		{
 			using (ELEntryBox box = new ELEntryBox())
 			using (ELRichPanel panel = new ELRichPanel())
@@ -126,7 +126,7 @@ namespace Enterprise.Tests.EntryLib
 			Assert.Contains("<Theme>", Assert.Throws<FormatException>(() => manager.StyleXml = "<Theme/>").Message);
 			Assert.Equal(BlueButtons, manager.StyleXml);
 
-			Assert.Contains("BackgroundStyle.Colour", Assert.Throws<FormatException>(() => Apply(manager, BlueButtons.Replace("BackgroundStyle.SolidColor", "BackgroundStyle.Colour"))).Message);
+			Assert.Contains("BackgroundStyle.Color", Assert.Throws<FormatException>(() => Apply(manager, BlueButtons.Replace("BackgroundStyle.SolidColor", "BackgroundStyle.Color"))).Message);
 			Assert.Contains("bluish", Assert.Throws<FormatException>(() => Apply(manager, BlueButtons.Replace("#3366CC", "bluish"))).Message);
 		}
 

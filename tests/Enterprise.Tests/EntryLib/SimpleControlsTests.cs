@@ -14,7 +14,7 @@ namespace Enterprise.Tests.EntryLib
 			public void Hover() { OnMouseEnter(EventArgs.Empty); }
 		}
 
-		private static Color CentreColour(Control control)
+		private static Color CentreColor(Control control)
 		{
 			using (Bitmap bitmap = new Bitmap(control.Width, control.Height))
 			{
@@ -84,11 +84,11 @@ namespace Enterprise.Tests.EntryLib
 			button.StateStyles.DisabledStyle.BackgroundPaintType = PaintTypes.Solid;
 			button.StateStyles.DisabledStyle.BackgroundSolidColor = Color.Blue;
 
-			Assert.Equal(Color.Red.ToArgb(), CentreColour(button).ToArgb());
+			Assert.Equal(Color.Red.ToArgb(), CentreColor(button).ToArgb());
 			button.Hover();
-			Assert.Equal(Color.Lime.ToArgb(), CentreColour(button).ToArgb());
+			Assert.Equal(Color.Lime.ToArgb(), CentreColor(button).ToArgb());
 			button.Enabled = false;
-			Assert.Equal(Color.Blue.ToArgb(), CentreColour(button).ToArgb());
+			Assert.Equal(Color.Blue.ToArgb(), CentreColor(button).ToArgb());
 		}
 
 		[Fact]
