@@ -91,14 +91,6 @@ namespace Enterprise.Tests.VeldeMexPart
             Assert.True(_board.Visible);
         }
 
-        /// <summary>A pick saved before the board opens.</summary>
-        private static void Drafted(Athlete athlete, FantasyTeam team, double price, bool keeper = false)
-        {
-            TeamRosters spot = new AthleteDraftedEventArgs(athlete, team, price).RosterSpot;
-            spot.Keeper = keeper;
-            spot.Save();
-        }
-
         private T Board<T>(string name) where T : Control => Find<T>(_board, name);
 
         private static string[] Listed(Control parent, string name) => Find<ELListBox>(parent, name).Items.Cast<ELListBoxItem>().Select(i => (string)i.Value).ToArray();

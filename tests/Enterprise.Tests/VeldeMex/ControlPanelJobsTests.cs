@@ -63,8 +63,6 @@ namespace Enterprise.Tests.VeldeMexPart
             return league;
         }
 
-        private static void Pick(Athlete athlete, FantasyTeam team) => new AthleteDraftedEventArgs(athlete, team, 3).RosterSpot.Save();
-
         [Theory]
         [InlineData(0, DraftBoardSettingsState.InitialSetup)]
         [InlineData(999, DraftBoardSettingsState.LeagueOnly)]  // no such league: the switcher's Create New League
@@ -197,8 +195,8 @@ namespace Enterprise.Tests.VeldeMexPart
             League league = Named("Pond");
             FantasyTeam sharks = Team(league, "Sharks");
             Athlete center = league.Athletes["C"][0], goalie = league.Athletes["G"][0];
-            Pick(center, sharks);
-            Pick(goalie, sharks);
+            Drafted(center, sharks, 3);
+            Drafted(goalie, sharks, 3);
             string html = Path.Combine(Application.StartupPath, "Reports", report + ".html");
             File.Delete(html);
             Start(league.Id);
@@ -242,7 +240,7 @@ namespace Enterprise.Tests.VeldeMexPart
         public void DeleteActiveRostersAsksThenDeletesEveryPick()
         {
             League league = Named("Pond");
-            Pick(league.Athletes["C"][0], Team(league, "Sharks"));
+            Drafted(league.Athletes["C"][0], Team(league, "Sharks"), 3);
             Start(league.Id);
 
             Assert.Single(Answering(DialogResult.No, () => Click("DeleteActiveRosters")).Distinct());

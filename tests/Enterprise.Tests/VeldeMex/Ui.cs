@@ -10,6 +10,7 @@ using System.Windows.Forms;
 using Draterio.Windows.Forms.EntryLib.v1;
 using FDPComponents;
 using VeldeMex;
+using VeldeMex.Controls;
 
 namespace Enterprise.Tests.VeldeMexPart
 {
@@ -80,6 +81,14 @@ namespace Enterprise.Tests.VeldeMexPart
             team.Save();
             league.Teams.Add(team);
             return team;
+        }
+
+        /// <summary>A pick saved before the form that shows it opens.</summary>
+        public static void Drafted(Athlete athlete, FantasyTeam team, double price, bool keeper = false)
+        {
+            TeamRosters spot = new AthleteDraftedEventArgs(athlete, team, price).RosterSpot;
+            spot.Keeper = keeper;
+            spot.Save();
         }
 
         /// <summary>
