@@ -1138,7 +1138,7 @@ namespace EntryLibNet1Sample
 			this.ELEBCost.TabIndex = 19;
 			validationStyle3.DateTimeValidationStyle = dateTimeValidationStyle3;
 			validationStyle3.MaskValidationStyle = maskValidationStyle3;
-			numericValidationStyle3.FormatType = Draterio.Windows.Forms.EntryLib.v1.NumericFormatTypes.Percentage;
+			numericValidationStyle3.FormatType = Draterio.Windows.Forms.EntryLib.v1.NumericFormatTypes.Currency;
 			validationStyle3.NumericValidationStyle = numericValidationStyle3;
 			validationStyle3.PasswordChar = '\0';
 			validationStyle3.StringValidationStyle = stringValidationStyle3;
