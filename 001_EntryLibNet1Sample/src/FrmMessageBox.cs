@@ -447,6 +447,10 @@ namespace EntryLibNet1Sample
 		/// </summary>
 		private void ELBtnYes_Click(object sender, System.EventArgs e)
 		{
+			if (sender == this.ELBtnYes)
+				this.DialogResult = System.Windows.Forms.DialogResult.Yes;
+			else if (sender == this.ElBtnNo)
+				this.DialogResult = System.Windows.Forms.DialogResult.No;
 			this.Close();
 		}
 		#endregion
