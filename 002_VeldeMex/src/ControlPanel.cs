@@ -113,7 +113,14 @@ namespace VeldeMex
 					}
 					break;
 				case "Updates":
-					DownloadUpdates();
+					try
+					{
+						DownloadUpdates();
+					}
+					catch (WebException ex)
+					{
+						MessageBox.Show("Updates could not be downloaded: " + ex.Message);
+					}
 					break;
 				default:
 					// Other web links open in the default browser. Any other unknown link is
