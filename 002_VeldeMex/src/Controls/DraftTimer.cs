@@ -80,7 +80,7 @@ namespace VeldeMex.Controls
             {
                 // Stop the timer before the modal box; otherwise ticks keep firing while it is
                 // open.
-                timer.Enabled = false;
+                StopTimer();
                 MessageBox.Show("Time Expired", "TimeExpired", MessageBoxButtons.OK, MessageBoxIcon.Exclamation, MessageBoxDefaultButton.Button1);
                 SetDraftTimer();
             }
