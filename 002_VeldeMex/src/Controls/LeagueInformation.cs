@@ -208,7 +208,13 @@ namespace VeldeMex.Controls
                     this.txtSalaryCap.FlashCaption();
                     return;
                 }
-                this.League.SalaryCap = Int32.Parse(this.txtSalaryCap.Text);
+                int salaryCap;
+                if (!Int32.TryParse(this.txtSalaryCap.Text, out salaryCap))
+                {
+                    this.txtSalaryCap.FlashCaption();
+                    return;
+                }
+                this.League.SalaryCap = salaryCap;
             }
         }
 
