@@ -740,7 +740,8 @@ namespace VeldeMex
 			{
 				this.eltDraftSettings.SelectedTabPageIndex = eltDraftSettings.SelectedTabPageIndex + 1;
 				ConfigureUIForTabPage(eltDraftSettings.SelectedTabPage);
-				League.SetupStep++;
+				if (League.SetupStep < eltDraftSettings.SelectedTabPageIndex)
+					League.SetupStep++;
 
 				// The last step is tab 2 when Draft Order is shown, otherwise tab 1.
 				if (eltDraftSettings.SelectedTabPageIndex == (_showDraftOrderTabPage ? 2 : 1))
