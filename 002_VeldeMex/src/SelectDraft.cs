@@ -307,7 +307,7 @@ namespace VeldeMex
             cboLeagues.KeyMember = "LeagueId";
             cboLeagues.SelectedIndex = 0;
 
-            elbtnOpen.Enabled = ((cboLeagues.Items.Count == 0) ? false : true);
+            elbtnOpen.Enabled = ((cboLeagues.Items.Count == 1) ? false : true);
 
         }
 
@@ -343,7 +343,7 @@ namespace VeldeMex
         {
             this.Hide();
             
-            (Owner as ControlPanel).ShowDraftBoardSettings(((cboLeagues.Items.Count > 0) ? DraftBoardSettingsState.LeagueOnly : DraftBoardSettingsState.NoSelection),true);
+            (Owner as ControlPanel).ShowDraftBoardSettings(((cboLeagues.Items.Count > 1) ? DraftBoardSettingsState.LeagueOnly : DraftBoardSettingsState.NoSelection),true);
         }
         #endregion
 		#endregion

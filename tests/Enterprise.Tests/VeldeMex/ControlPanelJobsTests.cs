@@ -65,7 +65,7 @@ namespace Enterprise.Tests.VeldeMexPart
 
         [Theory]
         [InlineData(0, DraftBoardSettingsState.InitialSetup)]
-        [InlineData(999, DraftBoardSettingsState.LeagueOnly)]  // no such league: the switcher's Create New League
+        [InlineData(999, DraftBoardSettingsState.NoSelection)]  // no such league: the switcher's Create New League on an empty list
         public void FirstStartOpensTheWizardOnANewLeagueHeldToTheDemoRounds(int recentLeague, DraftBoardSettingsState state)
         {
             Start(recentLeague);
