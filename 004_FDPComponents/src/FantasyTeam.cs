@@ -105,10 +105,13 @@ namespace FDPComponents {
 		}
 
 		public void UndraftAthlete(int athleteId) {
-			// athleteId is used as the key to load the roster entry, and again to delete it.
-			TeamRosters t = FDPFactory.GetObject<TeamRosters>(athleteId);
-			t.Delete(athleteId);
-			Roster.Remove(t);
+			// The roster entry for athleteId is found in this team's roster; its Delete removes the
+			// athlete from the league's rosters.
+			TeamRosters t = Roster.Find(delegate(TeamRosters r) { return r.AthleteId == athleteId; });
+			if (t != null) {
+				t.Delete();
+				Roster.Remove(t);
+			}
 		}
 
 
