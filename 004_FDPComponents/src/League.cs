@@ -155,14 +155,15 @@ namespace FDPComponents {
             get {
                 if (this._draftStyle == null) {
                     this._draftStyle = this["DraftStyle"];
-                    // A missing or lower-case stored value is rewritten through the setter. That
-                    // also deletes the draft order and all picks, keepers included, on the very
-                    // first read.
+                    // A missing or lower-case stored value is rewritten and saved directly,
+                    // leaving the draft order and picks untouched.
                     if (this._draftStyle.Value == null) {
-                        this.DraftStyle = "STANDARD";
+                        this._draftStyle.Value = "STANDARD";
+                        this._draftStyle.Save();
                     }
                     else if (this._draftStyle.Value.ToUpper() != this._draftStyle.Value) {
-                        this.DraftStyle = this._draftStyle.Value.ToUpper();
+                        this._draftStyle.Value = this._draftStyle.Value.ToUpper();
+                        this._draftStyle.Save();
                     }
                 }
                 return this._draftStyle.Value;
