@@ -9,7 +9,7 @@ namespace FDPComponents.Mappers.Access
         /// </summary>
         private static readonly string _insertQueryFormat = "Insert Into AuctionOrder(AthleteId,LeagueId,Position) Values({0},{1},'{2}');";
 
-        private static readonly string _updateQueryFormat = "UPDATE AuctionOrder SET AuctionOrder.Position = {0} WHERE (((AuctionOrder.AthleteId)= {1} and AuctionOrder.LegueId={2}));";
+        private static readonly string _updateQueryFormat = "UPDATE AuctionOrder SET AuctionOrder.Position = {0} WHERE (((AuctionOrder.AthleteId)= {1} and AuctionOrder.LeagueId={2}));";
 
         /// <summary>
         /// Lists undrafted athletes of one position, sorted by name, with a display label such as
