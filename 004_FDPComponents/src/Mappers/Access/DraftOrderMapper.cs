@@ -121,8 +121,9 @@ namespace FDPComponents.Mappers.Access
             // The id is treated as a league id, so every draft order in that league is removed;
             // the extra argument is unused by the format.
             string query = string.Format(_deleteAllQueryFormat, id, string.Empty);
-            // Runs on its own connection and transaction, not the one passed in.
-            ExecuteNonQuery(query);
+            // Enlists in the transaction passed in, or runs on its own when none is given.
+            if (transaction == null) ExecuteNonQuery(query);
+            else ExecuteNonQuery(query, transaction);
         }
 
         /// <summary>
@@ -134,9 +135,10 @@ namespace FDPComponents.Mappers.Access
         public void UpdatePickMade(int leagueId, bool pickMade, OleDbTransaction transaction)
         {
             string query = string.Format(_updatePickMadeQueryFormat, pickMade, leagueId);
-            // Runs in its own transaction rather than the one passed in, and sets PickMade on
-            // every draft order row in the league.
-            ExecuteNonQuery(query);
+            // Enlists in the transaction passed in (or runs on its own when none is given), and
+            // sets PickMade on every draft order row in the league.
+            if (transaction == null) ExecuteNonQuery(query);
+            else ExecuteNonQuery(query, transaction);
         }
 
 
@@ -335,9 +337,9 @@ namespace FDPComponents.Mappers.Access
             object value = ExecuteScalar(string.Format(_selectCurrentRoundQueryFormat,
                 leagueId));
 
-            // A Count query returns a number rather than DBNull, so this branch depends on the
-            // provider's result.
-            if (value == DBNull.Value) ret = -1;
+            // A Count query returns a number rather than DBNull, so a count of zero also means no
+            // draft order is set.
+            if (value == DBNull.Value || Convert.ToInt32(value) == 0) ret = -1;
             else
             {
                 object r = ExecuteScalar(string.Format(_selectEarliestIncompleteRoundQueryFormat, leagueId));
@@ -384,8 +386,7 @@ namespace FDPComponents.Mappers.Access
         /// <returns></returns>
         public int GetNumberOfDistictRoundsInDraftOrder(int leagueId)
         {
-            // Counts round values across all draft order rows; DISTINCT applies to the single
-            // count row, so this is rows, not distinct rounds.
+            // Counts the distinct round values across the league's draft order rows.
             return (int)ExecuteScalar(
                       string.Format(_selectNumberOfDistinctRoundsInDraftOrderQueryFormat, leagueId));
         }
@@ -599,9 +600,9 @@ namespace FDPComponents.Mappers.Access
         /// A sql query.
         /// </summary>
         private static readonly string _selectNumberOfDistinctRoundsInDraftOrderQueryFormat =
-            "SELECT DISTINCT Count(draftorder.Round) " +
+            "SELECT Count(*) FROM (SELECT DISTINCT draftorder.Round " +
             "FROM League INNER JOIN (FantasyTeams INNER JOIN draftorder ON FantasyTeams.FantasyTeamID = draftorder.FantasyTeamId) " +
-            "ON League.LeagueId = FantasyTeams.LeagueId WHERE (((League.LeagueId)= {0}));";
+            "ON League.LeagueId = FantasyTeams.LeagueId WHERE (((League.LeagueId)= {0})));";
 
 
         /// <summary>
