@@ -258,27 +258,31 @@ namespace FDPComponents.Mappers.Access
         }
 
         /// <summary>
-        /// Removes an athlete from a league's rosters and moves every later row's OverallPick down
-        /// by one. For example, deleting the row at pick 5 turns picks 6 and 7 into 5 and 4+2=6.
+        /// Removes an athlete from a league's rosters and, when the removed row is not a keeper, moves
+        /// every later non-keeper row's OverallPick down by one. For example, deleting the row at
+        /// pick 5 turns picks 6 and 7 into 5 and 4+2=6.
         /// </summary>
         public override void Delete(int athleteId, int leagueId, OleDbTransaction transaction)
         {
 
             var query = string.Format(_selectRosterIdsByAthleteQueryFormat, athleteId,leagueId);
 
-            // Only the first matching roster id is used, and an athlete not on any roster gives 0,
-            // so every row in the league is shifted.
-            var rosterId = Convert.ToInt32(ExecuteScalar(query));
+            // Only the first matching roster id is used; an athlete not on any roster, or a keeper
+            // row, shifts no picks.
+            var rosterId = ExecuteScalar(query);
 
             // The reader runs on its own connection outside the transaction, while the updates go
             // through the transaction.
+            if (rosterId != null && !Find(Convert.ToInt32(rosterId)).Keeper)
             using (var conn = GetConnection())
             using (IDataReader tickers = ExecuteReader(conn,
                 string.Format
                     (_selectTeamsToUpdateOverAllPickQueryFormat, rosterId, leagueId)))
                         while (tickers.Read())
                         {
-                            // Keeper rows at pick 0 past the deleted row also drop to -1.
+                            // Keeper rows keep pick 0.
+                            if (tickers["Keeper"] != DBNull.Value && Convert.ToBoolean(tickers["Keeper"]))
+                                continue;
                             var overAllPick = int.Parse(tickers["OverallPick"].ToString()) - 1;
 
                             ExecuteNonQuery(string.Format
