@@ -376,7 +376,7 @@ namespace Draterio.Windows.Forms
 			ResizerControl MyResizerControl = new ResizerControl();
 			// A new entry gets the default options. An existing entry keeps the options that were
 			// saved by the designer.
-			if (!(PControls.ContainsControl(e.Control.Name)))
+			if (e.Control.Name.Length == 0 || !(PControls.ContainsControl(e.Control.Name)))
 			{
 				//Not in _Controls Collection
 				//Then add it in collection, but not yet enabled 
@@ -450,10 +450,30 @@ namespace Draterio.Windows.Forms
 					return;
 				}
 			}
-			if (PControls.ContainsControl(e.Control.Name))
+			if (e.Control.Name.Length == 0)
+			{
+				int Index = IndexFromControl(e.Control);
+				if (Index >= 0)
+				{
+					PControls.RemoveAt(Index);
+				}
+			}
+			else if (PControls.ContainsControl(e.Control.Name))
 			{
 				PControls.RemoveAt(PControls.IndexFromName(e.Control.Name));
 			}
+		}
+
+		private int IndexFromControl(Control CurrentControl)
+		{
+			for (int i = 0; i <= PControls.Count - 1; i++)
+			{
+				if (PControls[i].CurrentControl == CurrentControl)
+				{
+					return i;
+				}
+			}
+			return -1;
 		}
 		//--------------
 		// ResizeControl
