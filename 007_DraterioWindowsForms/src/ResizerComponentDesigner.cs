@@ -54,9 +54,9 @@ namespace Draterio.Windows.Forms
 				RC.ResizeFont = RWControls[i].ResizeFont;
 				RC.ResizeHorizontally = RWControls[i].ResizeHorizontally;
 				RC.ResizeVertically = RWControls[i].ResizeVertically;
-				// FontSize is a class, so this assignment shares the same instance with the
-				// original rather than copying it.
-				RC.FontSize = RWControls[i].FontSize;
+				// FontSize is a class, so a copy is made to keep the original
+				// separate from the edits in the wizard.
+				RC.FontSize = new ResizerFontSize(RWControls[i].FontSize.Minimum, RWControls[i].FontSize.Maximum);
 				RControls.Add(RC);
 			}
 			//---Then Show Dialog Box-----
