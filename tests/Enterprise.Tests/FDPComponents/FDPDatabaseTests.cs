@@ -86,6 +86,52 @@ namespace Enterprise.Tests.FdpPart
         }
 
         [Fact]
+        public void UndraftingRenumbersTheLaterPicksButNoKeeper()
+        {
+            League league = LeagueWithTwoTeams();
+            FantasyTeam sharks = DraftOrder.GetNextFantasyTeamToPick(league.Id, 1);
+            Func<Athlete, FantasyTeam, TeamRosters> keep = (athlete, team) =>
+            {
+                TeamRosters spot = new AthleteDraftedEventArgs(athlete, team, 0).RosterSpot;
+                spot.Keeper = true;
+                spot.Save();
+                return spot;
+            };
+            Func<object[]> picks = () =>
+            {
+                var report = new VeldeMex.DataSets.DraftReportByRound.draftReportDataTable();
+                new VeldeMex.DataSets.DraftReportByRoundTableAdapters.draftReportTableAdapter().Fill(report, league.Id);
+                return report.Rows.Cast<System.Data.DataRow>().Select(r => r["Athlete"] + " " + r["OverallPick"]).OrderBy(t => t).ToArray();
+            };
+            Athlete first = league.Athletes["C"][0], keeper = league.Athletes["C"][1], kept = league.Athletes["W"][0], second = league.Athletes["W"][1];
+            TeamRosters early = keep(keeper, sharks);
+            TeamRosters pick = Draft(league, sharks, first);
+            FantasyTeam jets = DraftOrder.GetNextFantasyTeamToPick(league.Id, 1);
+            keep(kept, jets);
+            Draft(league, jets, second);
+
+            early.Delete();
+            Assert.Equal(new[] { first.Name + " 1", kept.Name + " 0", second.Name + " 2" }.OrderBy(t => t), picks());
+            pick.Delete();
+            Assert.Equal(new[] { kept.Name + " 0", second.Name + " 1" }.OrderBy(t => t), picks());
+        }
+
+        [Fact]
+        public void ReadingALowerCaseDraftStyleKeepsThePicks()
+        {
+            League league = LeagueWithTwoTeams();
+            Draft(league, DraftOrder.GetNextFantasyTeamToPick(league.Id, 1), league.Athletes["C"][0]);
+            DraftSetting style = league["DraftStyle"];
+            style.Value = "standard";
+            style.Save();
+
+            League loaded = League.LoadLeague(league.Id);
+            Assert.Equal("STANDARD", loaded.DraftStyle);
+            Assert.Equal(1, loaded.NumberOfPicksMade);
+            Assert.Equal(2, DraftOrder.GetDraftOrderCount(league.Id));
+        }
+
+        [Fact]
         public void DeletingPicksAndThenTheLeagueClearsTheirRows()
         {
             League league = LeagueWithTwoTeams();

@@ -29,9 +29,16 @@ namespace Enterprise.Tests.ResizerPart
                 resizer.ResizeWizard.Add(new ResizerControl { ControlName = "kept", Include = false });
                 resizer.MainContainerStartSize = form.ClientSize;
                 resizer.MainContainer = form;
+                // Controls added at run time without a name are each scaled.
+                var first = new Button { Bounds = new Rectangle(20, 60, 40, 20) };
+                var second = new Button { Bounds = new Rectangle(60, 60, 40, 20) };
+                form.Controls.Add(first);
+                form.Controls.Add(second);
 
                 form.ClientSize = new Size(400, 200);
                 Assert.Equal(new Rectangle(40, 40, 80, 40), scaled.Bounds);
+                Assert.Equal(new Rectangle(40, 120, 80, 40), first.Bounds);
+                Assert.Equal(new Rectangle(120, 120, 80, 40), second.Bounds);
                 Assert.Equal(font * 2, scaled.Font.Size, 1);
 
                 form.ClientSize = new Size(100, 50);

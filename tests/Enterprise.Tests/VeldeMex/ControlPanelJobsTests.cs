@@ -101,7 +101,7 @@ namespace Enterprise.Tests.VeldeMexPart
             Enter(wizard, "txtLeagueName", "Lake");
             Find<ELComboBox>(wizard, "cboDraftStyle").SelectedIndex = 0;
             Assert.Equal("AUCTION", wizard.League.DraftStyle);
-            foreach (string cap in new[] { "0", "5" })
+            foreach (string cap in new[] { "0", "99999999999", "5" })
             {
                 Enter(wizard, "txtSalaryCap", cap);
                 Press(wizard, "elbtnNext");
@@ -110,6 +110,9 @@ namespace Enterprise.Tests.VeldeMexPart
             Enter(wizard, "txtSalaryCap", "6");
             Press(wizard, "elbtnNext");
             Assert.Equal(1, tab());
+            Press(wizard, "elbtnPrevious");
+            Press(wizard, "elbtnNext");
+            Assert.Equal(1, wizard.League.SetupStep);
             Assert.Equal("Lake", League.LoadLeague(wizard.League.Id).Name);
         }
 
@@ -266,10 +269,13 @@ namespace Enterprise.Tests.VeldeMexPart
                         catch (SocketException) when (i < 100) { System.Threading.Thread.Sleep(100); }
                     Click("Updates");
                 }
-                finally { server.Kill(); }
+                finally { server.Kill(); server.WaitForExit(); }
             }
             Assert.Equal(6, new AthleteMapper().Find(3).Team.Id);
             Assert.Equal(4, new AthleteMapper().Find(15).Team.Id);
+            Assert.Equal(2, new AthleteVersionMapper().Find().Version);
+            // With the server gone, the user is told and the panel stays.
+            Assert.Single(Answering(DialogResult.OK, () => Click("Updates")));
             Assert.Equal(2, new AthleteVersionMapper().Find().Version);
         }
 
