@@ -260,7 +260,7 @@ namespace FDPComponents.Mappers.Access
         /// <summary>
         /// Removes an athlete from a league's rosters and, when the removed row is not a keeper, moves
         /// every later non-keeper row's OverallPick down by one. For example, deleting the row at
-        /// pick 5 turns picks 6 and 7 into 5 and 4+2=6.
+        /// pick 5 turns picks 6 and 7 into 5 and 6.
         /// </summary>
         public override void Delete(int athleteId, int leagueId, OleDbTransaction transaction)
         {
