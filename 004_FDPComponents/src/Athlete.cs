@@ -18,7 +18,7 @@ namespace FDPComponents
         protected AthleticTeam _Team;
         private int _teamId;
         private IList<Statistic> _Statistics;
-        private int _PostionId;
+        private int _PositionId;
         private int _AthleticTeamId;
         
         private string _DisplayAgentInfo;
@@ -42,8 +42,8 @@ namespace FDPComponents
 
         internal int PositionId
         {
-            get { return _PostionId; }
-            set { _PostionId = value; }
+            get { return _PositionId; }
+            set { _PositionId = value; }
         }
 
         public int AthleticTeamId
@@ -100,7 +100,7 @@ namespace FDPComponents
             set
             {
                 _Position = value;
-                _PostionId = value.Id;
+                _PositionId = value.Id;
             }
         }
 

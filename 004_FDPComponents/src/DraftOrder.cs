@@ -53,7 +53,7 @@ namespace FDPComponents {
 
 
         /// <summary>
-        /// Returns the number of teams in the current league.
+        /// Returns the number of draft order rows (all rounds) of the league.
         /// </summary>
         public static int GetDraftOrderCount(int leagueId) {            
             return new DraftOrderMapper().GetDraftOrderCount(leagueId);            
@@ -82,12 +82,7 @@ namespace FDPComponents {
         /// Returns the next ready to pick FantasyTeam Object, which holds on to its own roster with each instance.
         /// </summary>
         public static FantasyTeam GetNextFantasyTeamToPick(int LeagueId, int Round) {
-            FantasyTeam ft;
-
-            DraftOrderMapper dom = new DraftOrderMapper();
-            ft = dom.GetNextFantasyTeamToPick(LeagueId, Round);
-
-            return ft;
+            return new DraftOrderMapper().GetNextFantasyTeamToPick(LeagueId, Round);
         }
 
         /// <summary>

@@ -36,11 +36,10 @@ namespace FDPComponents
         /// </summary>
         protected IDraftBoardDataAdapter<T> _data;
 
-        //currently only used for columninfos.
         /// <summary>
         /// The underlying database sort order.
         /// </summary>
-        private int columnInfoSortOrder;
+        private int _sortOrder;
 
 
         /// <summary>
@@ -89,17 +88,17 @@ namespace FDPComponents
         {
             get
             {
-                // Sort order is kept only in this field; it is set from the DraftPosition column
-                // by the draft order mapper and drives CompareTo, so sorting a list of these
-                // objects orders them by that value.
-                return columnInfoSortOrder;
+                // Sort order is kept only in this field; it is set by the mappers (for example from
+                // the DraftPosition, Ranking or TeamRostersID column) and drives CompareTo, so
+                // sorting a list of these objects orders them by that value.
+                return _sortOrder;
             }
             set
             {
                 // The inequality check does not change the result; assigning the same value is a
                 // no-op either way.
-                if (columnInfoSortOrder != value)
-                    columnInfoSortOrder = value;
+                if (_sortOrder != value)
+                    _sortOrder = value;
             }
 
         }

@@ -24,8 +24,7 @@ namespace FDPComponents
         {
             // A new adapter is built on every call, so nothing is shared or cached between
             // callers.
-            IDraftBoardDataAdapter<T> dataAdapter = new DraftBoardDataAdapter<T>();
-            return dataAdapter;
+            return new DraftBoardDataAdapter<T>();
         }
 
         /// <summary>

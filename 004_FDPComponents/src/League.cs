@@ -350,10 +350,8 @@ namespace FDPComponents {
         /// <param name="league">Take in a league object, and make sure the pattern gets stuck in Current</param>
         /// <returns>The league object passed in!</returns>
         public static League LoadLeague(League league) {
-            League l = league;
-
-            League.Current = l;
-            return l;
+            League.Current = league;
+            return league;
         }
 
         /// <summary>
@@ -405,7 +403,7 @@ namespace FDPComponents {
             }
             catch (Exception) {
                 League._instance = null;
-                return i = 0;
+                return 0;
             }
             return i;
         }
@@ -511,7 +509,7 @@ namespace FDPComponents {
         }
 
         /// <summary>
-        /// Gets a dictionary of position abbreviations (key) to count (value).  Used for the roster screen when doing Keepers, and the Ticker when graphing by position
+        /// Gets a dictionary of team names (key) to roster count (value).  Used for the roster screen when doing Keepers, and the Ticker when graphing by position
         /// </summary>
         public IDictionary<string, string> RosterCount {
             get {
@@ -541,13 +539,8 @@ namespace FDPComponents {
         /// Used by Ticker -- Gets the last 5 picks made in the draft.
         /// </summary>
         public string[] GetTickerPicks() {
-            string[] tickerPicks;
-            Mappers.Access.TeamRostersMapper sm = new FDPComponents.Mappers.Access.TeamRostersMapper();
-
             // Fetches the 5 most recent picks, formatted according to the draft style.
-            tickerPicks = ((FDPComponents.Mappers.Access.TeamRostersMapper)sm).GetTickerPicks(this.Id, 5, this.DraftStyle);
-
-            return tickerPicks;
+            return new FDPComponents.Mappers.Access.TeamRostersMapper().GetTickerPicks(this.Id, 5, this.DraftStyle);
         }
 
         /// <summary>

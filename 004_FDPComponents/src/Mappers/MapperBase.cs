@@ -277,7 +277,7 @@ namespace FDPComponents.Mappers
         /// Maps the reader to an FDPBase instance using the value data mapper.
         /// </summary>
         /// <param name="mapper">The mapper to use.</param>
-        /// <param name="dataReader">The mapper to use.</param>
+        /// <param name="dataReader">The data reader to map.</param>
         /// <returns>A value instantiated object with data from the IDataReader.</returns>
         public static T MapObject(IMapper<T> mapper, IDataReader dataReader)
         {
@@ -286,7 +286,7 @@ namespace FDPComponents.Mappers
             T targetObject = (T)Activator.CreateInstance(typeof(T));
             for (int n = 0; n < dataReader.FieldCount; n++)
             {
-                mapper.MapValue(dataReader.GetName(n).ToString(),
+                mapper.MapValue(dataReader.GetName(n),
                      dataReader.GetValue(n), ref targetObject);
             }
             return targetObject;
@@ -401,7 +401,7 @@ namespace FDPComponents.Mappers
         /// <summary>
         /// Finds the object based on the id provided.
         /// </summary>
-        /// <param name="id">The athlete object.</param>
+        /// <param name="id">The database identification number.</param>
         /// <returns></returns>
         public virtual T Find(int id)
         {
@@ -515,9 +515,9 @@ namespace FDPComponents.Mappers
         /// </summary>
         /// <param name="position">The database position filter.</param>
         /// <param name="leagueId">The league id filter.</param>
-        /// <param name="ortBy">How to sort the collection.</param>
+        /// <param name="sortBy">How to sort the collection.</param>
         /// <returns></returns>
-        public virtual IList<T> GetCollection(int position, int leagueId, string ortBy)
+        public virtual IList<T> GetCollection(int position, int leagueId, string sortBy)
         {
             throw new Exception("The method or operation is not implemented.");
         }

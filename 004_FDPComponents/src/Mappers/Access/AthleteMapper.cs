@@ -42,14 +42,14 @@ namespace FDPComponents.Mappers.Access {
         /// </summary>
         public override int Save(Athlete subject) {
             
-            int rowsEffected = -1;
+            int savedId = -1;
             
             using (OleDbConnection connection = GetConnection()) {
                 connection.Open();
                 OleDbTransaction transaction = connection.BeginTransaction();
 
                 try {
-                    rowsEffected = Save(subject, transaction);
+                    savedId = Save(subject, transaction);
                     transaction.Commit();
                 }
                 catch (Exception ex) {
@@ -57,7 +57,7 @@ namespace FDPComponents.Mappers.Access {
                     throw ex;
                 }
             }
-            return rowsEffected;
+            return savedId;
         }
 
         /// <summary>
@@ -66,7 +66,7 @@ namespace FDPComponents.Mappers.Access {
         /// set. The return value is the Id, not a row count.
         /// </summary>
         public override int Save(Athlete subject, OleDbTransaction transaction) {
-            Athlete athlete = (Athlete)subject;
+            Athlete athlete = subject;
 
             if (subject.Id == 0) {
                 string insertSql = String.Format(_insertQueryFormat,

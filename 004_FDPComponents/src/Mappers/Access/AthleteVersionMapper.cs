@@ -38,8 +38,7 @@ namespace FDPComponents.Mappers.Access
 
         public override int Save(AthleteVersion subject, OleDbTransaction transaction)
         {
-            AthleteVersion athleteVersion = subject;
-            string updateScript = string.Format(AthleteVersionMapper._updateQueryFormat, athleteVersion.Version);
+            string updateScript = string.Format(AthleteVersionMapper._updateQueryFormat, subject.Version);
             ExecuteNonQuery(updateScript, transaction);
             // The Id is returned unchanged because there is no insert path here.
             return subject.Id;
@@ -59,12 +58,12 @@ namespace FDPComponents.Mappers.Access
 
             if (athleteVersion == null)
             {
-                string selectScript = string.Format(AthleteVersionMapper._selectQueryFormat);
+                string selectScript = AthleteVersionMapper._selectQueryFormat;
                 athleteVersion = Find(this, selectScript);
                 if (FDPConfig.Instance.CacheActive)
                 {
-                    // Save does not update this cached entry, so a saved version may not be seen
-                    // until the cache entry expires.
+                    // Save does not update this cached entry, and the entry is never replaced, so a
+                    // saved version is not seen here.
                     FDPCacheManager.Instance.addObjectToCache(athleteVersion, "AthleteVersion");
                 }
             }

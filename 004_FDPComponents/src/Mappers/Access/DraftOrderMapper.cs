@@ -60,7 +60,7 @@ namespace FDPComponents.Mappers.Access
         /// <returns>The identity of the insertion.</returns>
         public override int Save(DraftOrder subject, OleDbTransaction transaction)
         {
-            DraftOrder draftOrder = (DraftOrder)subject;
+            DraftOrder draftOrder = subject;
 
             // An Id of 0 means not yet stored, so it is inserted and given the new identity; any
             // other Id is updated in place.
@@ -73,7 +73,7 @@ namespace FDPComponents.Mappers.Access
                     draftOrder.LeagueId);
 
                 // The new key is written back, so saving the same object again becomes an update.
-                subject.Id = (int)InsertWithIdentity(query, transaction);
+                subject.Id = InsertWithIdentity(query, transaction);
 
             }
 
@@ -92,9 +92,9 @@ namespace FDPComponents.Mappers.Access
 
 
         /// <summary>
-        /// Deletes the current draft order and fantasy team information.
+        /// Deletes every draft order row of the league.
         /// </summary>
-        /// <param name="id">The draft order database identification number.</param>
+        /// <param name="id">The league database identification number.</param>
         public override void Delete(int id)
         {
             Delete(id, null);
@@ -220,8 +220,8 @@ namespace FDPComponents.Mappers.Access
         /// <param name="totalRounds"></param>
         internal void SetSnakeDraftOrder(int leagueId, int totalRounds)
         {
-            FantasyTeamMapper myFantasyTamMapper = new FantasyTeamMapper();
-            myFantasyTamMapper.GetCollection(leagueId);
+            FantasyTeamMapper fantasyTeamMapper = new FantasyTeamMapper();
+            fantasyTeamMapper.GetCollection(leagueId);
             using (OleDbConnection connection = GetConnection())
             {
                 connection.Open();
@@ -327,7 +327,7 @@ namespace FDPComponents.Mappers.Access
         /// Returns the current round number.  
         /// </summary>
         /// <param name="leagueId">The league Id to use.</param>
-        /// <returns>-1 if no Draft Order is set, 0 if a team gets a bye round,
+        /// <returns>-1 if no Draft Order is set, 0 when every pick is made,
         /// otherwise the current round.</returns>
         internal int getCurrentRound(int leagueId)
         {

@@ -167,13 +167,13 @@ namespace FDPComponents.Mappers.Access
 		{
             var mapper = new AthleteMapper();
             // Each athlete is marked undrafted before the roster rows are deleted.
-            foreach (TeamRosters athlete in fantasyTeam.Roster)
+            foreach (TeamRosters rosterEntry in fantasyTeam.Roster)
             {
-                mapper.UpdateDraftedProperty(athlete.AthleteId, false, transaction);
+                mapper.UpdateDraftedProperty(rosterEntry.AthleteId, false, transaction);
             }
 
-			var mapper2 = new TeamRostersMapper();
-			mapper2.Delete(id, transaction);
+			var rosterMapper = new TeamRostersMapper();
+			rosterMapper.Delete(id, transaction);
 		}
 
 		public void DeleteRoster(int id)
@@ -209,12 +209,12 @@ namespace FDPComponents.Mappers.Access
 
         internal DataSet LoadFantasyTeams(int leagueId)
         {
-            return ExecuteDataSet(string.Format("{0}", string.Format(_selectByLeagueIdQueryFormat, leagueId)));
+            return ExecuteDataSet(string.Format(_selectByLeagueIdQueryFormat, leagueId));
         }
 
 		internal DataSet LoadFantasyTeamsByRound(int round, int leagueId)
 		{
-            return ExecuteDataSet(string.Format("{0}", string.Format(_selectIdsByRoundQueryFormat, leagueId, round)));
+            return ExecuteDataSet(string.Format(_selectIdsByRoundQueryFormat, leagueId, round));
 		}
 
         internal double GetMaxAvailableForNextPick(int fantasyTeamId)
@@ -230,7 +230,7 @@ namespace FDPComponents.Mappers.Access
         /// </summary>
         internal DataSet LoadFantasyTeamsAuction(int leagueId)
         {
-            return ExecuteDataSet(string.Format("{0}", string.Format(_selectFantasyTeamsForAuctionDraftQueryFormat, leagueId)));
+            return ExecuteDataSet(string.Format(_selectFantasyTeamsForAuctionDraftQueryFormat, leagueId));
         }
         #endregion
     }

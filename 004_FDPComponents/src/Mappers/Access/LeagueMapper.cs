@@ -44,7 +44,7 @@ namespace FDPComponents.Mappers.Access
         /// </summary>
         public override int Save(League subject, OleDbTransaction transaction)
         {
-            League league = subject as League;
+            League league = subject;
             if (subject.Id == 0)
             {
                 // Single quotes are doubled because the name is formatted straight into the SQL
@@ -60,7 +60,7 @@ namespace FDPComponents.Mappers.Access
                 ExecuteNonQuery(updateQuery, transaction);
             }
 
-            DraftSettingMapper m_draftSettingMapper = new  DraftSettingMapper();
+            DraftSettingMapper draftSettingMapper = new  DraftSettingMapper();
             List<DraftSetting> deleted = new List<DraftSetting>();
             // Settings marked for deletion are deleted in the database and collected here;
             // removing them from the list inside this loop would break the enumeration.
@@ -68,14 +68,14 @@ namespace FDPComponents.Mappers.Access
             {
                 if (ds.MarkForDeletion)
                 {
-                    m_draftSettingMapper.Delete(ds.Id, transaction);
+                    draftSettingMapper.Delete(ds.Id, transaction);
                     deleted.Add(ds);
                 }
                 else
                 {
                     // The returned Id is written back so a newly inserted setting is updated, not
                     // inserted again, on the next save.
-                    ds.Id = m_draftSettingMapper.Save(ds, transaction);
+                    ds.Id = draftSettingMapper.Save(ds, transaction);
                 }
             }
             // The deleted settings are removed from the in-memory list only after the loop has

@@ -5,9 +5,9 @@ using System.Data.OleDb;
 
 namespace FDPComponents.Mappers.Access {
 	public class SettingMapper : MapperBase<Setting> {
-		private static readonly string _selectMyDescriptionQueryFormat = "SELECT * FROM Settings WHERE SettingDescription='{0}'",
+		private static readonly string _selectByDescriptionQueryFormat = "SELECT * FROM Settings WHERE SettingDescription='{0}'",
 										_selectQueryFormat = "select * from Settings Where SettingID={0}",
-										_selectByLeagueIdQueryFormat = "select * from Settings";
+										_selectAllQueryFormat = "select * from Settings";
 
 		#region IMapper Members
 
@@ -23,7 +23,7 @@ namespace FDPComponents.Mappers.Access {
 		/// </summary>
 		public Setting Find(string description)
 		{
-			var query = string.Format(_selectMyDescriptionQueryFormat, (description ?? string.Empty).Replace("'", "''"));
+			var query = string.Format(_selectByDescriptionQueryFormat, (description ?? string.Empty).Replace("'", "''"));
 
 			return Find(this, query);
 		}
@@ -32,7 +32,7 @@ namespace FDPComponents.Mappers.Access {
 		/// The argument is ignored, and every setting is returned whatever the league.
 		/// </summary>
 		public override IList<Setting> GetCollection(int ignored) {
-			var query = _selectByLeagueIdQueryFormat;
+			var query = _selectAllQueryFormat;
 
 			return GetCollection(query);
 		}

@@ -19,7 +19,7 @@ namespace FDPComponents.Mappers.Access
 			, _selectByFantasyTeamIdQueryFormat = "SELECT Athletes.AthleteID, TeamRosters.Price, TeamRosters.TeamRostersID,TeamRosters.Keeper,TeamRosters.RoundDrafted, Positions.Abbreviation AS [Position], TeamRosters.FantasyTeamID, TeamRosters.LeagueID FROM (Positions INNER JOIN (AthleticTeams INNER JOIN Athletes ON AthleticTeams.AthleticTeamID = Athletes.AthleticTeamId) ON Positions.PositionId = Athletes.PositionId) INNER JOIN TeamRosters ON Athletes.AthleteId = TeamRosters.AthleteID WHERE (((TeamRosters.FantasyTeamID)={0}))ORDER BY TeamRosters.TeamRostersID;"
 			, _deleteAthleteFromRostersQueryFormat = "Delete * FROM TeamRosters WHERE AthleteID={0} And LeagueId = {1};"
 			, _selectRosterIdsByAthleteQueryFormat = "Select TeamRostersID From TeamRosters Where AthleteID={0} And LeagueId= {1}"
-			, _selectTeamsToUpdateOverAllPickQueryFormat = "Select * From TeamRosters Where TeamRostersID>{0} AND LeagueId={1}"
+			, _selectRostersToUpdateOverallPickQueryFormat = "Select * From TeamRosters Where TeamRostersID>{0} AND LeagueId={1}"
 			, _updateTeamRosterOverallPickQueryFormat = "Update TeamRosters Set OverallPick={0} Where TeamRostersID={1}"
 			, _deleteByFantasyTeamIdQueryFormat = "Delete * FROM TeamRosters WHERE FantasyTeamID={0};"
 			, _selectTickerPicksForAuctionQueryFormat = "SELECT TOP {0} '          ' & TeamRosters.OverallPick & ')  ' & Athletes.Name & ' -  ' & Positions.Abbreviation & ' -  $ ' & TeamRosters.Price & '.00  - ' & FantasyTeams.TeamName AS DraftPicks, TeamRosters.OverallPick, TeamRosters.FantasyTeamID FROM Positions INNER JOIN (FantasyTeams INNER JOIN (Athletes INNER JOIN TeamRosters ON Athletes.AthleteId=TeamRosters.AthleteID) ON FantasyTeams.FantasyTeamID= TeamRosters.FantasyTeamID) ON Positions.PositionId=Athletes.PositionId WHERE (((TeamRosters.Keeper)=False) and TeamRosters.LeagueId={1}) ORDER BY TeamRosters.DateEntered DESC;"
@@ -77,7 +77,7 @@ namespace FDPComponents.Mappers.Access
 						// gives pick 13.
 						if (maxPick == DBNull.Value)
 						{
-								maxPick = overAllPick = 1;
+								overAllPick = 1;
 						}
 						else
 						{
@@ -275,20 +275,20 @@ namespace FDPComponents.Mappers.Access
             // through the transaction.
             if (rosterId != null && !Find(Convert.ToInt32(rosterId)).Keeper)
             using (var conn = GetConnection())
-            using (IDataReader tickers = ExecuteReader(conn,
+            using (IDataReader laterPicks = ExecuteReader(conn,
                 string.Format
-                    (_selectTeamsToUpdateOverAllPickQueryFormat, rosterId, leagueId)))
-                        while (tickers.Read())
+                    (_selectRostersToUpdateOverallPickQueryFormat, rosterId, leagueId)))
+                        while (laterPicks.Read())
                         {
                             // Keeper rows keep pick 0.
-                            if (tickers["Keeper"] != DBNull.Value && Convert.ToBoolean(tickers["Keeper"]))
+                            if (laterPicks["Keeper"] != DBNull.Value && Convert.ToBoolean(laterPicks["Keeper"]))
                                 continue;
-                            var overAllPick = int.Parse(tickers["OverallPick"].ToString()) - 1;
+                            var overAllPick = int.Parse(laterPicks["OverallPick"].ToString()) - 1;
 
                             ExecuteNonQuery(string.Format
                                                 (_updateTeamRosterOverallPickQueryFormat,
                                                     overAllPick,
-                                                    int.Parse(tickers["TeamRostersID"].ToString())), transaction);
+                                                    int.Parse(laterPicks["TeamRostersID"].ToString())), transaction);
                         }
 
             ExecuteNonQuery(string.Format(_deleteAthleteFromRostersQueryFormat, athleteId, leagueId), transaction);
