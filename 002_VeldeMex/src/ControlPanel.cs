@@ -163,7 +163,7 @@ namespace VeldeMex
 
 			foreach (DSFootBall_Athletes.Football_AthletesRow row in ds.Football_Athletes.Rows)
 			{
-				Athlete a = new AthleteMapper().Find(Convert.ToInt32(row.AthleteID));
+				Athlete a = new AthleteMapper().Find(row.AthleteID);
 				// When no team matches the id, List.Find returns null.
 				a.Team = teams.Find(at => at.Id == row.AthleticTeamID);
 				a.Save();

@@ -277,7 +277,7 @@ namespace VeldeMex
                 string teamImagePath = GetATeamImagePath();
                 // The logo file name is the team abbreviation plus ".gif" in the sport's folder.
                 // Image.FromFile throws if that file does not exist.
-                ih.SetImage(ref picPlayerLogo, Image.FromFile(teamImagePath + e.Athlete.Team.Abbrev.ToString() + ".gif"));
+                ih.SetImage(ref picPlayerLogo, Image.FromFile(teamImagePath + e.Athlete.Team.Abbrev + ".gif"));
 
                 LoadPlayerStatistics(e.Athlete, ConfigClass.Product());
             }
@@ -297,7 +297,7 @@ namespace VeldeMex
             if (e.Athlete.Team.Abbrev != null)
             {
                 string teamImagePath = GetATeamImagePath();
-                ih.SetImage(ref picPlayerLogo, Image.FromFile(teamImagePath + e.Athlete.Team.Abbrev.ToString() + ".gif"));
+                ih.SetImage(ref picPlayerLogo, Image.FromFile(teamImagePath + e.Athlete.Team.Abbrev + ".gif"));
 
                 LoadPlayerStatistics(e.Athlete, ConfigClass.Product());
             }
@@ -885,7 +885,7 @@ namespace VeldeMex
             // empty, because index -1 would be selected.
             if (count > 0)
             {
-                onTheClock.SelectedPlayerIndex = onTheClock.PlayerCount - 1;
+                onTheClock.SelectedPlayerIndex = count - 1;
             }
         }
 

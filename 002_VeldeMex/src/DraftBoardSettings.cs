@@ -883,9 +883,9 @@ namespace VeldeMex
 		private void elrpInstructions_HeaderButtonClick(object sender, ELHeaderButtonClickEventArgs e)
 		{
 			if (((ELRichPanel)sender).Expanded)
-				((Draterio.Windows.Forms.EntryLib.v1.Common.EditorButtonBase)((ELRichPanel)sender).HeaderStyle.ButtonStyle.Buttons[0]).ForegroundImageStyle.ImageIndex = 0;
+				((ELRichPanel)sender).HeaderStyle.ButtonStyle.Buttons[0].ForegroundImageStyle.ImageIndex = 0;
 			else
-				((Draterio.Windows.Forms.EntryLib.v1.Common.EditorButtonBase)((ELRichPanel)sender).HeaderStyle.ButtonStyle.Buttons[0]).ForegroundImageStyle.ImageIndex = 1;
+				((ELRichPanel)sender).HeaderStyle.ButtonStyle.Buttons[0].ForegroundImageStyle.ImageIndex = 1;
 
 			((ELRichPanel)sender).Expanded = !((ELRichPanel)sender).Expanded;
 		}

@@ -98,8 +98,8 @@ namespace VeldeMex
         private void btAdd_Click(object sender, EventArgs e)
         {
             if (!Validate()) return;
-            string taxText = txtTaxAmount.Text.Trim(new char[] { '$', ' ' });
-            double tax = taxText == string.Empty ? 0 : Convert.ToDouble(taxText);
+            string priceText = txtTaxAmount.Text.Trim(new char[] { '$', ' ' });
+            double price = priceText == string.Empty ? 0 : Convert.ToDouble(priceText);
             // The team counts as full when its roster count has reached the league size. For
             // example, a RosterSize of 16 with 16 players rejects the add.
             if (League.RosterSize <= _team.Roster.Count)
@@ -110,7 +110,7 @@ namespace VeldeMex
             // The budget limit applies only to non-STANDARD (auction) drafts. It is checked before
             // the free-agent selection and before the empty-amount test, using the already parsed
             // value.
-            if (League.DraftStyle != "STANDARD" && _team.MaxAvailableForNextPick < tax)
+            if (League.DraftStyle != "STANDARD" && _team.MaxAvailableForNextPick < price)
             {
                 MessageBox.Show("Bidding the specified amount will cause the team to be unable to fill their roster.", "Warning");
                 return;
@@ -135,7 +135,7 @@ namespace VeldeMex
             League.Athletes[_selectedAthlete.Position.Abbrev].Remove(_selectedAthlete);
             r.Keeper = Convert.ToBoolean(cboKeeper.SelectedKey);
             r.FantasyTeamId = _team.Id;
-            if (txtTaxAmount.Visible) r.Price = tax;
+            if (txtTaxAmount.Visible) r.Price = price;
             r.Save();
             _team.Roster.Add(r);
             fantasyAthletes.RefreshSelectedListBox(false);

@@ -224,17 +224,17 @@ namespace VeldeMex.Controls
              * allowing for special keys) */
             bool valid = true;
             // Shift is excluded so shifted digit keys, which type symbols, are refused.
-            bool numbers = ((e.KeyCode >= Keys.D0 && e.KeyCode <= Keys.D9) || (e.KeyCode >= Keys.NumPad0 && e.KeyCode <= Keys.NumPad9)) 
+            bool isDigit = ((e.KeyCode >= Keys.D0 && e.KeyCode <= Keys.D9) || (e.KeyCode >= Keys.NumPad0 && e.KeyCode <= Keys.NumPad9)) 
                 && e.Modifiers != Keys.Shift;
-            bool ctrlCut = ((e.KeyCode == Keys.Z && e.Modifiers == Keys.Control) || (e.KeyCode == Keys.X && e.Modifiers == Keys.Control) ||
+            bool isEditKey = ((e.KeyCode == Keys.Z && e.Modifiers == Keys.Control) || (e.KeyCode == Keys.X && e.Modifiers == Keys.Control) ||
                 (e.KeyCode == Keys.C && e.Modifiers == Keys.Control) || e.KeyCode == Keys.Delete || e.KeyCode == Keys.Back);
-            bool altKeys = (e.KeyCode == Keys.Up || e.KeyCode == Keys.Right || e.KeyCode == Keys.Down || e.KeyCode == Keys.Left || 
+            bool isNavigationKey = (e.KeyCode == Keys.Up || e.KeyCode == Keys.Right || e.KeyCode == Keys.Down || e.KeyCode == Keys.Left || 
                 e.KeyCode == Keys.Home || e.KeyCode == Keys.End);
-            bool ctrlA = (e.KeyCode == Keys.A && e.Modifiers == Keys.Control);
+            bool isSelectAll = (e.KeyCode == Keys.A && e.Modifiers == Keys.Control);
 
-            if (!numbers && !ctrlCut && !altKeys)
+            if (!isDigit && !isEditKey && !isNavigationKey)
             {
-                if (ctrlA)
+                if (isSelectAll)
                 {
                     /* This is Control-a, which selects all of the text*/
                     this.txtSalaryCap.SelectionStart = 0;

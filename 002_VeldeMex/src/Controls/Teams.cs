@@ -146,7 +146,7 @@ namespace VeldeMex.Controls
             if (reloadImages || imageList1.Images.Count == 0)
                 PopulateImageList();
 
-            bool isDraftOverIsNotChecked = true;
+            bool selectNextDraftPosition = true;
             lstTeams.SelectedIndex = -1;
 
             DraftOrder draftOrder = new DraftOrder();
@@ -167,7 +167,7 @@ namespace VeldeMex.Controls
                 // In the last round with no picks left the draft is over, so the first item is
                 // selected instead of asking for the next draft position.
                 if (_round == League.Current.NumberOfRounds && DraftOrder.GetPicksLeftInCurrentRound(League.Current.Id, _round) == 0)
-                    isDraftOverIsNotChecked = false;
+                    selectNextDraftPosition = false;
 
                 // refresh the table with the teams in the right order for the current round
                 lstTeams.Items.Clear();
@@ -184,7 +184,7 @@ namespace VeldeMex.Controls
             }
 
             // SELECT DRAFT ORDER POS. WHICH SHOULD BE NEXT DRAFTED
-            if (isDraftOverIsNotChecked)
+            if (selectNextDraftPosition)
                 lstTeams.SelectedIndex = DraftOrder.GetNextDraftPosToPick(League.Current.Id, _round) - 1; 
             else
                 lstTeams.SelectedIndex = 0;
