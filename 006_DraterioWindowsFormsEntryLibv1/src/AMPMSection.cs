@@ -30,16 +30,16 @@ namespace Draterio.Windows.Forms.EntryLib.v1
 		{
 			if (char.IsLetter(inputKey))
 			{
-				string tmp = inputKey.ToString();
+				string letter = inputKey.ToString();
 				DateTime da = DateTime.Now;
 				if (POwner.Value is DateTime) da = (DateTime)POwner.Value;
 				// Only a letter that switches halves acts: 'a' while PM subtracts 12 hours, 'p'
 				// while AM adds 12, so 14:30 becomes 02:30.
-				if (tmp.ToLower() == "a" && PText == "PM")
+				if (letter.ToLower() == "a" && PText == "PM")
 				{
 					POwner.Value = da.Subtract(new TimeSpan(12,0,0));
 				}
-				else if (tmp.ToLower() == "p" && PText == "AM")
+				else if (letter.ToLower() == "p" && PText == "AM")
 				{
 					POwner.Value = da.Add(new TimeSpan(12,0,0));
 				}

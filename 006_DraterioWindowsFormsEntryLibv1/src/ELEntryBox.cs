@@ -326,11 +326,11 @@ namespace Draterio.Windows.Forms.EntryLib.v1
 		/// <summary>
 		/// Keeps a number inside Minimum and Maximum and stores it in the type Value gives back.
 		/// </summary>
-		/// <param name="typeOf">The value whose type the stored number keeps where it can.</param>
-		private void SetNumber(decimal number, object typeOf, bool reformat)
+		/// <param name="previous">The value whose type the stored number keeps where it can.</param>
+		private void SetNumber(decimal number, object previous, bool reformat)
 		{
 			NumericValidationStyle style = PValidationStyle.NumericValidationStyle;
-			PValue = EntryBoxValidation.ToValue(EntryBoxValidation.Clamp(number, style), style, typeOf);
+			PValue = EntryBoxValidation.ToValue(EntryBoxValidation.Clamp(number, style), style, previous);
 			if (reformat)
 			{
 				ShowText(NumberText);

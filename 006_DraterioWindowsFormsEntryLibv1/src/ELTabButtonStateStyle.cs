@@ -3,7 +3,7 @@ using System;
 namespace Draterio.Windows.Forms.EntryLib.v1
 {
 	/// <summary>
-	/// Represents the look of an ELTab scroll/close button in one state. Colors left Empty keep
+	/// Represents the look of the ELTab close button in one state. Colors left Empty keep
 	/// the button's normal look. It has the settings of an editor button's state style.
 	/// </summary>
 	[Serializable]

@@ -160,7 +160,7 @@ namespace Draterio.Windows.Forms.EntryLib.v1
 	/// </summary>
 	public enum ELEntryBoxButtonParts
 	{
-		/// <summary>The whole button (every button type but the spin button).</summary>
+		/// <summary>The whole button (every button type but the spin and picker buttons).</summary>
 		Button,
 		UpButton,
 		/// <summary>The lower half of a spin button.</summary>

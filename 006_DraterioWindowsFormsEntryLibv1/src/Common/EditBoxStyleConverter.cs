@@ -40,7 +40,7 @@ namespace Draterio.Windows.Forms.EntryLib.v1.Common
 			}
 			else if (destType == typeof(string)) 
 			{
-				// This will make the value expandable in the PropertyBox
+				// The PropertyGrid shows an empty text beside the expandable value.
 				return "";
 			}
 

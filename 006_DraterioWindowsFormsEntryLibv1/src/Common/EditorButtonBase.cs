@@ -6,8 +6,9 @@ namespace Draterio.Windows.Forms.EntryLib.v1.Common
 {
 	/// <summary>
 	/// Represents the styles shared by the buttons an EntryLib control paints inside itself (the
-	/// header and footer buttons of an ELPanelControlBase). A button is not a control: its owner
-	/// paints it and passes its clicks on.
+	/// header and footer buttons of an ELPanelControlBase, the buttons of an ELEntryBox and the
+	/// drop-down button of an ELComboBox). A button is not a control: its owner paints it and
+	/// passes its clicks on.
 	/// </summary>
 	public class EditorButtonBase : IRefreshable, IDefault
 	{

@@ -12,7 +12,7 @@ using System.Drawing.Text;
 namespace Draterio.Windows.Forms.EntryLib.v1.Common
 {
 	/// <summary>
-	/// Represents the GroupBox style for a EntryLib ChildControl control.
+	/// Represents the caption style of an ELGroupBox.
 	/// </summary>
 	[Serializable] 
 	[TypeConverter(typeof(GroupBoxCaptionStyleConverter))]
@@ -44,7 +44,7 @@ namespace Draterio.Windows.Forms.EntryLib.v1.Common
 		}
 
 		/// <summary>
-		/// Refresh the interface without invalidate.
+		/// Refreshes the whole owner.
 		/// </summary>
 		public void DoRefresh()
 		{
@@ -82,7 +82,7 @@ namespace Draterio.Windows.Forms.EntryLib.v1.Common
 		}
 		#endregion
 
-		#region Signature properties
+		#region Size, cursor and visibility
 		/// <summary>
 		/// Default caption size 96 by 24; ShouldSerializeSize, ResetSize and IsDefault all compare
 		/// against these same numbers, so change them together.
@@ -297,7 +297,7 @@ namespace Draterio.Windows.Forms.EntryLib.v1.Common
 
 		#endregion
 
-		#region Visial style
+		#region Visual style
 
 		protected ControlVisualStyles PVisualStyle = ControlVisualStyles.Office2003;
 

@@ -40,7 +40,7 @@ namespace Draterio.Windows.Forms.EntryLib.v1.Common
 			}
 			else if (destType == typeof(string)) 
 			{
-				// This will make the value expandable in the PropertyBox
+				// The PropertyGrid shows an empty text beside the expandable value.
 				return "";
 			}
 
@@ -50,7 +50,7 @@ namespace Draterio.Windows.Forms.EntryLib.v1.Common
 	#endregion
 	#region StateStyles class
 	/// <summary>
-	///	Represents a set styles for 4 States: Hover, Pressed, Disabled, Focus.
+	///	Represents the styles for the Hover, Pressed, Disabled and Focus states.
 	/// </summary>
 	[Serializable] 
 	[TypeConverter(typeof(StateStylesConverter))]
