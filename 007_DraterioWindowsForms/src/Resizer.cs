@@ -192,8 +192,7 @@ namespace Draterio.Windows.Forms
 		{
 			get
 			{
-				string ReturnValue = "";
-				return ReturnValue;
+				return "";
 			}
 		}
 
@@ -372,13 +371,13 @@ namespace Draterio.Windows.Forms
 				//MDI Children are not holded on this Resize component
 				return;
 			}
-			//First check if the control exists in the _Controls Collection
+			//First check if the control exists in the PControls Collection
 			ResizerControl MyResizerControl = new ResizerControl();
 			// A new entry gets the default options. An existing entry keeps the options that were
 			// saved by the designer.
 			if (e.Control.Name.Length == 0 || !(PControls.ContainsControl(e.Control.Name)))
 			{
-				//Not in _Controls Collection
+				//Not in PControls Collection
 				//Then add it in collection, but not yet enabled 
 				MyResizerControl.ControlName = e.Control.Name;
 				MyResizerControl.Include = true;
@@ -513,8 +512,7 @@ namespace Draterio.Windows.Forms
 			//Raise AfterResize event
 			if (AfterResize != null)
 			{
-				AfterResizeEventArgs MyAfterResizeEventArgs = new AfterResizeEventArgs(XScale, YScale, FontScale);
-				AfterResize(this, MyAfterResizeEventArgs);
+				AfterResize(this, new AfterResizeEventArgs(XScale, YScale, FontScale));
 			}
 			//Then record current scales as last scales
 			LastXScale = XScale;
@@ -654,7 +652,7 @@ namespace Draterio.Windows.Forms
 								if (MyBeforeResizeControlEventArgs.NewFontSize > MyResizerControl.FontSize.Maximum)
 								{
 									//Above maximum, set to maximum
-									MyResizerControl.CurrentControl.Font = new Font(MyResizerControl.CurrentControl.Font.FontFamily, (float)(MyResizerControl.FontSize.Maximum), MyResizerControl.CurrentControl.Font.Style);
+									MyResizerControl.CurrentControl.Font = new Font(MyResizerControl.CurrentControl.Font.FontFamily, MyResizerControl.FontSize.Maximum, MyResizerControl.CurrentControl.Font.Style);
 									// The return after clamping happens after all other work on
 									// this control, so nothing is skipped.
 									return;
@@ -662,7 +660,7 @@ namespace Draterio.Windows.Forms
 								else if (MyBeforeResizeControlEventArgs.NewFontSize < MyResizerControl.FontSize.Minimum)
 								{
 									//Below minimum, set to minimum
-									MyResizerControl.CurrentControl.Font = new Font(MyResizerControl.CurrentControl.Font.FontFamily, (float)(MyResizerControl.FontSize.Minimum), MyResizerControl.CurrentControl.Font.Style);
+									MyResizerControl.CurrentControl.Font = new Font(MyResizerControl.CurrentControl.Font.FontFamily, MyResizerControl.FontSize.Minimum, MyResizerControl.CurrentControl.Font.Style);
 									return;
 								}
 							}

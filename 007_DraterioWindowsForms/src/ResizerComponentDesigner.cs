@@ -38,14 +38,13 @@ namespace Draterio.Windows.Forms
 		{
 			// The wizard edits copies, so cancelling leaves the component untouched.
 			ResizerControls RControls = new ResizerControls();
-			ResizerControls RWControls = new ResizerControls();
 			PPageResizeWizard ResizeWizard = new PPageResizeWizard();
 
 			((Draterio.Windows.Forms.Resizer)Component).CheckControls(((Draterio.Windows.Forms.Resizer)Component).MainContainer);
 
 			//---First Copy to Temporary Collection---
 			ResizerControl RC;
-			RWControls = ((Draterio.Windows.Forms.Resizer)Component).ResizeWizard;
+			ResizerControls RWControls = ((Draterio.Windows.Forms.Resizer)Component).ResizeWizard;
 			for (int i = 0; i <= RWControls.Count - 1; i++)
 			{
 				RC = new ResizerControl();
@@ -65,11 +64,11 @@ namespace Draterio.Windows.Forms
 			{
 				// Setting the value through the PropertyDescriptor lets the designer record the
 				// change and mark the form dirty.
-				PropertyDescriptor h = TypeDescriptor.GetProperties(Component)["ResizeWizard"];
+				PropertyDescriptor resizeWizardProperty = TypeDescriptor.GetProperties(Component)["ResizeWizard"];
 				//--- Set Value ---
-				if ((h != null))
+				if ((resizeWizardProperty != null))
 				{
-					h.SetValue(Component, ResizeWizard.MyControls);
+					resizeWizardProperty.SetValue(Component, ResizeWizard.MyControls);
 				}
 			}
 		}

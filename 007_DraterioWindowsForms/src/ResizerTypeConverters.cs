@@ -21,13 +21,13 @@ namespace Draterio.Windows.Forms
 	/// </summary>
 	class ResizerFontSizeConverter : ExpandableObjectConverter
 	{
-		public override bool CanConvertFrom(ITypeDescriptorContext context, Type destType)
+		public override bool CanConvertFrom(ITypeDescriptorContext context, Type sourceType)
 		{
-			if (destType == typeof (string))
+			if (sourceType == typeof (string))
 			{
 				return true;
 			}
-			return base.CanConvertFrom(context, destType);
+			return base.CanConvertFrom(context, sourceType);
 		}
 
 		public override object ConvertFrom(ITypeDescriptorContext context, System.Globalization.CultureInfo info,object value) 
