@@ -1552,7 +1552,7 @@ namespace EntryLibNet1Sample
             this.Name = "FrmContactInfo";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "Contact Info Sample";
-            this.Load += new System.EventHandler ( this.Form1_Load );
+            this.Load += new System.EventHandler ( this.FrmContactInfo_Load );
             ( (System.ComponentModel.ISupportInitialize)( this.ELCalBirthDate ) ).EndInit ();
             ( (System.ComponentModel.ISupportInitialize)( this.ELCtnBotom ) ).EndInit ();
             this.ELCtnBotom.ResumeLayout ( false );
@@ -1589,37 +1589,37 @@ namespace EntryLibNet1Sample
 
         private void ELBtnOk_Click ( object sender, System.EventArgs e )
         {
-            bool lblOk = true;
+            bool allRequiredFilled = true;
 
             // Trim makes a whitespace-only entry count as empty. The checks do not return early,
             // so every missing required field flashes in the same click.
             if ( ELEBName.Text.Trim () == "" )
             {
                 ELEBName.FlashCaption ();
-                lblOk = false;
+                allRequiredFilled = false;
             }
 
             if ( ELEBCompany.Text.Trim () == "" )
             {
                 ELEBCompany.FlashCaption ();
-                lblOk = false;
+                allRequiredFilled = false;
             }
 
             if ( ELEBEMail.Text.Trim () == "" )
             {
                 ELEBEMail.FlashCaption ();
-                lblOk = false;
+                allRequiredFilled = false;
             }
 
             // The dialog closes only when name, company and e-mail all hold text; otherwise it
             // stays open with the missing captions flashing.
-            if ( lblOk )
+            if ( allRequiredFilled )
             {
                 this.Close ();
             }
         }
 
-        private void Form1_Load ( object sender, System.EventArgs e )
+        private void FrmContactInfo_Load ( object sender, System.EventArgs e )
         {
             // The designer stores a fixed date for the calendar's today marker, so it is reset to
             // the current time on each load.

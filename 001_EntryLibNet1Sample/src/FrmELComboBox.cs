@@ -601,7 +601,7 @@ namespace EntryLibNet1Sample
 				
 				// The item's Value is used as a font family name, so every item in this list must
 				// hold an installed family name.
-				Font fontName=new Font(ELFontCombo.Items[e.Index].Value.ToString(),8.25f);
+				Font itemFont=new Font(ELFontCombo.Items[e.Index].Value.ToString(),8.25f);
 				StringFormat sf=new StringFormat();
 				sf.LineAlignment=StringAlignment.Center;
 				sf.Trimming=StringTrimming.None;
@@ -609,15 +609,15 @@ namespace EntryLibNet1Sample
 				{
 					// The text area is narrowed by the scroll bar width plus one pixel: with a
 					// 17-pixel scroll bar, a 312-pixel row leaves 294.
-					e.Graphics.DrawString(ELFontCombo.Items[e.Index].Value.ToString(),fontName,SystemBrushes.HighlightText,new RectangleF(e.Bounds.X,e.Bounds.Y,e.Bounds.Width-SystemInformation.VerticalScrollBarWidth-1,e.Bounds.Height),sf);
+					e.Graphics.DrawString(ELFontCombo.Items[e.Index].Value.ToString(),itemFont,SystemBrushes.HighlightText,new RectangleF(e.Bounds.X,e.Bounds.Y,e.Bounds.Width-SystemInformation.VerticalScrollBarWidth-1,e.Bounds.Height),sf);
 				}
 				else
 				{
-					e.Graphics.DrawString(ELFontCombo.Items[e.Index].Value.ToString(),fontName,SystemBrushes.ControlText,new RectangleF(e.Bounds.X,e.Bounds.Y,e.Bounds.Width-SystemInformation.VerticalScrollBarWidth-1,e.Bounds.Height),sf);
+					e.Graphics.DrawString(ELFontCombo.Items[e.Index].Value.ToString(),itemFont,SystemBrushes.ControlText,new RectangleF(e.Bounds.X,e.Bounds.Y,e.Bounds.Width-SystemInformation.VerticalScrollBarWidth-1,e.Bounds.Height),sf);
 				}
 				// A new Font and StringFormat are made on every draw, so both are disposed here to
 				// release their GDI+ handles.
-				fontName.Dispose();
+				itemFont.Dispose();
 				sf.Dispose();
 			}
 			else

@@ -187,23 +187,23 @@ namespace EntryLibNet1Sample
 
 		private void ELBtnOk_Click(object sender, System.EventArgs e)
 		{
-			bool lblOk = true;
+			bool allRequiredFilled = true;
 
 			// Both boxes are required; every empty one flashes its caption in the same click.
 			if (ELEBUserName.Text.Trim() == "")
 			{
 				ELEBUserName.FlashCaption();
-				lblOk = false;
+				allRequiredFilled = false;
 			}
 
 			if (ELEBPassword.Text == "")
 			{
 				ELEBPassword.FlashCaption();
-				lblOk = false;
+				allRequiredFilled = false;
 			}
 
 			// The dialog closes only when both a user name and a password are given.
-			if (lblOk)
+			if (allRequiredFilled)
 			{
 				this.DialogResult = DialogResult.OK;
 				this.Close();

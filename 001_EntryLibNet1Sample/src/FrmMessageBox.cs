@@ -191,7 +191,7 @@ namespace EntryLibNet1Sample
 			textStyle1.TextIndent = textIndent1;
 			this.ELBtnYes.TextStyle = textStyle1;
 			this.ELBtnYes.VisualStyle = Draterio.Windows.Forms.EntryLib.v1.ButtonVisualStyles.Custom;
-			this.ELBtnYes.Click += new System.EventHandler(this.ELBtnYes_Click);
+			this.ELBtnYes.Click += new System.EventHandler(this.AnswerButton_Click);
 			// 
 			// elContainer1
 			// 
@@ -307,7 +307,7 @@ namespace EntryLibNet1Sample
 			textStyle3.TextIndent = textIndent3;
 			this.ElBtnCancel.TextStyle = textStyle3;
 			this.ElBtnCancel.VisualStyle = Draterio.Windows.Forms.EntryLib.v1.ButtonVisualStyles.Custom;
-			this.ElBtnCancel.Click += new System.EventHandler(this.ELBtnYes_Click);
+			this.ElBtnCancel.Click += new System.EventHandler(this.AnswerButton_Click);
 			// 
 			// ElBtnNo
 			// 
@@ -368,7 +368,7 @@ namespace EntryLibNet1Sample
 			textStyle4.TextIndent = textIndent4;
 			this.ElBtnNo.TextStyle = textStyle4;
 			this.ElBtnNo.VisualStyle = Draterio.Windows.Forms.EntryLib.v1.ButtonVisualStyles.Custom;
-			this.ElBtnNo.Click += new System.EventHandler(this.ELBtnYes_Click);
+			this.ElBtnNo.Click += new System.EventHandler(this.AnswerButton_Click);
 			// 
 			// elLabel3
 			// 
@@ -445,7 +445,7 @@ namespace EntryLibNet1Sample
 		/// Wired to the Click of all three buttons, so any choice closes the dialog; sender is the
 		/// only way to tell which one was clicked.
 		/// </summary>
-		private void ELBtnYes_Click(object sender, System.EventArgs e)
+		private void AnswerButton_Click(object sender, System.EventArgs e)
 		{
 			if (sender == this.ELBtnYes)
 				this.DialogResult = System.Windows.Forms.DialogResult.Yes;

@@ -390,7 +390,7 @@ namespace EntryLibNet1Sample
 			this.ELBtnSearch.StyleManager = this.ELStlManager;
 			this.ELBtnSearch.TextStyle.Text = "Search";
 			this.ELBtnSearch.TextStyle.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-			this.ELBtnSearch.Click += new System.EventHandler(this.elButton2_Click);
+			this.ELBtnSearch.Click += new System.EventHandler(this.ELBtnSearch_Click);
 			// 
 			// LnkReset
 			// 

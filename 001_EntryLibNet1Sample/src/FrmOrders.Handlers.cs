@@ -210,7 +210,7 @@ namespace EntryLibNet1Sample
 			this.MyDataView.RowFilter = "";
 		}
 
-		private void elButton2_Click(object sender, System.EventArgs e)
+		private void ELBtnSearch_Click(object sender, System.EventArgs e)
 		{
 			// Both checks run even after one fails, so both empty controls flash together.
 			bool Validated = true;
@@ -254,12 +254,12 @@ namespace EntryLibNet1Sample
 
 			if (Validated) 
 			{
-				// Single quotes are doubled so the criteria stays inside the string literal:
-				// O'Brien becomes 'O''Brien'. The column name is an Orders column name, taken from
-				// the list filled at load.
 				// Mono's CurrencyManager keeps a Position past the rows a filter leaves, where .NET
 				// moves it back into them, so the first record is made current before filtering.
 				this.BindingContext[this.MyDataView].Position = 0;
+				// Single quotes are doubled so the criteria stays inside the string literal:
+				// O'Brien becomes 'O''Brien'. The column name is an Orders column name, taken from
+				// the list filled at load.
 				this.MyDataView.RowFilter = this.ELCboColumn.Text + " = '" + this.ELEbCriteria.Text.Replace("'", "''") + "'";
 			}
 		}

@@ -394,8 +394,8 @@ namespace EntryLibNet1Sample
 			this.ELRPSearch.Name = "ELRPSearch";
 			this.ELRPSearch.Size = new System.Drawing.Size(360, 216);
 			this.ELRPSearch.TabIndex = 3;
-			this.ELRPSearch.MouseMove += new System.Windows.Forms.MouseEventHandler(this.elRichPanel1_MouseMove);
-			this.ELRPSearch.MouseDown += new System.Windows.Forms.MouseEventHandler(this.elRichPanel1_MouseDown);
+			this.ELRPSearch.MouseMove += new System.Windows.Forms.MouseEventHandler(this.HeaderPanel_MouseMove);
+			this.ELRPSearch.MouseDown += new System.Windows.Forms.MouseEventHandler(this.HeaderPanel_MouseDown);
 			this.ELRPSearch.HeaderButtonClick += new Draterio.Windows.Forms.EntryLib.v1.ELPanelControlBase.ELHeaderButtonClickEventHandler(this.ELRPSearch_HeaderButtonClick);
 			// 
 			// elEntryBox1
@@ -692,8 +692,8 @@ namespace EntryLibNet1Sample
 			this.ELRPAdditional.Name = "ELRPAdditional";
 			this.ELRPAdditional.Size = new System.Drawing.Size(360, 260);
 			this.ELRPAdditional.TabIndex = 5;
-			this.ELRPAdditional.MouseMove += new System.Windows.Forms.MouseEventHandler(this.elRichPanel1_MouseMove);
-			this.ELRPAdditional.MouseDown += new System.Windows.Forms.MouseEventHandler(this.elRichPanel1_MouseDown);
+			this.ELRPAdditional.MouseMove += new System.Windows.Forms.MouseEventHandler(this.HeaderPanel_MouseMove);
+			this.ELRPAdditional.MouseDown += new System.Windows.Forms.MouseEventHandler(this.HeaderPanel_MouseDown);
 			this.ELRPAdditional.HeaderButtonClick += new Draterio.Windows.Forms.EntryLib.v1.ELPanelControlBase.ELHeaderButtonClickEventHandler(this.ELRPAdditional_HeaderButtonClick);
 			// 
 			// elGroupBox2
@@ -922,7 +922,7 @@ namespace EntryLibNet1Sample
 			this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
 			this.Text = "Search";
 			this.TransparencyKey = System.Drawing.Color.FromArgb(((System.Byte)(0)), ((System.Byte)(0)), ((System.Byte)(1)));
-			this.Load += new System.EventHandler(this.Form1_Load);
+			this.Load += new System.EventHandler(this.FrmSearch_Load);
 			((System.ComponentModel.ISupportInitialize)(this.ELRPSearch)).EndInit();
 			this.ELRPSearch.ResumeLayout(false);
 			((System.ComponentModel.ISupportInitialize)(this.elEntryBox1)).EndInit();
@@ -943,7 +943,7 @@ namespace EntryLibNet1Sample
 
 		}
 
-		private void elRichPanel1_MouseMove(object sender, System.Windows.Forms.MouseEventArgs e)
+		private void HeaderPanel_MouseMove(object sender, System.Windows.Forms.MouseEventArgs e)
 		{
 			if(e.Button == MouseButtons.Left && MyMousePosition != Point.Empty)
 			{
@@ -954,7 +954,7 @@ namespace EntryLibNet1Sample
 			}
 		}
 
-		private void elRichPanel1_MouseDown(object sender, System.Windows.Forms.MouseEventArgs e)
+		private void HeaderPanel_MouseDown(object sender, System.Windows.Forms.MouseEventArgs e)
 		{
 			// Both panels' headers are tested against ELRPSearch's header height, so their heights
 			// (28) must stay equal. Point.Empty marks "no drag", so a press exactly at (0,0)
@@ -997,17 +997,17 @@ namespace EntryLibNet1Sample
 			// Icon 0 goes with expanded and 1 with collapsed. The tooltip names the next action.
 			if(ELRPAdditional.Expanded == true)
 			{
-				((EditorButtonBase)ELRPAdditional.HeaderStyle.ButtonStyle.Buttons["BtnCollapse"]).ForegroundImageStyle.ImageIndex = 0;
+				ELRPAdditional.HeaderStyle.ButtonStyle.Buttons["BtnCollapse"].ForegroundImageStyle.ImageIndex = 0;
 				ELRPAdditional.HeaderStyle.ButtonStyle.Buttons["BtnCollapse"].ToolTip = "Collapse";
 			}
 			else
 			{
-				((EditorButtonBase)ELRPAdditional.HeaderStyle.ButtonStyle.Buttons["BtnCollapse"]).ForegroundImageStyle.ImageIndex = 1;
+				ELRPAdditional.HeaderStyle.ButtonStyle.Buttons["BtnCollapse"].ForegroundImageStyle.ImageIndex = 1;
 				ELRPAdditional.HeaderStyle.ButtonStyle.Buttons["BtnCollapse"].ToolTip = "Expand";
 			}
 		}
 
-		private void Form1_Load(object sender, System.EventArgs e)
+		private void FrmSearch_Load(object sender, System.EventArgs e)
 		{
 			// The designer leaves this panel expanded, with icon 1 and the "Expand" tooltip.
 			// Collapsing here makes the panel match them.
