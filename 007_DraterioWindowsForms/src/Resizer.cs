@@ -449,30 +449,12 @@ namespace Draterio.Windows.Forms
 					return;
 				}
 			}
-			if (e.Control.Name.Length == 0)
+			// A control without a name has an entry of its own, found by the control itself.
+			int Index = e.Control.Name.Length == 0 ? PControls.IndexFromControl(e.Control) : PControls.IndexFromName(e.Control.Name);
+			if (Index >= 0)
 			{
-				int Index = IndexFromControl(e.Control);
-				if (Index >= 0)
-				{
-					PControls.RemoveAt(Index);
-				}
+				PControls.RemoveAt(Index);
 			}
-			else if (PControls.ContainsControl(e.Control.Name))
-			{
-				PControls.RemoveAt(PControls.IndexFromName(e.Control.Name));
-			}
-		}
-
-		private int IndexFromControl(Control CurrentControl)
-		{
-			for (int i = 0; i <= PControls.Count - 1; i++)
-			{
-				if (PControls[i].CurrentControl == CurrentControl)
-				{
-					return i;
-				}
-			}
-			return -1;
 		}
 		//--------------
 		// ResizeControl

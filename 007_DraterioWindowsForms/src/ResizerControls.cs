@@ -70,5 +70,20 @@ namespace Draterio.Windows.Forms
 			}
 			return -1;
 		}
+
+		/// <summary>
+		/// Index of the entry bound to the given control, or -1 when there is none
+		/// </summary>
+		public int IndexFromControl(System.Windows.Forms.Control control)
+		{
+			for (int i = 0; i <= List.Count - 1; i++)
+			{
+				if (((ResizerControl)List[i]).CurrentControl == control)
+				{
+					return i;
+				}
+			}
+			return -1;
+		}
 	}
 }
