@@ -135,10 +135,9 @@ namespace FDPComponents.Mappers.Access
         public void UpdatePickMade(int leagueId, bool pickMade, OleDbTransaction transaction)
         {
             string query = string.Format(_updatePickMadeQueryFormat, pickMade, leagueId);
-            // Enlists in the transaction passed in (or runs on its own when none is given), and
-            // sets PickMade on every draft order row in the league.
-            if (transaction == null) ExecuteNonQuery(query);
-            else ExecuteNonQuery(query, transaction);
+            // Enlists in the transaction passed in, and sets PickMade on every draft order row in
+            // the league.
+            ExecuteNonQuery(query, transaction);
         }
 
 
