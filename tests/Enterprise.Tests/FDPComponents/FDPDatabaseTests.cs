@@ -90,13 +90,6 @@ namespace Enterprise.Tests.FdpPart
         {
             League league = LeagueWithTwoTeams();
             FantasyTeam sharks = DraftOrder.GetNextFantasyTeamToPick(league.Id, 1);
-            Func<Athlete, FantasyTeam, TeamRosters> keep = (athlete, team) =>
-            {
-                TeamRosters spot = new AthleteDraftedEventArgs(athlete, team, 0).RosterSpot;
-                spot.Keeper = true;
-                spot.Save();
-                return spot;
-            };
             Func<object[]> picks = () =>
             {
                 var report = new VeldeMex.DataSets.DraftReportByRound.draftReportDataTable();
@@ -104,13 +97,13 @@ namespace Enterprise.Tests.FdpPart
                 return report.Rows.Cast<System.Data.DataRow>().Select(r => r["Athlete"] + " " + r["OverallPick"]).OrderBy(t => t).ToArray();
             };
             Athlete first = league.Athletes["C"][0], keeper = league.Athletes["C"][1], kept = league.Athletes["W"][0], second = league.Athletes["W"][1];
-            TeamRosters early = keep(keeper, sharks);
+            VeldeMexPart.Ui.Drafted(keeper, sharks, 0, true);
             TeamRosters pick = Draft(league, sharks, first);
             FantasyTeam jets = DraftOrder.GetNextFantasyTeamToPick(league.Id, 1);
-            keep(kept, jets);
+            VeldeMexPart.Ui.Drafted(kept, jets, 0, true);
             Draft(league, jets, second);
 
-            early.Delete();
+            new TeamRostersMapper().Delete(keeper.Id, league.Id);
             Assert.Equal(new[] { first.Name + " 1", kept.Name + " 0", second.Name + " 2" }.OrderBy(t => t), picks());
             pick.Delete();
             Assert.Equal(new[] { kept.Name + " 0", second.Name + " 1" }.OrderBy(t => t), picks());
