@@ -120,14 +120,13 @@ namespace System.Data.OleDb
         }
 
         /// <summary>
-        /// A Jet date literal holds the date as the current culture writes it (String.Format of
-        /// DateTime.Now); SQLite gets it in ISO form.
+        /// Jet reads a date literal in US order (month/day/year) whatever the machine's culture;
+        /// SQLite gets it in ISO form.
         /// </summary>
         private static string DateLiteral(string inner)
         {
             DateTime value;
-            if (!DateTime.TryParse(inner, CultureInfo.CurrentCulture, DateTimeStyles.None, out value)
-                && !DateTime.TryParse(inner, CultureInfo.InvariantCulture, DateTimeStyles.None, out value))
+            if (!DateTime.TryParse(inner, CultureInfo.InvariantCulture, DateTimeStyles.None, out value))
                 return "'" + inner.Replace("'", "''") + "'";
             return "'" + value.ToString("yyyy-MM-dd HH:mm:ss", CultureInfo.InvariantCulture) + "'";
         }

@@ -1,5 +1,7 @@
 using System;
+using System.Globalization;
 using System.Linq;
+using System.Threading;
 using System.Windows.Forms;
 using Draterio.Windows.Forms.EntryLib.v1;
 using Enterprise.Tests.FdpPart;
@@ -75,7 +77,12 @@ namespace Enterprise.Tests.VeldeMexPart
             Click("elbtnNext");
             Assert.Equal(1, Tab);
 
-            AddTeam("Sharks");
+            CultureInfo culture = Thread.CurrentThread.CurrentCulture;
+            Thread.CurrentThread.CurrentCulture = new CultureInfo("de-DE");  // writes day.month.year
+            try { AddTeam("Sharks"); }
+            finally { Thread.CurrentThread.CurrentCulture = culture; }
+            object modified = FantasyTeam.LoadFantasyTeams(League.Current.Id).Tables[0].Rows[0]["DateModified"];
+            Assert.Equal(DateTime.Today, Convert.ToDateTime(modified, CultureInfo.InvariantCulture).Date);
             Click("elbtnNext");
             Assert.Equal(1, Tab);
 

@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Data.OleDb;
+using System.Globalization;
 
 namespace FDPComponents.Mappers.Access
 {
@@ -72,7 +73,7 @@ namespace FDPComponents.Mappers.Access
 											  fantasyTeam.Name.Replace("'", "''"),
 											  fantasyTeam.OwnerName.Replace("'", "''"),
 											  logoName.Replace("'", "''"),
-											  DateTime.Now,
+											  DateTime.Now.ToString(CultureInfo.InvariantCulture),
 											  fantasyTeam.Id);
 
 				ExecuteNonQuery(query, transaction);

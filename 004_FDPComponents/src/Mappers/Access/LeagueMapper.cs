@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Data.OleDb;
+using System.Globalization;
 
 namespace FDPComponents.Mappers.Access
 {
@@ -54,9 +55,10 @@ namespace FDPComponents.Mappers.Access
             }
             else
             {
-                // DateTime.Now goes between # marks, which is the Access date literal form, so
-                // DateModified is set on every update.
-                string updateQuery = String.Format(LeagueMapper._updateQueryFormat, league.Name.Replace("'", "''"), DateTime.Now, league.Id);
+                // DateTime.Now goes between # marks, which is the Access date literal form and is
+                // read in US order, so it is written in the invariant culture; DateModified is set
+                // on every update.
+                string updateQuery = String.Format(LeagueMapper._updateQueryFormat, league.Name.Replace("'", "''"), DateTime.Now.ToString(CultureInfo.InvariantCulture), league.Id);
                 ExecuteNonQuery(updateQuery, transaction);
             }
 
