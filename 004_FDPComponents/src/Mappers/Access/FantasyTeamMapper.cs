@@ -164,6 +164,16 @@ namespace FDPComponents.Mappers.Access
 			}
 		}
 
+		/// <summary>
+		/// The steps of Delete(int) in the caller's transaction.
+		/// </summary>
+		public override void Delete(int id, OleDbTransaction transaction)
+		{
+			DeleteRoster(id, FDPFactory.GetObject<FantasyTeam>(id), transaction);
+			ExecuteNonQuery(string.Format(_deleteFromDraftOrderQueryFormat, id), transaction);
+			ExecuteNonQuery(string.Format(_deleteQueryFormat, id), transaction);
+		}
+
 		public void DeleteRoster(int id, FantasyTeam fantasyTeam, OleDbTransaction transaction)
 		{
             var mapper = new AthleteMapper();

@@ -111,11 +111,10 @@ namespace FDPComponents.Mappers.Access
 
         public override void Delete(int id, OleDbTransaction transaction)
         {
-            // Teams are deleted through their own Delete call, which does not receive this
-            // transaction, so a later rollback does not bring them back.
+            // Teams are deleted in this transaction, so a later rollback brings them back.
             foreach (FantasyTeam team in FDPFactory.GetCollection<FantasyTeam>(id))
             {
-                team.Delete();
+                new FantasyTeamMapper().Delete(team.Id, transaction);
             }
 
             // Child rows in DraftOrder and DraftSettings are removed before the League row itself.
