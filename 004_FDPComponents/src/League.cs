@@ -403,7 +403,7 @@ namespace FDPComponents {
             }
             catch (Exception) {
                 League._instance = null;
-                return 0;
+                throw;
             }
             return i;
         }

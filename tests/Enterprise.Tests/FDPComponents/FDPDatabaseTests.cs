@@ -59,6 +59,10 @@ namespace Enterprise.Tests.FdpPart
             Assert.Equal(5, League.LoadLeague(league.Id).NumberOfRounds);
             Assert.Equal("Pond", League.GetLeagues().Tables[0].Rows[0]["LeagueName"]);
             Assert.Null(League.LoadLeague(league.Id + 1));
+
+            System.IO.File.Delete(_db.File("FDP.mdb"));
+            Assert.Throws<System.IO.FileNotFoundException>(() => League.CreateLeague());
+            Assert.Null(League.Current);
         }
 
         [Fact]
