@@ -133,12 +133,23 @@ namespace Enterprise.Tests.FdpPart
         {
             League league = LeagueWithTwoTeams();
             FantasyTeam sharks = DraftOrder.GetNextFantasyTeamToPick(league.Id, 1);
-            Draft(league, sharks, league.Athletes["W"][0]);
-            Draft(league, DraftOrder.GetNextFantasyTeamToPick(league.Id, 1), league.Athletes["W"][0]);
-            Assert.Equal(2, league.NumberOfPicksMade);
+            Athlete keeper = league.Athletes["C"][0], first = league.Athletes["W"][0], second = league.Athletes["W"][1];
+            VeldeMexPart.Ui.Drafted(keeper, sharks, 0, true);
+            Draft(league, sharks, first);
+            Draft(league, DraftOrder.GetNextFantasyTeamToPick(league.Id, 1), second);
+            Assert.Equal(3, league.NumberOfPicksMade);
+            var athletes = new AthleteMapper();
+            Func<Athlete, bool> undrafted = a => athletes.GetCollection(a.Position.Id).Any(u => u.Id == a.Id);
+            foreach (Athlete drafted in new[] { keeper, first, second })
+                athletes.UpdateDraftedProperty(drafted.Id, true);
 
+            league.DeleteDraftPicks(false);
+            Assert.Equal(1, league.NumberOfPicksMade);
+            Assert.True(undrafted(first) && undrafted(second));
+            Assert.False(undrafted(keeper));
             league.DeleteDraftPicks(true);
             Assert.Equal(0, league.NumberOfPicksMade);
+            Assert.True(undrafted(keeper));
             Assert.Equal(sharks.Id, DraftOrder.GetNextFantasyTeamToPick(league.Id, 1).Id);
 
             Draft(league, sharks, league.Athletes["G"][0]);

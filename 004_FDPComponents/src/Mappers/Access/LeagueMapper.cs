@@ -170,23 +170,22 @@ namespace FDPComponents.Mappers.Access
                 {
                     if (deleteKeepers)
                     {
-                        // Roster rows are deleted before athletes are reset, yet the reset query
-                        // joins through TeamRosters, so it can only match rows that are still
-                        // there.
-                        string deleteAllPicksPhysically = String.Format(_deleteAllDraftPicksQueryFormat, leagueId);
-                        ExecuteNonQuery(deleteAllPicksPhysically, tran);
+                        // Athletes are reset before the roster rows are deleted, because the
+                        // reset query joins through TeamRosters.
                         string updateAllAthletes = String.Format(_updateAllPlayersToUndraftedQueryFormat, leagueId);
                         ExecuteNonQuery(updateAllAthletes, tran);
+                        string deleteAllPicksPhysically = String.Format(_deleteAllDraftPicksQueryFormat, leagueId);
+                        ExecuteNonQuery(deleteAllPicksPhysically, tran);
                         // Both branches then mark every draft order slot of the league as not
                         // picked, even when keeper picks remain.
                         new DraftOrderMapper().UpdatePickMade(leagueId, false, tran);
                     }
                     else
                     {
-                        string deleteAllNonKeeperPicks = String.Format(_deleteAllNonKeeperDraftPicksQueryFormat, leagueId);
-                        ExecuteNonQuery(deleteAllNonKeeperPicks, tran);
                         string updateNonKeeperAthletes = String.Format(_updateAllNonKeeperPlayersToUndraftedQueryFormat, leagueId);
                         ExecuteNonQuery(updateNonKeeperAthletes, tran);
+                        string deleteAllNonKeeperPicks = String.Format(_deleteAllNonKeeperDraftPicksQueryFormat, leagueId);
+                        ExecuteNonQuery(deleteAllNonKeeperPicks, tran);
                         new DraftOrderMapper().UpdatePickMade(leagueId, false, tran);
                     }
                     tran.Commit();
